@@ -1,0 +1,24 @@
+using System;
+using Reference_Model;
+using Reference_Model.Xml;
+using Archetype;
+
+namespace Composer.Exceptions
+{
+	/// <summary>
+	/// ParseErrorException
+	/// </summary>
+	public class ParseErrorException : ApplicationException
+	{
+		/// <summary>
+        /// ParseErrorException constructor
+        /// </summary>
+        /// <param name="message">
+        /// ParseException message
+        /// </param>
+		public ParseErrorException(string message) : base(message)
+		{
+		}
+	}
+
+}

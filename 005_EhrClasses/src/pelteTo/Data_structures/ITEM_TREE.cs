@@ -1,0 +1,44 @@
+using System.Collections;
+using System.Collections.Generic;
+using DesignByContract;
+using EhrClasses.Measurements;
+using EhrClasses.pelteTo.Common.Generic;
+using EhrClasses.pelteTo.Data_types;
+using EhrClasses.Utility;
+
+namespace EhrClasses.pelteTo.Data_structures
+{
+	/// <summary>
+	/// Description of ITEM_TREE.
+	/// </summary>
+	public class ITEM_TREE:ITEM_STRUCTURE
+	{
+		public ITEM_TREE (PathedObject a_parent, string a_path_prefix):base(){
+			_parent = a_parent;
+			_path_prefix = a_path_prefix;
+		}
+		/// <summary>
+		/// The type for instances of ITEM_STRUCTURE, for runtime type identification.
+		/// </summary>
+		public override StructureType HasType{
+			get {return StructureType.ITEM_TREE;}
+		}
+	
+		/// <summary>
+		/// The copy gets the new parent and prefix, and the base class copies the children.
+		/// </summary>
+		public override EHR_OBJECT Clone(PathedObject a_parent, string a_path_prefix){
+			ITEM_TREE item = new ITEM_TREE(a_parent, a_path_prefix);
+			base.CloneStructure(item);
+			return item;
+		}
+		/// <summary>
+		/// Returns a new list each time, so callers can change it without touching the tree.
+		/// </summary>
+		public override ArrayList ContainedObjects (){
+			ArrayList ao = new ArrayList();
+			ao.AddRange(_ehr_list.ToArray);
+			return ao;
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using System.Xml.Serialization;
+
+namespace EhrReaders.XMLParser {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="pelteTo/v1/Archetype")]
+    public partial class CONSTRAINT_REF : C_OBJECT {
+        
+        private string referenceField;
+
+        /// <remarks/>
+        public string reference {
+            get {
+                return this.referenceField;
+            }
+            set {
+                this.referenceField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Xml;
+using PelteTo.V1.Its.Xml;
+using System.Xml.Schema;
+using System.IO;
+
+namespace Lanrafen.KnowledgeRepository.SchemaValidator
+{
+    public class OptValidator
+    {
+        /// <summary>
+        /// Failures are written to the console and never thrown, so callers cannot tell whether
+        /// validation succeeded.
+        /// </summary>
+        public static void ValidateOpt(string optFilePath)
+        {
+            try
+            {
+                XmlReaderSettings settings = GetReaderSettings();
+                // Setting XmlResolver to null stops the text reader from fetching external
+                // entities or DTDs.
+                XmlReader optReader = XmlReader.Create(new XmlTextReader(optFilePath) { XmlResolver = null }, settings);
+
+                //Get the OPT
+                XmlDocument optDocument = new XmlDocument();
+                optDocument.XmlResolver = null;
+                optDocument.Load(optFilePath);
+
+                //Validate against schema
+                XmlSchemaSet schemaSetOPT = new XmlSchemaSet();
+                // This schema set is never passed to the reader settings, so reading validates
+                // only against schemas that the document itself locates.
+                schemaSetOPT.Add(XmlSerializer.GetPelteToSchema("Template"));
+                XmlReader reader = XmlReader.Create(optReader, settings);
+
+                while (reader.Read())
+                    ;
+                reader.Close();
+            }
+            catch (Exception e)
+            {
+                Console.Write(String.Format("Error validating Operational Template '{0}'\n", optFilePath) + e.ToString());
+            }
+        }
+
+        private static XmlReaderSettings GetReaderSettings()
+        {
+
+            XmlReaderSettings readSettings2 = new XmlReaderSettings();
+
+            readSettings2.ConformanceLevel = ConformanceLevel.Auto;
+            readSettings2.IgnoreWhitespace = true;
+            readSettings2.IgnoreComments = true;
+                        
+            // Validation problems are raised as exceptions only when the reader has a schema to
+            // validate against.
+            readSettings2.ValidationType = ValidationType.Schema;
+
+            return readSettings2;
+        }
+    }
+}

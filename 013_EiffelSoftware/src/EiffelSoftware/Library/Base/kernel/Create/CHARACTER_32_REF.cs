@@ -1,0 +1,13 @@
+namespace EiffelSoftware.Library.Base.kernel.Create {
+    /// <summary>
+    /// Factory for CHARACTER_32_REF; the object is returned only after ANY.default_create has run
+    /// on it.
+    /// </summary>
+    public class CHARACTER_32_REF {
+        public static global::EiffelSoftware.Library.Base.kernel.CHARACTER_32_REF default_create () {
+            global::EiffelSoftware.Library.Base.kernel.Impl.CHARACTER_32_REF c = new global::EiffelSoftware.Library.Base.kernel.Impl.CHARACTER_32_REF ();
+            ( ( global::EiffelSoftware.Library.Base.kernel.ANY ) ( c ) ).default_create ();
+            return c;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace EiffelSoftware.Library.Base.kernel.Create {
+    /// <summary>
+    /// Factory for CHARACTER_8_REF; the object is returned only after ANY.default_create has run on
+    /// it.
+    /// </summary>
+    public class CHARACTER_8_REF {
+        public static global::EiffelSoftware.Library.Base.kernel.CHARACTER_8_REF default_create () {
+            global::EiffelSoftware.Library.Base.kernel.Impl.CHARACTER_8_REF c = new global::EiffelSoftware.Library.Base.kernel.Impl.CHARACTER_8_REF ();
+            ( ( EiffelSoftware.Library.Base.kernel.ANY ) ( c ) ).default_create ();
+            return c;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace EiffelSoftware.Library.Base.kernel.Create {
+    /// <summary>
+    /// Factory for INTEGER_64_REF; the object is returned only after ANY.default_create has run on
+    /// it.
+    /// </summary>
+    public class INTEGER_64_REF {
+        public static global::EiffelSoftware.Library.Base.kernel.INTEGER_64_REF default_create () {
+            global::EiffelSoftware.Library.Base.kernel.Impl.INTEGER_64_REF c = new global::EiffelSoftware.Library.Base.kernel.Impl.INTEGER_64_REF ();
+            ( ( global::EiffelSoftware.Library.Base.kernel.ANY ) ( c ) ).default_create ();
+            return c;
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using RT = EiffelSoftware.Runtime.Types;
+using pelteto.pelteto.am.pelteto_profile.data_types.text.Impl;
+using pelteto.pelteto.am.pelteto_profile.data_types.quantity.Impl;
+using Gobo.Library.Kernel.basic.Impl;
+using EiffelSoftware.Library.Base.kernel.Impl;
+using EiffelSoftware.Library.Base.kernel.dotnet.Impl;
+using EiffelSoftware.Library.Base.support.Impl;
+using Gobo.Library.Utility.support.Impl;
+using Gobo.Library.Kernel.misc.Impl;
+using pelteto.pelteto.am.archetype.constraint_model.primitive.Impl;
+using pelteto.common_libs.structures.object_graph.path.Impl;
+using EiffelSoftware.Library.Base.kernel.dotnet.Impl;
+using pelteto.pelteto.rm.data_types.text.Impl;
+
+namespace EiffelSoftware.Library.Base.kernel.dotnet.Create {
+/// <summary>
+/// Factory for SYSTEM_STRING_FACTORY, which offers only default creation.
+/// </summary>
+public class SYSTEM_STRING_FACTORY {
+
+    /// <summary>
+    /// Every call returns a new instance; ANY resolves through the using directives to the kernel
+    /// ANY.
+    /// </summary>
+    public static EiffelSoftware.Library.Base.kernel.dotnet.SYSTEM_STRING_FACTORY default_create () {
+        EiffelSoftware.Library.Base.kernel.dotnet.Impl.SYSTEM_STRING_FACTORY o = new EiffelSoftware.Library.Base.kernel.dotnet.Impl.SYSTEM_STRING_FACTORY();
+        ((ANY)o).default_create();
+        return o;
+    }
+
+}
+} // namespace EiffelSoftware.Library.Base.kernel.dotnet.Create

@@ -1,0 +1,31 @@
+using EiffelSoftware.Library.Base.kernel;
+using EiffelSoftware.Library.Base.kernel.exceptions;
+using EiffelSoftware.Library.Base.kernel.dotnet;
+using System;
+
+namespace EiffelSoftware.Library.Base.kernel.dotnet.Create {
+    /// <summary>
+    /// Can wrap a .NET exception, or be created with the default routine.
+    /// </summary>
+    public class VOID_TARGET {
+        public static EiffelSoftware.Library.Base.kernel.dotnet.VOID_TARGET
+            make_dotnet_exception(System.Exception a_dotnet_exception) {
+            // The wrapping routine is reached through DOTNET_EXCEPTION_WRAPPER.
+            EiffelSoftware.Library.Base.kernel.dotnet.VOID_TARGET result
+                = new EiffelSoftware.Library.Base.kernel.dotnet.VOID_TARGET();
+            ((EiffelSoftware.Library.Base.kernel.dotnet.DOTNET_EXCEPTION_WRAPPER)result)
+                .make_dotnet_exception(a_dotnet_exception);
+            return result;
+        }
+
+        /// <summary>
+        /// The default routine wraps no .NET exception.
+        /// </summary>
+        public static EiffelSoftware.Library.Base.kernel.dotnet.VOID_TARGET default_create() {
+            EiffelSoftware.Library.Base.kernel.dotnet.VOID_TARGET result
+                = new EiffelSoftware.Library.Base.kernel.dotnet.VOID_TARGET();
+            result.default_create();
+            return result;
+        }
+    }
+}

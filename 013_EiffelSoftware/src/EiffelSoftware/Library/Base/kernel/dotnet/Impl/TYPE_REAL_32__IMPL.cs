@@ -1,0 +1,265 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Security.Permissions;
+using EiffelSoftware.Library.Base.kernel.dotnet;
+using EiffelSoftware.Runtime;
+using EiffelSoftware.Runtime.Types;
+
+namespace EiffelSoftware.Library.Base.kernel.dotnet.Impl
+{
+	[EiffelSoftware.Runtime.CA.EIFFEL_NAME_ATTRIBUTE("TYPE", new System.Type[] { typeof(float)})]
+	[EiffelSoftware.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(EiffelSoftware.Library.Base.kernel.dotnet.TYPE_REAL_32))]
+	[EiffelSoftware.Runtime.CA.EIFFEL_CONSUMABLE_ATTRIBUTE(false)]
+	[Serializable]
+	public partial class TYPE_REAL_32 : ANY , EiffelSoftware.Library.Base.kernel.dotnet.TYPE_REAL_32
+	{
+		// Runtime descriptor of the generic type this instance stands for; set only by the
+		// constructor and returned by ____type.
+		[CLSCompliant(false)]
+		protected EiffelSoftware.Runtime.Types.RT_GENERIC_TYPE zf;
+		[ComVisible(false), CLSCompliant(false)]
+		public virtual RT_TYPE __n97c8cdf94ef615bb64a90d30()
+		{
+			// The generic argument here is always the 32-bit float type.
+			return new RT_BASIC_TYPE(typeof(float).TypeHandle);
+		}
+		#region vfunc on TYPE
+		public virtual System.Type to_cil()
+		{
+			// Resolves the .NET type from generic parameter 1, not from the field zf.
+			return zg(this);
+		}
+		public virtual float adapt ([In] float g)
+		{
+			return zh(this,g);
+		}
+		public virtual float attempt ([In] object obj)
+		{
+			return zi(this,obj);
+		}
+		public virtual float default_value ()
+		{
+			return zj(this);
+		}
+		public virtual STRING_8 generator ()
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.cu(this);
+		}
+		public virtual STRING_8 generating_type ()
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.cv(this);
+		}
+		public virtual bool conforms_to ([In] object other)
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.cw(this,other);
+		}
+		public virtual bool same_type ([In] object other)
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.cx(this,other);
+		}
+		public virtual bool is_equal ([In] object other)
+		{
+			// Throws InvalidCastException if other is not a TYPE_REAL_32; Equals guards against
+			// this.
+			return zk(this,(EiffelSoftware.Library.Base.kernel.dotnet.TYPE_REAL_32)other);
+		}
+		public virtual bool standard_is_equal ([In] object other)
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.cz(this,other);
+		}
+		public virtual bool equal ([In] object some,[In] object other)
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.da(this,some,other);
+		}
+		public virtual bool standard_equal ([In] object some,[In] object other)
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.db(this,some,other);
+		}
+		public virtual bool is_deep_equal ([In] object other)
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.dc(this,other);
+		}
+		public virtual bool deep_equal ([In] object some,[In] object other)
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.dd(this,some,other);
+		}
+		public virtual object twin ()
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.de(this);
+		}
+		public virtual void copy ([In] object other)
+		{
+			EiffelSoftware.Library.Base.kernel.Impl.ANY.df(this,other);
+		}
+		public virtual void standard_copy ([In] object other)
+		{
+			EiffelSoftware.Library.Base.kernel.Impl.ANY.dg(this,other);
+		}
+		public virtual object clone ([In] object other)
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.dh(this,other);
+		}
+		public virtual object standard_clone ([In] object other)
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.di(this,other);
+		}
+		public virtual object standard_twin ()
+		{
+			// Shallow copy: the clone shares the same RT_GENERIC_TYPE in zf.
+			return (EiffelSoftware.Library.Base.kernel.dotnet.TYPE_REAL_32)this.MemberwiseClone();
+		}
+		public virtual object deep_twin ()
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.dj(this);
+		}
+		public virtual object deep_clone ([In] object other)
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.dk(this,other);
+		}
+		public virtual void deep_copy ([In] object other)
+		{
+			EiffelSoftware.Library.Base.kernel.Impl.ANY.dl(this,other);
+		}
+		public virtual void internal_correct_mismatch ()
+		{
+			EiffelSoftware.Library.Base.kernel.Impl.ANY.dm(this);
+		}
+		public virtual STD_FILES io ()
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.dp(this);
+		}
+		public virtual STRING_8 @out()
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.dq(this);
+		}
+		public virtual STRING_8 tagged_out ()
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.dr(this);
+		}
+		public virtual void print ([In] object some)
+		{
+			EiffelSoftware.Library.Base.kernel.Impl.ANY.ds(this,some);
+		}
+		public virtual EiffelSoftware.Library.Base.support.dotnet.OPERATING_ENVIRONMENT operating_environment ()
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.du(this);
+		}
+		public virtual void default_create ()
+		{
+			EiffelSoftware.Library.Base.kernel.Impl.ANY.dv(this);
+		}
+		public virtual void default_rescue ()
+		{
+			EiffelSoftware.Library.Base.kernel.Impl.ANY.dw(this);
+		}
+		public virtual void do_nothing ()
+		{
+			EiffelSoftware.Library.Base.kernel.Impl.ANY.dx(this);
+		}
+		public virtual object @default ()
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.dz(this);
+		}
+		public virtual nint default_pointer ()
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.ea(this);
+		}
+		#endregion
+
+		#region vfunc code
+		[CLSCompliant(false)]
+		public static System.Type zg([In] EiffelSoftware.Library.Base.kernel.dotnet.TYPE_REAL_32 Current)
+		{
+			System.Type Result = default(System.Type);
+			// Generic parameter 1 gives the .NET type, which is then mapped to its interface type
+			// for callers.
+			Result = ISE_RUNTIME.interface_type(((EiffelSoftware.Runtime.Types.RT_GENERIC_TYPE)ISE_RUNTIME.type_of_generic((object)(Current),1)).dotnet_type());
+			return Result;
+		}
+		[CLSCompliant(false)]
+		public static float zh([In] EiffelSoftware.Library.Base.kernel.dotnet.TYPE_REAL_32 Current,[In] float g)
+		{
+			float Result = default(float);
+			// Passes the value through unchanged, including NaN and infinities; 1.5f gives 1.5f.
+			Result = g;
+			return Result;
+		}
+		[CLSCompliant(false)]
+		public static float zj([In] EiffelSoftware.Library.Base.kernel.dotnet.TYPE_REAL_32 Current)
+		{
+			float Result = default(float);
+			{
+				// Default of a 32-bit real is 0.0f.
+				Result = default(float);
+			}
+			return Result;
+		}
+		[CLSCompliant(false)]
+		public static bool zk([In] EiffelSoftware.Library.Base.kernel.dotnet.TYPE_REAL_32 Current,[In] EiffelSoftware.Library.Base.kernel.dotnet.TYPE_REAL_32 other)
+		{
+			bool Result = default(bool);
+			// Equality compares only the first generic parameters of both descriptors.
+			Result = ((EiffelSoftware.Runtime.Types.RT_GENERIC_TYPE)ISE_RUNTIME.type_of_generic((object)(Current),1)).Equals(
+			                                                        (object)ISE_RUNTIME.type_of_generic((object)(other),1));
+			return Result;
+		}
+		#endregion
+
+		#region code
+		[CLSCompliant(false)]
+		public string ____class_name()
+		{
+			// Fixed .NET name for the float generic argument.
+			return "System.Single";
+		}
+		[CLSCompliant(false)]
+		public EiffelSoftware.Runtime.Types.RT_GENERIC_TYPE ____type()
+		{
+			return zf;
+		}
+		public object ____standard_twin()
+		{
+			return (EiffelSoftware.Library.Base.kernel.dotnet.TYPE_REAL_32)this.MemberwiseClone();
+		}
+		public void ____copy(object a)
+		{
+			this.copy(a);
+		}
+		public bool ____is_equal(object a)
+		{
+			return this.is_equal(a);
+		}
+		public override bool Equals(object a)
+		{
+			EiffelSoftware.Library.Base.kernel.dotnet.Impl.TYPE_REAL_32 Current = this;
+			EiffelSoftware.Library.Base.kernel.dotnet.TYPE_REAL_32 other=(a as EiffelSoftware.Library.Base.kernel.dotnet.TYPE_REAL_32);
+			// Returns false for null or any other type instead of letting is_equal's cast throw.
+			return ((a is EiffelSoftware.Library.Base.kernel.dotnet.TYPE_REAL_32)?Current.is_equal(other):false);
+		}
+		public override string ToString()
+		{
+			return ((STRING_GENERAL)this.@out()).to_cil();
+		}
+		#endregion
+		public virtual void _invariant()
+		{
+			zl(this);
+		}
+		public static void zl(EiffelSoftware.Library.Base.kernel.dotnet.TYPE_REAL_32 Current)
+		{
+			// Calls the inherited ANY invariant only when no check is already running for this
+			// type, preventing recursion.
+			if (false == ISE_RUNTIME.is_invariant_checked_for(typeof(EiffelSoftware.Library.Base.kernel.dotnet.TYPE_REAL_32).TypeHandle))
+			{
+				EiffelSoftware.Library.Base.kernel.Impl.ANY.eb(Current);
+			}
+		}
+		// Stores the supplied runtime type as is; no null check is made.
+		public TYPE_REAL_32(EiffelSoftware.Runtime.Types.RT_GENERIC_TYPE a)
+		{
+			{
+				zf = a;
+			}
+		}
+	}
+}

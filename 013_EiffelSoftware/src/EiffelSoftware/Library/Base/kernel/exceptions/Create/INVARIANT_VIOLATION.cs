@@ -1,0 +1,16 @@
+using EiffelSoftware.Library.Base.kernel;
+using EiffelSoftware.Library.Base.kernel.exceptions;
+
+namespace EiffelSoftware.Library.Base.kernel.exceptions.Create {
+    /// <summary>
+    /// Exception factory: construct, then run the default creation routine.
+    /// </summary>
+    public class INVARIANT_VIOLATION {
+        public static EiffelSoftware.Library.Base.kernel.exceptions.INVARIANT_VIOLATION default_create() {
+            EiffelSoftware.Library.Base.kernel.exceptions.INVARIANT_VIOLATION result
+                = new EiffelSoftware.Library.Base.kernel.exceptions.INVARIANT_VIOLATION();
+            result.default_create();
+            return result;
+        }
+    }
+}

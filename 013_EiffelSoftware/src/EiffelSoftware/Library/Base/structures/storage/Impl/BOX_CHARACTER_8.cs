@@ -1,0 +1,298 @@
+using System;
+using EiffelSoftware.Library.Base.structures.access;
+using EiffelSoftware.Library.Base.structures.storage;
+using EiffelSoftware.Runtime.Types;
+
+
+using EiffelSoftware.Library.Base.kernel;
+using EiffelSoftware.Library.Base.support.dotnet;
+#pragma warning disable 164, 219, 414
+namespace EiffelSoftware.Library.Base.structures.storage.Impl
+{
+	/// <summary>
+	/// Abstract implementation of BOX for 8-bit characters; members forward to shared static
+	/// helpers in ANY and CONTAINER_CHARACTER_8.
+	/// </summary>
+	[Serializable]
+	[EiffelSoftware.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(EiffelSoftware.Library.Base.structures.storage.BOX_CHARACTER_8))]
+	[EiffelSoftware.Runtime.CA.EIFFEL_CONSUMABLE_ATTRIBUTE(false)]
+	[EiffelSoftware.Runtime.CA.EIFFEL_NAME_ATTRIBUTE("BOX", new System.Type[]{typeof(char)})]
+	public abstract class BOX_CHARACTER_8 : CONTAINER_CHARACTER_8, EiffelSoftware.Library.Base.structures.storage.BOX_CHARACTER_8
+	{
+		// Runtime generic type of this instance, set by the constructor and returned by ____type.
+		[CLSCompliant(false)]
+		protected EiffelSoftware.Runtime.Types.RT_GENERIC_TYPE edd;
+		
+		// Backing store for object_comparison; false means reference comparison is used.
+		[EiffelSoftware.Runtime.CA.EIFFEL_NAME_ATTRIBUTE("object_comparison")]
+		public bool edc;
+
+		[CLSCompliant(false)]
+		[System.Runtime.InteropServices.ComVisible(false)]
+		public virtual EiffelSoftware.Runtime.Types.RT_TYPE __n45667eba9e65e8f9caa783b8()
+		{
+			// Exposes the generic parameter as the basic CLI type char.
+			return new EiffelSoftware.Runtime.Types.RT_BASIC_TYPE(){type = typeof(char).TypeHandle};
+		}
+		
+		public override bool empty()
+		{
+			return EiffelSoftware.Library.Base.structures.access.Impl.CONTAINER_CHARACTER_8.drk(this);
+		}
+		
+		public override bool object_comparison()
+		{
+			return edc;
+		}
+		
+		[CLSCompliant(false)]
+		public override void _set_object_comparison(bool value)
+		{
+			edc = value;
+		}
+		
+		public override bool changeable_comparison_criterion()
+		{
+			return EiffelSoftware.Library.Base.structures.access.Impl.CONTAINER_CHARACTER_8.drl(this);
+		}
+		
+		public override void compare_objects()
+		{
+			EiffelSoftware.Library.Base.structures.access.Impl.CONTAINER_CHARACTER_8.drm(this);
+		}
+		
+		public override void compare_references()
+		{
+			EiffelSoftware.Library.Base.structures.access.Impl.CONTAINER_CHARACTER_8.drn(this);
+		}
+		
+		public virtual EiffelSoftware.Library.Base.kernel.STRING_8 generator()
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.cu(this);
+		}
+		
+		public virtual EiffelSoftware.Library.Base.kernel.STRING_8 generating_type()
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.cv(this);
+		}
+		
+		public virtual bool conforms_to([System.Runtime.InteropServices.In] object other)
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.cw(this, other);
+		}
+		
+		public virtual bool same_type([System.Runtime.InteropServices.In] object other)
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.cx(this, other);
+		}
+		
+		public virtual bool is_equal([System.Runtime.InteropServices.In] object other)
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.cy(this, other);
+		}
+		
+		public virtual bool standard_is_equal([System.Runtime.InteropServices.In] object other)
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.cz(this, other);
+		}
+		
+		public virtual bool equal([System.Runtime.InteropServices.In] object some, [System.Runtime.InteropServices.In] object other)
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.da(this, some, other);
+		}
+		
+		public virtual bool standard_equal([System.Runtime.InteropServices.In] object some, [System.Runtime.InteropServices.In] object other)
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.db(this, some, other);
+		}
+		
+		public virtual bool is_deep_equal([System.Runtime.InteropServices.In] object other)
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.dc(this, other);
+		}
+		
+		public virtual bool deep_equal([System.Runtime.InteropServices.In] object some, [System.Runtime.InteropServices.In] object other)
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.dd(this, some, other);
+		}
+		
+		public virtual object twin()
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.de(this);
+		}
+		
+		public virtual void copy([System.Runtime.InteropServices.In] object other)
+		{
+			EiffelSoftware.Library.Base.kernel.Impl.ANY.df(this, other);
+		}
+		
+		public virtual void standard_copy([System.Runtime.InteropServices.In] object other)
+		{
+			EiffelSoftware.Library.Base.kernel.Impl.ANY.dg(this, other);
+		}
+		
+		public virtual object clone([System.Runtime.InteropServices.In] object other)
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.dh(this, other);
+		}
+		
+		public virtual object standard_clone([System.Runtime.InteropServices.In] object other)
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.di(this, other);
+		}
+		
+		public virtual object standard_twin()
+		{
+			// Shallow field copy; the copy shares edd with the original.
+			return (EiffelSoftware.Library.Base.structures.storage.BOX_CHARACTER_8) MemberwiseClone();
+		}
+		
+		public virtual object deep_twin()
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.dj(this);
+		}
+		
+		public virtual object deep_clone([System.Runtime.InteropServices.In] object other)
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.dk(this, other);
+		}
+		
+		public virtual void deep_copy([System.Runtime.InteropServices.In] object other)
+		{
+			EiffelSoftware.Library.Base.kernel.Impl.ANY.dl(this, other);
+		}
+		
+		public virtual void internal_correct_mismatch()
+		{
+			EiffelSoftware.Library.Base.kernel.Impl.ANY.dm(this);
+		}
+		
+		public virtual EiffelSoftware.Library.Base.kernel.STD_FILES io()
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.dp(this);
+		}
+		
+		public virtual EiffelSoftware.Library.Base.kernel.STRING_8 @out()
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.dq(this);
+		}
+		
+		public virtual EiffelSoftware.Library.Base.kernel.STRING_8 tagged_out()
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.dr(this);
+		}
+		
+		public virtual void print([System.Runtime.InteropServices.In] object some)
+		{
+			EiffelSoftware.Library.Base.kernel.Impl.ANY.ds(this, some);
+		}
+		
+		public virtual EiffelSoftware.Library.Base.support.dotnet.OPERATING_ENVIRONMENT operating_environment()
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.du(this);
+		}
+		
+		public virtual void default_create()
+		{
+			EiffelSoftware.Library.Base.kernel.Impl.ANY.dv(this);
+		}
+		
+		public virtual void default_rescue()
+		{
+			EiffelSoftware.Library.Base.kernel.Impl.ANY.dw(this);
+		}
+		
+		public virtual void do_nothing()
+		{
+			EiffelSoftware.Library.Base.kernel.Impl.ANY.dx(this);
+		}
+		
+		public virtual object @default()
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.dz(this);
+		}
+		
+		public virtual nint default_pointer()
+		{
+			return EiffelSoftware.Library.Base.kernel.Impl.ANY.ea(this);
+		}
+		
+		// Gives the CLI name of the boxed element type.
+		[CLSCompliant(false)]
+		public string ____class_name()
+		{
+			return "System.Char";
+		}
+		
+		[CLSCompliant(false)]
+		public EiffelSoftware.Runtime.Types.RT_GENERIC_TYPE ____type()
+		{
+			return edd;
+		}
+		
+		public object ____standard_twin()
+		{
+			return (EiffelSoftware.Library.Base.structures.storage.BOX_CHARACTER_8) MemberwiseClone();
+		}
+		
+		public void ____copy(object other)
+		{
+			((EiffelSoftware.Library.Base.kernel.ANY)this).copy(other);
+		}
+		
+		public bool ____is_equal(object other)
+		{
+			return ((EiffelSoftware.Library.Base.kernel.ANY)this).is_equal(other);
+		}
+		
+		// Equality delegates to Eiffel is_equal, so Equals and is_equal must stay consistent.
+		public override bool Equals(object obj)
+		{
+			EiffelSoftware.Library.Base.structures.storage.BOX_CHARACTER_8 current = this;
+			EiffelSoftware.Library.Base.structures.storage.BOX_CHARACTER_8 other;
+			if (obj is EiffelSoftware.Library.Base.structures.storage.BOX_CHARACTER_8)
+				other = (EiffelSoftware.Library.Base.structures.storage.BOX_CHARACTER_8)obj;
+			else
+				other = null;
+			bool Result;
+			// A null obj or an unrelated type gives false and is_equal is never reached.
+			if (obj is EiffelSoftware.Library.Base.structures.storage.BOX_CHARACTER_8)
+			{
+				Result = ((EiffelSoftware.Library.Base.kernel.ANY)current).is_equal(other);
+			}
+			else
+			{
+				Result = false;
+			}
+			return Result;
+		}
+		
+		// Built from Eiffel out and then converted to a CLI string.
+		public override string ToString()
+		{
+			return ((EiffelSoftware.Library.Base.kernel.STRING_GENERAL)((EiffelSoftware.Library.Base.kernel.ANY)this).@out()).to_cil();
+		}
+		
+		public virtual void _invariant()
+		{
+			EiffelSoftware.Library.Base.structures.storage.Impl.BOX_CHARACTER_8.ede(this);
+		}
+		
+		// The container invariant only runs when the runtime reports that this type's invariant is
+		// not already being checked.
+		public static void ede(EiffelSoftware.Library.Base.structures.storage.BOX_CHARACTER_8 target)
+		{
+			if (!EiffelSoftware.Runtime.ISE_RUNTIME.is_invariant_checked_for(typeof(EiffelSoftware.Library.Base.structures.storage.BOX_CHARACTER_8).TypeHandle))
+			{
+				EiffelSoftware.Library.Base.structures.access.Impl.CONTAINER_CHARACTER_8.dro(target);
+			}
+		}
+		
+		// Stores the runtime type supplied by the caller; it is not derived later.
+		public BOX_CHARACTER_8(EiffelSoftware.Runtime.Types.RT_GENERIC_TYPE type) : base()
+		{
+			edd = type;
+		}
+		
+	}
+}

@@ -1,0 +1,15 @@
+namespace Gobo.Library.Kernel.support.Create
+{
+	public class KL_LINKABLE_CHARACTER_8
+	{
+		/// <summary>
+		/// Same order as the reference variant, for an 8-bit character item.
+		/// </summary>
+		public static Gobo.Library.Kernel.support.KL_LINKABLE_CHARACTER_8 make(char a_item, EiffelSoftware.Runtime.Types.RT_GENERIC_TYPE a_type)
+		{
+			Gobo.Library.Kernel.support.Impl.KL_LINKABLE_CHARACTER_8 n_result = new Gobo.Library.Kernel.support.Impl.KL_LINKABLE_CHARACTER_8(a_type);
+			n_result.make(a_item);
+			return n_result;
+		}
+	}
+}

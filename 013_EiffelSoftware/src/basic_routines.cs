@@ -1,0 +1,1 @@
+#pragma warning restore 109

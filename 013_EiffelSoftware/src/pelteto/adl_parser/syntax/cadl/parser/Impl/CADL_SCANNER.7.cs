@@ -1,0 +1,846 @@
+using EiffelSoftware.Library.Base.kernel.dotnet;
+using EiffelSoftware.Library.Base.support.dotnet;
+using Gobo.Library.Kernel.basic;
+using Gobo.Library.Kernel.misc;
+using Gobo.Library.Lexical.skeleton;
+using Gobo.Library.Utility.support;
+using pelteto.adl_parser.syntax.adl;
+using pelteto.pelteto.am.archetype;
+
+namespace pelteto.adl_parser.syntax.cadl.parser.Impl
+{
+	using ARRAY_INTEGER_32 = EiffelSoftware.Library.Base.kernel.Impl.ARRAY_INTEGER_32;
+	using ScannerData = pelteto.adl_parser.syntax.cadl.parser.Data.CADL_SCANNER;
+	
+	public partial class CADL_SCANNER:YY_COMPRESSED_SCANNER_SKELETON, CADL_TOKENS, INTERNAL, SHARED_DT_FACTORY, UT_CHARACTER_CODES, KL_IMPORTED_INTEGER_ROUTINES, KL_IMPORTED_STRING_ROUTINES, KL_SHARED_PLATFORM, KL_SHARED_EXCEPTIONS, KL_SHARED_ARGUMENTS, ADL_SYNTAX_CONVERTER, global::pelteto.adl_parser.syntax.cadl.parser.CADL_SCANNER
+	{
+		/// <summary>
+		/// Returns the scanner's character-class table, building it only on the first call. The
+		/// flag is set before the build starts, so a build that fails is never retried: the first
+		/// caller gets the original exception, and every later caller gets the same cached
+		/// exception object.
+		/// </summary>
+		[System.CLSCompliant(false)]
+		static public SPECIAL_INTEGER_32 vrs(global::pelteto.adl_parser.syntax.cadl.parser.CADL_SCANNER Current)
+		{
+					// This check and its flag are the only guard on the build. Shared static
+					// fields hold the outcome, so every scanner instance gets the same table.
+					if(!ScannerData.yy_ec_template_done) {
+		ScannerData.yy_ec_template_done = true;
+	try {									
+	EiffelSoftware.Runtime.Types.RT_GENERIC_TYPE type_gen_typ_1 = new EiffelSoftware.Runtime.Types.RT_GENERIC_TYPE {
+		generics = new EiffelSoftware.Runtime.Types.RT_TYPE[]{new EiffelSoftware.Runtime.Types.RT_BASIC_TYPE { type = typeof(int).TypeHandle }},
+		type = typeof(ARRAY_INTEGER_32).TypeHandle
+	};
+// The element type is resolved against the runtime type of Current, which makes this an ARRAY
+// [INTEGER_32] for the Eiffel runtime.
+ARRAY_INTEGER_32 result_tmp_ = new ARRAY_INTEGER_32((EiffelSoftware.Runtime.Types.RT_GENERIC_TYPE) type_gen_typ_1.evaluated_type(Current.____type()));
+// The index range is 1..258 inclusive, and every index in that range is written below. Adding
+// entries means widening this range first, or put will be outside the bounds.
+result_tmp_.make(1, 258);
+// put takes the value first and the index second. This stores class 0 at index 1, and the next
+// call stores class 1 at index 2.
+result_tmp_.put(
+	0, 
+1);
+result_tmp_.put(
+	1, 
+2);
+result_tmp_.put(
+	1, 
+3);
+result_tmp_.put(
+	1, 
+4);
+result_tmp_.put(
+	1, 
+5);
+result_tmp_.put(
+	1, 
+6);
+result_tmp_.put(
+	1, 
+7);
+result_tmp_.put(
+	1, 
+8);
+result_tmp_.put(
+	1, 
+9);
+// Indices that share a value fall into one class. For example, indices 49 and 50 both get class
+// 18, and indices 53 to 55 all get class 21. Class 1 is the most common value and is used for many
+// scattered indices.
+result_tmp_.put(
+	2, 
+10);
+result_tmp_.put(
+	3, 
+11);
+result_tmp_.put(
+	1, 
+12);
+result_tmp_.put(
+	1, 
+13);
+result_tmp_.put(
+	4, 
+14);
+result_tmp_.put(
+	1, 
+15);
+result_tmp_.put(
+	1, 
+16);
+result_tmp_.put(
+	1, 
+17);
+result_tmp_.put(
+	1, 
+18);
+result_tmp_.put(
+	1, 
+19);
+result_tmp_.put(
+	1, 
+20);
+result_tmp_.put(
+	1, 
+21);
+result_tmp_.put(
+	1, 
+22);
+result_tmp_.put(
+	1, 
+23);
+result_tmp_.put(
+	1, 
+24);
+result_tmp_.put(
+	1, 
+25);
+result_tmp_.put(
+	1, 
+26);
+result_tmp_.put(
+	1, 
+27);
+result_tmp_.put(
+	1, 
+28);
+result_tmp_.put(
+	1, 
+29);
+result_tmp_.put(
+	1, 
+30);
+result_tmp_.put(
+	1, 
+31);
+result_tmp_.put(
+	1, 
+32);
+result_tmp_.put(
+	5, 
+33);
+result_tmp_.put(
+	6, 
+34);
+result_tmp_.put(
+	7, 
+35);
+result_tmp_.put(
+	1, 
+36);
+result_tmp_.put(
+	8, 
+37);
+result_tmp_.put(
+	1, 
+38);
+result_tmp_.put(
+	1, 
+39);
+result_tmp_.put(
+	9, 
+40);
+result_tmp_.put(
+	10, 
+41);
+result_tmp_.put(
+	11, 
+42);
+result_tmp_.put(
+	12, 
+43);
+result_tmp_.put(
+	13, 
+44);
+result_tmp_.put(
+	14, 
+45);
+result_tmp_.put(
+	15, 
+46);
+result_tmp_.put(
+	16, 
+47);
+result_tmp_.put(
+	17, 
+48);
+result_tmp_.put(
+	18, 
+49);
+result_tmp_.put(
+	18, 
+50);
+result_tmp_.put(
+	19, 
+51);
+result_tmp_.put(
+	20, 
+52);
+result_tmp_.put(
+	21, 
+53);
+result_tmp_.put(
+	21, 
+54);
+result_tmp_.put(
+	21, 
+55);
+result_tmp_.put(
+	22, 
+56);
+result_tmp_.put(
+	22, 
+57);
+result_tmp_.put(
+	22, 
+58);
+result_tmp_.put(
+	23, 
+59);
+result_tmp_.put(
+	24, 
+60);
+result_tmp_.put(
+	25, 
+61);
+result_tmp_.put(
+	26, 
+62);
+result_tmp_.put(
+	27, 
+63);
+result_tmp_.put(
+	28, 
+64);
+result_tmp_.put(
+	1, 
+65);
+result_tmp_.put(
+	29, 
+66);
+result_tmp_.put(
+	30, 
+67);
+result_tmp_.put(
+	31, 
+68);
+result_tmp_.put(
+	32, 
+69);
+result_tmp_.put(
+	33, 
+70);
+result_tmp_.put(
+	34, 
+71);
+result_tmp_.put(
+	30, 
+72);
+result_tmp_.put(
+	35, 
+73);
+result_tmp_.put(
+	36, 
+74);
+result_tmp_.put(
+	30, 
+75);
+result_tmp_.put(
+	30, 
+76);
+result_tmp_.put(
+	37, 
+77);
+result_tmp_.put(
+	38, 
+78);
+result_tmp_.put(
+	39, 
+79);
+result_tmp_.put(
+	40, 
+80);
+result_tmp_.put(
+	41, 
+81);
+result_tmp_.put(
+	42, 
+82);
+result_tmp_.put(
+	43, 
+83);
+result_tmp_.put(
+	44, 
+84);
+result_tmp_.put(
+	45, 
+85);
+result_tmp_.put(
+	46, 
+86);
+result_tmp_.put(
+	30, 
+87);
+result_tmp_.put(
+	47, 
+88);
+result_tmp_.put(
+	48, 
+89);
+result_tmp_.put(
+	49, 
+90);
+result_tmp_.put(
+	50, 
+91);
+result_tmp_.put(
+	51, 
+92);
+result_tmp_.put(
+	52, 
+93);
+result_tmp_.put(
+	53, 
+94);
+result_tmp_.put(
+	54, 
+95);
+result_tmp_.put(
+	55, 
+96);
+result_tmp_.put(
+	1, 
+97);
+result_tmp_.put(
+	56, 
+98);
+result_tmp_.put(
+	57, 
+99);
+result_tmp_.put(
+	58, 
+100);
+result_tmp_.put(
+	59, 
+101);
+result_tmp_.put(
+	60, 
+102);
+result_tmp_.put(
+	61, 
+103);
+result_tmp_.put(
+	57, 
+104);
+result_tmp_.put(
+	62, 
+105);
+result_tmp_.put(
+	63, 
+106);
+result_tmp_.put(
+	57, 
+107);
+result_tmp_.put(
+	57, 
+108);
+result_tmp_.put(
+	64, 
+109);
+result_tmp_.put(
+	65, 
+110);
+result_tmp_.put(
+	66, 
+111);
+result_tmp_.put(
+	67, 
+112);
+result_tmp_.put(
+	68, 
+113);
+result_tmp_.put(
+	69, 
+114);
+result_tmp_.put(
+	70, 
+115);
+result_tmp_.put(
+	71, 
+116);
+result_tmp_.put(
+	72, 
+117);
+result_tmp_.put(
+	73, 
+118);
+result_tmp_.put(
+	57, 
+119);
+result_tmp_.put(
+	74, 
+120);
+result_tmp_.put(
+	75, 
+121);
+result_tmp_.put(
+	76, 
+122);
+result_tmp_.put(
+	57, 
+123);
+result_tmp_.put(
+	77, 
+124);
+result_tmp_.put(
+	78, 
+125);
+result_tmp_.put(
+	79, 
+126);
+result_tmp_.put(
+	80, 
+127);
+result_tmp_.put(
+	1, 
+128);
+// From here on, whole runs of indices share a class. Indices 129 to 144 are all class 81 and 161
+// to 192 are all class 83. The runs continue up to class 88.
+result_tmp_.put(
+	81, 
+129);
+result_tmp_.put(
+	81, 
+130);
+result_tmp_.put(
+	81, 
+131);
+result_tmp_.put(
+	81, 
+132);
+result_tmp_.put(
+	81, 
+133);
+result_tmp_.put(
+	81, 
+134);
+result_tmp_.put(
+	81, 
+135);
+result_tmp_.put(
+	81, 
+136);
+result_tmp_.put(
+	81, 
+137);
+result_tmp_.put(
+	81, 
+138);
+result_tmp_.put(
+	81, 
+139);
+result_tmp_.put(
+	81, 
+140);
+result_tmp_.put(
+	81, 
+141);
+result_tmp_.put(
+	81, 
+142);
+result_tmp_.put(
+	81, 
+143);
+result_tmp_.put(
+	81, 
+144);
+result_tmp_.put(
+	82, 
+145);
+result_tmp_.put(
+	82, 
+146);
+result_tmp_.put(
+	82, 
+147);
+result_tmp_.put(
+	82, 
+148);
+result_tmp_.put(
+	82, 
+149);
+result_tmp_.put(
+	82, 
+150);
+result_tmp_.put(
+	82, 
+151);
+result_tmp_.put(
+	82, 
+152);
+result_tmp_.put(
+	82, 
+153);
+result_tmp_.put(
+	82, 
+154);
+result_tmp_.put(
+	82, 
+155);
+result_tmp_.put(
+	82, 
+156);
+result_tmp_.put(
+	82, 
+157);
+result_tmp_.put(
+	82, 
+158);
+result_tmp_.put(
+	82, 
+159);
+result_tmp_.put(
+	82, 
+160);
+result_tmp_.put(
+	83, 
+161);
+result_tmp_.put(
+	83, 
+162);
+result_tmp_.put(
+	83, 
+163);
+result_tmp_.put(
+	83, 
+164);
+result_tmp_.put(
+	83, 
+165);
+result_tmp_.put(
+	83, 
+166);
+result_tmp_.put(
+	83, 
+167);
+result_tmp_.put(
+	83, 
+168);
+result_tmp_.put(
+	83, 
+169);
+result_tmp_.put(
+	83, 
+170);
+result_tmp_.put(
+	83, 
+171);
+result_tmp_.put(
+	83, 
+172);
+result_tmp_.put(
+	83, 
+173);
+result_tmp_.put(
+	83, 
+174);
+result_tmp_.put(
+	83, 
+175);
+result_tmp_.put(
+	83, 
+176);
+result_tmp_.put(
+	83, 
+177);
+result_tmp_.put(
+	83, 
+178);
+result_tmp_.put(
+	83, 
+179);
+result_tmp_.put(
+	83, 
+180);
+result_tmp_.put(
+	83, 
+181);
+result_tmp_.put(
+	83, 
+182);
+result_tmp_.put(
+	83, 
+183);
+result_tmp_.put(
+	83, 
+184);
+result_tmp_.put(
+	83, 
+185);
+result_tmp_.put(
+	83, 
+186);
+result_tmp_.put(
+	83, 
+187);
+result_tmp_.put(
+	83, 
+188);
+result_tmp_.put(
+	83, 
+189);
+result_tmp_.put(
+	83, 
+190);
+result_tmp_.put(
+	83, 
+191);
+result_tmp_.put(
+	83, 
+192);
+result_tmp_.put(
+	1, 
+193);
+result_tmp_.put(
+	1, 
+194);
+result_tmp_.put(
+	84, 
+195);
+result_tmp_.put(
+	84, 
+196);
+result_tmp_.put(
+	84, 
+197);
+result_tmp_.put(
+	84, 
+198);
+result_tmp_.put(
+	84, 
+199);
+result_tmp_.put(
+	84, 
+200);
+result_tmp_.put(
+	84, 
+201);
+result_tmp_.put(
+	84, 
+202);
+result_tmp_.put(
+	84, 
+203);
+result_tmp_.put(
+	84, 
+204);
+result_tmp_.put(
+	84, 
+205);
+result_tmp_.put(
+	84, 
+206);
+result_tmp_.put(
+	84, 
+207);
+result_tmp_.put(
+	84, 
+208);
+result_tmp_.put(
+	84, 
+209);
+result_tmp_.put(
+	84, 
+210);
+result_tmp_.put(
+	84, 
+211);
+result_tmp_.put(
+	84, 
+212);
+result_tmp_.put(
+	84, 
+213);
+result_tmp_.put(
+	84, 
+214);
+result_tmp_.put(
+	84, 
+215);
+result_tmp_.put(
+	84, 
+216);
+result_tmp_.put(
+	84, 
+217);
+result_tmp_.put(
+	84, 
+218);
+result_tmp_.put(
+	84, 
+219);
+result_tmp_.put(
+	84, 
+220);
+result_tmp_.put(
+	84, 
+221);
+result_tmp_.put(
+	84, 
+222);
+result_tmp_.put(
+	84, 
+223);
+result_tmp_.put(
+	84, 
+224);
+result_tmp_.put(
+	85, 
+225);
+result_tmp_.put(
+	86, 
+226);
+result_tmp_.put(
+	86, 
+227);
+result_tmp_.put(
+	86, 
+228);
+result_tmp_.put(
+	86, 
+229);
+result_tmp_.put(
+	86, 
+230);
+result_tmp_.put(
+	86, 
+231);
+result_tmp_.put(
+	86, 
+232);
+result_tmp_.put(
+	86, 
+233);
+result_tmp_.put(
+	86, 
+234);
+result_tmp_.put(
+	86, 
+235);
+result_tmp_.put(
+	86, 
+236);
+result_tmp_.put(
+	86, 
+237);
+result_tmp_.put(
+	86, 
+238);
+result_tmp_.put(
+	86, 
+239);
+result_tmp_.put(
+	86, 
+240);
+result_tmp_.put(
+	87, 
+241);
+result_tmp_.put(
+	88, 
+242);
+result_tmp_.put(
+	88, 
+243);
+result_tmp_.put(
+	88, 
+244);
+result_tmp_.put(
+	88, 
+245);
+result_tmp_.put(
+	88, 
+246);
+result_tmp_.put(
+	88, 
+247);
+result_tmp_.put(
+	88, 
+248);
+result_tmp_.put(
+	1, 
+249);
+result_tmp_.put(
+	1, 
+250);
+result_tmp_.put(
+	1, 
+251);
+result_tmp_.put(
+	1, 
+252);
+result_tmp_.put(
+	1, 
+253);
+result_tmp_.put(
+	1, 
+254);
+result_tmp_.put(
+	1, 
+255);
+result_tmp_.put(
+	1, 
+256);
+result_tmp_.put(
+	1, 
+257);
+// The last index holds int.MaxValue rather than a class number. It is the only entry outside the
+// range 0..88.
+result_tmp_.put(
+	int.MaxValue, 
+258);
+// The result is cached only after every put has succeeded, so no partly filled table is ever
+// stored.
+ScannerData.yy_ec_template_result = (SPECIAL_INTEGER_32) Current.yy_fixed_array(result_tmp_);
+}
+							catch(System.Exception exc_) {
+							// A non-Exception object thrown by other runtime code reaches C#
+							// wrapped. Unwrapping it stores the thrown object itself, and the bare
+							// throw then rethrows the original with its stack trace.
+							object exc_obj = exc_ is System.Runtime.CompilerServices.RuntimeWrappedException ? (exc_ as System.Runtime.CompilerServices.RuntimeWrappedException).WrappedException : exc_;
+							ScannerData.yy_ec_template_exception = exc_obj;
+							throw;
+							}
+						}
+						// This is reached on every call, including the first successful one. It is
+						// what turns an earlier failed build into an exception on later calls.
+						if(ScannerData.yy_ec_template_exception != null) {
+							throw ((System.Exception) ScannerData.yy_ec_template_exception);
+						}
+						// After a successful build, every call returns this same table instance.
+						return ScannerData.yy_ec_template_result;
+		}
+	}
+}
