@@ -28,8 +28,8 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders
         /// Built on first use, so the assembly lookup and resolver creation happen once.
         /// Stylesheets resolved through it can import or include other embedded transforms by name.
         /// </summary>
-        static TalroTor.Common.Lazy<XmlResolver> defaultXslResolver = new TalroTor.Common.Lazy<XmlResolver>(
-            new TalroTor.Common.Func<XmlResolver>( () =>
+        static System.Lazy<XmlResolver> defaultXslResolver = new System.Lazy<XmlResolver>(
+            new System.Func<XmlResolver>( () =>
             {
                 var thisAsm = Assembly.GetExecutingAssembly();
                 var embeddedResourceResolver = new XmlEmbeddedResourceResolver(thisAsm, embeddedTransformsNamespace);

@@ -117,8 +117,8 @@ namespace Composer
             {
                 archetype_type_folder = @"\";
             }
-            // Any mode other than adl is treated as XML.
-            if (Mode == ArchetypeFormat.adl)
+            // Any mode other than ADL is treated as XML.
+            if (Mode == ArchetypeFormat.ADL)
             {
                 // Paths are searched in the order they were added, and the first match wins.
                 foreach ( String a_repository_path in _repository_paths )

@@ -142,8 +142,8 @@ namespace EhrClasses
 
 		public override bool Validate()
 		{
-			// A forbidden cluster always validates as true and its items are not checked.
-			if(Status != Constraints.ConstraintStatus.Forbidden)
+			// A deleted cluster always validates as true and its items are not checked.
+			if(Status != ObjectStatus.Deleted)
 			{
 				bool status = base.Validate();
 				foreach (ITEM i in _ehr_list.ToArray)

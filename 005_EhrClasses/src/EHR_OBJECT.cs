@@ -175,7 +175,8 @@ namespace EhrClasses
 		{
 			Prototype = 0,
 			Populated,
-			Updated
+			Updated,
+			Deleted
 		};
 
 		public enum UseStatus
@@ -661,7 +662,7 @@ namespace EhrClasses
 			get
 			{
 				// Throws even for a root object when the node id is null.
-				DesignByContract.Check.Require(_node_id != null, "_node_id must not be nuill");
+				DesignByContract.Check.Require(_node_id != null, "_node_id must not be null");
 
 				if (this.Parent != null)
 				{

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Globalization;
 using EhrClasses.Paths;
-using EhrClasses.Validation;
 using EhrClasses.pelteTo.Common;
 using EhrClasses.pelteTo.Data_types;
 using EhrClasses.pelteTo.Data_types.Constraints;
@@ -185,7 +184,7 @@ namespace EhrClasses {
 		{
 			// Deleted elements always validate. A null value with no flavour fails and appends a
 			// message to the validation text.
-			if ( Status != OBJECT_STATUS.Deleted )
+			if ( Status != ObjectStatus.Deleted )
 			{
 				bool basic_validation = base.Validate();
 				if (_data_value.isNull() && _flavour_of_null == null)

@@ -65,7 +65,7 @@ namespace EhrClasses
             {
                 foreach (PARTICIPATION part in _other_participations)
                 {
-                    if (part.Status != DvParsableState.PRTOTYPE)
+                    if (part.Status != ObjectStatus.Prototype)
                         return true;
                 }
             }

@@ -6,12 +6,10 @@ namespace EhrClasses {
   using EhrClasses.pelteTo.Data_structures;
   using EhrClasses.pelteTo.Common;
   using DesignByContract;
-  using EhrClasses.pelteTo.Data_structures.Item_structures;
   using EhrClasses.pelteTo.Data_structures.Constraints;
   using EhrClasses.pelteTo.Data_types;
   using EhrClasses.pelteTo.Data_types.Constraints;
   using EhrClasses.pelteTo.Common.Generic;
-  using EhrClasses.pelteTo.Support;
   using EhrClasses.Paths;
 
   /// <summary>
@@ -217,7 +215,7 @@ namespace EhrClasses {
       } else {
         foreach (T item in _items) {
           if (item.NodeID == an_id) {
-            if (item.Status == ActivityState.Initialising) {
+            if (item.Status == EHR_OBJECT.ObjectStatus.Prototype) {
               return true;
             } else if (!item.Occurrences.HasMaxVal || item.Occurrences.MaxVal > 1) {
               return true;
@@ -247,7 +245,7 @@ namespace EhrClasses {
         bool foundPrototype = false;
         foreach (T item in _items) {
           if (item.NodeID == an_id) {
-            if (item.Status != ActivityState.Initialising) {
+            if (item.Status != EHR_OBJECT.ObjectStatus.Prototype) {
               if (item.Occurrences.HasMaxVal && item.Occurrences.MaxVal == 1) {
                 return false;
               }
@@ -707,7 +705,7 @@ namespace EhrClasses {
       int item_count = 0;
       for (int i = 0; i < _items.Count; i++) {
         T item = _items[i];
-        if (item.Status != ActivityState.Initialising) {
+        if (item.Status != EHR_OBJECT.ObjectStatus.Prototype) {
           if (IsIdMatch(item, an_id)) {
             item_count++;
           }
@@ -720,7 +718,7 @@ namespace EhrClasses {
       int item_count = 0;
       for (int i = 0; i < _items.Count; i++) {
         T item = _items[i];
-        if (item.Status == ActivityState.Initialising) {
+        if (item.Status == EHR_OBJECT.ObjectStatus.Prototype) {
           if (IsIdMatch(item, an_id)) {
             item_count++;
           }
@@ -800,7 +798,7 @@ namespace EhrClasses {
       for (int i = 0; i < _items.Count; i++) {
         T item = _items[i];
         if (IsIdMatch(item, a_node_id)) {
-          if (item.Status == ActivityState.Initialising) {
+          if (item.Status == EHR_OBJECT.ObjectStatus.Prototype) {
             return item;
           }
           // A node with max occurrences 1 that already has a non-prototype instance cannot be
@@ -836,7 +834,7 @@ namespace EhrClasses {
       T previousItem = default(T);
       for (int itemIndex = 0; itemIndex < _items.Count; itemIndex++) {
         T candidate = default(T);
-        if (_items[itemIndex].Status == ActivityState.Initialising) {
+        if (_items[itemIndex].Status == EHR_OBJECT.ObjectStatus.Prototype) {
           previousItem = item;
           item = _items[itemIndex];
           // Without a name, a match is taken only when a single prototype has this id or the
@@ -924,7 +922,7 @@ namespace EhrClasses {
       Check.Require(!string.IsNullOrEmpty(a_name), "a_name must not be null or empty.");
       for (int itemIndex = 0; itemIndex < _items.Count; itemIndex++) {
         T item = _items[itemIndex];
-        if (item.Status == ActivityState.Initialising && IsIdNameMatch(item, a_node_id, a_name)) {
+        if (item.Status == EHR_OBJECT.ObjectStatus.Prototype && IsIdNameMatch(item, a_node_id, a_name)) {
           if (!IsUniqueNameInData(a_name, a_node_id)) {
             throw new ApplicationException(
                 string.Format("Name '{0} is not unique for {1}", a_name, a_node_id));
@@ -949,7 +947,7 @@ namespace EhrClasses {
       //insert prototpye after it. If not found, insert at the prototype's position.
       for (int previousItemIndex = index - 1; previousItemIndex > previousPrototypeIndex; previousItemIndex--) {
         EHR_OBJECT previousItemObject = (EHR_OBJECT)_items[previousItemIndex];
-        if (previousItemObject.Status != ActivityState.Initialising &&
+        if (previousItemObject.Status != EHR_OBJECT.ObjectStatus.Prototype &&
             IsIdMatch(_items[previousItemIndex], nodeId)) {
           return previousItemIndex + 1;
         }
@@ -959,7 +957,7 @@ namespace EhrClasses {
 
     private int GetPreviousPrototypeIndex(int currentPrototypeIndex) {
       for (int position = currentPrototypeIndex - 1; position >= 0; position--) {
-        if (_items[position].Status == ActivityState.Initialising) {
+        if (_items[position].Status == EHR_OBJECT.ObjectStatus.Prototype) {
           return position;
         }
       }
@@ -1036,6 +1034,46 @@ namespace EhrClasses {
 
 
     /// <summary>
+    /// Get the prototype at the path, keeping its name.
+    /// </summary>
+    public EHR_OBJECT GetPrototypeAtPath(PathProcessor a_path_processor) {
+      if (!a_path_processor.IsTerminal) {
+        foreach (T candidate in _items) {
+          if (a_path_processor.MatchesNextId(candidate)) {
+            return candidate.GetPrototypeAtPath(a_path_processor.Remainder);
+          }
+        }
+      }
+      return GetPrototypeAtPath("", a_path_processor);
+    }
+
+    /// <summary>
+    /// The first item matching the path's next id, or the object at the rest of the path below it.
+    /// </summary>
+    public object ItemAtPath(string a_path) {
+      PathProcessor path = new PathProcessor(a_path);
+      foreach (T item in _items) {
+        if (path.MatchesNextId(item)) {
+          if (path.IsTerminal) {
+            return item;
+          }
+          return item.ItemAtPath(path.Remainder);
+        }
+      }
+      throw new InvalidOperationException("Invalid path: " + a_path);
+    }
+
+    public bool PathExists(string a_path) {
+      PathProcessor path = new PathProcessor(a_path);
+      foreach (T item in _items) {
+        if (path.MatchesNextId(item)) {
+          return path.IsTerminal || item.PathExists(path.Remainder);
+        }
+      }
+      return false;
+    }
+
+    /// <summary>
     /// Get an unique name
     /// </summary>
     public string GetUniqueName(string stub, string a_node_id) {
@@ -1084,7 +1122,7 @@ namespace EhrClasses {
     /// </summary>
     private bool IsUniqueNameInData(string a_name, string a_node_id) {
       foreach (T item in _items) {
-        if (item.Status != ActivityState.Initialising &&
+        if (item.Status != EHR_OBJECT.ObjectStatus.Prototype &&
             IsIdNameMatch(item, a_node_id, a_name)) {
           if (IsIdNameMatch(item, a_node_id, a_name)) {
             return false;

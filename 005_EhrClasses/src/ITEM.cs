@@ -1,11 +1,9 @@
 using System.Collections;
 using EhrClasses.Paths;
-using EhrClasses.pelteTo.Resource;
 using EhrClasses.pelteTo.Common;
 using EhrClasses.pelteTo.Common.Generic;
 using EhrClasses.pelteTo.Data_types;
 using EhrClasses.pelteTo.Data_types.Constraints;
-using EhrClasses.pelteTo.Common.Resource_package;
 using EhrClasses.pelteTo.Data_structures;
 
 namespace EhrClasses
@@ -73,7 +71,7 @@ namespace EhrClasses
 
         private ActivityState activityMode = ActivityState.Initialising;
 
-        public override EhrClasses.pelteTo.Common.Generic.ActivityState ActivityMode
+        public override EhrClasses.ActivityState ActivityMode
         {
             get
             {

@@ -7,10 +7,8 @@ using EhrClasses.pelteTo.Common;
 using EhrClasses.pelteTo.Common.Generic;
 using EhrClasses.pelteTo.Data_structures;
 using EhrClasses.pelteTo.Data_structures.Constraints;
-using EhrClasses.pelteTo.Data_structures.Item;
 using EhrClasses.pelteTo.Data_types.Constraints;
 using EhrClasses.Paths;
-using EhrClasses.Validation;
 
 namespace EhrClasses
 {
@@ -269,7 +267,7 @@ namespace EhrClasses
 			if (items == null || items.Count == 0)
 				return null;
 			EHR_OBJECT result = items[0];
-			if (result.Status == OBJECT_STATUS.Deleted && items.Count >= 2 && items[1].Status != OBJECT_STATUS.Deleted)
+			if (result.Status == EHR_OBJECT.ObjectStatus.Deleted && items.Count >= 2 && items[1].Status != EHR_OBJECT.ObjectStatus.Deleted)
 			{
 				result = items[1];
 			}

@@ -132,6 +132,11 @@ namespace EhrReaders
 					c = _string_reader.Read();
 				}
 			}
+			// a line-break of a single LF (the ADL lines are joined with Environment.NewLine) is removed too
+			else if (c == 10)
+			{
+				c = _string_reader.Read();
+			}
 			return c;
 		}
 

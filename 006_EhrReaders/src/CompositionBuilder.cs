@@ -133,11 +133,11 @@ namespace EhrReaders
 								// its status as the builder set it.
 								if (att.Value == "1")
 								{
-									ehr_obj.Status = EHR_OBJECT.ObjectStatus.Required;
+									ehr_obj.Occurrences.MinVal = 1;
 								}
 							}
 							ehr_obj.PathPrefix = "content";
-							ehr_composition.Content.AddItem(ehr_obj);
+							ehr_composition.Content.AddItem((CONTENT_ITEM)ehr_obj);
 							XmlNodeList rule_node_list;
 							// Rule paths are resolved relative to this entry, not to the
 							// composition.
@@ -221,7 +221,7 @@ namespace EhrReaders
 						{
 							insert_section = section;
 						}
-						insert_section.Items.AddItem(child_obj);
+						insert_section.Items.AddItem((CONTENT_ITEM)child_obj);
 						att = (XmlAttribute)child_node.Attributes.GetNamedItem("min");
 						XmlNodeList rule_node_list;
 						rule_node_list = child_node.SelectNodes("pelteto:Rule", nsmgr);
@@ -388,7 +388,7 @@ namespace EhrReaders
 						{
 							// A default is applied only while the value is still Needed, and the
 							// target must be an ELEMENT.
-							if (obj.Status == EHR_OBJECT.ObjectStatus.Needed)
+							if (obj.Status == EHR_OBJECT.ObjectStatus.Prototype)
 							{	string s = att.Value;
 								int u = s.IndexOf("::");
 								// u > 0 means a string that starts with "::" is used as a plain

@@ -16,6 +16,7 @@ using EhrReaders.Factories;
 using EhrReaders.Services;
 using EhrReaders.XMLParser;
 using DesignByContract;
+using CODE_PHRASE = EhrClasses.pelteTo.Data_types.CODE_PHRASE;
 
 namespace EhrReaders
 {
@@ -242,61 +243,61 @@ namespace EhrReaders
 
             switch (constraint.DataConstraintType)
             {
-                case CONSTRAINT.ConstraintType.C_Boolean:
+                case CONSTRAINT.ConstraintType.Boolean:
                     result = new DV_BOOLEAN((CONSTRAINT_BOOLEAN)constraint);
                     break;
-                case CONSTRAINT.ConstraintType.C_Code_Phrase:
+                case CONSTRAINT.ConstraintType.Coded_text:
                     result = new DV_CODED_TEXT((CONSTRAINT_TEXT)constraint);
                     break;
-                case CONSTRAINT.ConstraintType.C_Count:
+                case CONSTRAINT.ConstraintType.Count:
                     result = new DV_COUNT((CONSTRAINT_COUNT)constraint);
                     break;
-                case CONSTRAINT.ConstraintType.C_Date_or_Time:
+                case CONSTRAINT.ConstraintType.Date_Time:
                     result = new DV_DATE_TIME((CONSTRAINT_DATE_TIME)constraint);
                     break;
-                case CONSTRAINT.ConstraintType.C_Duration:
+                case CONSTRAINT.ConstraintType.Duration:
                     result = new DV_DURATION((CONSTRAINT_DURATION)constraint);
                     break;
-                case CONSTRAINT.ConstraintType.C_Multimedia_Representation:
+                case CONSTRAINT.ConstraintType.MultiMedia:
                     result = new DV_MULTIMEDIA((CONSTRAINT_MULTIMEDIA)constraint);
                     break;
-                case CONSTRAINT.ConstraintType.C_Ordinal:
+                case CONSTRAINT.ConstraintType.Ordinal:
                     result = new DV_ORDINAL((CONSTRAINT_ORDINAL)constraint);
                     break;
-                case CONSTRAINT.ConstraintType.C_Parsable:
+                case CONSTRAINT.ConstraintType.Parsable:
                     result = new DATA_VALUE(constraint);
                     break;
-                case CONSTRAINT.ConstraintType.C_Proportion:
+                case CONSTRAINT.ConstraintType.Proportion:
                     result = new DV_PROPORTION((CONSTRAINT_PROPORTION) constraint);
                     break;
-                case CONSTRAINT.ConstraintType.C_Quantity:
+                case CONSTRAINT.ConstraintType.Quantity:
                     result = new DV_QUANTITY((CONSTRAINT_QUANTITY)constraint );
                     break;
-                case CONSTRAINT.ConstraintType.C_Text:
+                case CONSTRAINT.ConstraintType.Text:
                     result = GetText((CONSTRAINT_TEXT)constraint);
                     break;
-                case CONSTRAINT.ConstraintType.C_Uri:
+                case CONSTRAINT.ConstraintType.URI:
                     result = new DV_URI((CONSTRAINT_URI) constraint);
                     break;
-                case CONSTRAINT.ConstraintType.C_Interval:
+                case CONSTRAINT.ConstraintType.Interval:
                 	// As in the ADL overload, the interval class follows the upper bound's
                 	// constraint type, and unsupported bound types throw.
                 	CONSTRAINT upper = ((CONSTRAINT_INTERVAL)constraint).Upper as CONSTRAINT;
                     switch (upper.DataConstraintType)
                     {
-                    	case CONSTRAINT.ConstraintType.C_Count:
+                    	case CONSTRAINT.ConstraintType.Count:
                     		result = new DV_INTERVAL<DV_COUNT>((CONSTRAINT_INTERVAL) constraint);
                     		break;
-                        case CONSTRAINT.ConstraintType.C_Date_or_Time:
+                        case CONSTRAINT.ConstraintType.Date_Time:
                             result = new DV_INTERVAL<DV_DATE_TIME>((CONSTRAINT_INTERVAL)constraint);
                             break;
-                        case CONSTRAINT.ConstraintType.C_Duration:
+                        case CONSTRAINT.ConstraintType.Duration:
                             result = new DV_INTERVAL<DV_DURATION>((CONSTRAINT_INTERVAL) constraint);
                             break;
-                        case CONSTRAINT.ConstraintType.C_Ordinal:
+                        case CONSTRAINT.ConstraintType.Ordinal:
                             result = new DV_INTERVAL<DV_ORDINAL>((CONSTRAINT_INTERVAL)constraint);
                             break;
-                        case CONSTRAINT.ConstraintType.C_Quantity:
+                        case CONSTRAINT.ConstraintType.Quantity:
                             result = new DV_INTERVAL<DV_QUANTITY>((CONSTRAINT_INTERVAL)constraint);
                             break;
                         default:
@@ -329,40 +330,37 @@ namespace EhrReaders
 
             switch (c.DataConstraintType)
             {
-                case CONSTRAINT.ConstraintType.C_Boolean:
+                case CONSTRAINT.ConstraintType.Boolean:
                     result = new DV_BOOLEAN((CONSTRAINT_BOOLEAN)c);
                     break;
-                case CONSTRAINT.ConstraintType.C_Code_Phrase:
+                case CONSTRAINT.ConstraintType.Coded_text:
                     result = new DV_CODED_TEXT((CONSTRAINT_TEXT) c);
                     break;
-                case CONSTRAINT.ConstraintType.C_Count:
+                case CONSTRAINT.ConstraintType.Count:
                     result = new DV_COUNT((CONSTRAINT_COUNT)c);
                     break;
-                case CONSTRAINT.ConstraintType.C_Date_or_Time:
+                case CONSTRAINT.ConstraintType.Date_Time:
                     result = new DV_DATE_TIME((CONSTRAINT_DATE_TIME)c);
                     break;
-                case CONSTRAINT.ConstraintType.C_Duration:
+                case CONSTRAINT.ConstraintType.Duration:
                     result = new DV_DURATION((CONSTRAINT_DURATION)c);
                     break;
-                case CONSTRAINT.ConstraintType.C_Multimedia_Representation:
+                case CONSTRAINT.ConstraintType.MultiMedia:
                     result = new DV_MULTIMEDIA((CONSTRAINT_MULTIMEDIA) c);
                     break;
-                case CONSTRAINT.ConstraintType.C_Ordinal:
+                case CONSTRAINT.ConstraintType.Ordinal:
                     result = new DV_ORDINAL((CONSTRAINT_ORDINAL) c);
                     break;
-                case CONSTRAINT.ConstraintType.C_Parsable:
-                    result = new DATA_VALUE(c);
-                    break;
-                case CONSTRAINT.ConstraintType.C_Proportion:
+                case CONSTRAINT.ConstraintType.Proportion:
                     result = new DV_PROPORTION((CONSTRAINT_PROPORTION) c);
                     break;
-                case CONSTRAINT.ConstraintType.C_Quantity:
+                case CONSTRAINT.ConstraintType.Quantity:
                     result = new DV_QUANTITY((CONSTRAINT_QUANTITY)c );
                     break;
-                case CONSTRAINT.ConstraintType.C_Text:
+                case CONSTRAINT.ConstraintType.Text:
                     result = GetText((CONSTRAINT_TEXT)c);
                     break;
-                case CONSTRAINT.ConstraintType.C_Uri:
+                case CONSTRAINT.ConstraintType.URI:
                     // EHR URIs get their own value class; any other URI becomes a plain DV_URI.
                     // The XML overload does not make this split.
                     if (((CONSTRAINT_URI) c).IsEhrUri) 
@@ -370,7 +368,7 @@ namespace EhrReaders
                     else
                         result = new DV_URI((CONSTRAINT_URI)c);
                     break;
-                case CONSTRAINT.ConstraintType.C_Interval:
+                case CONSTRAINT.ConstraintType.Interval:
                     // An interval's value class is chosen from the type of its upper bound, so the
                     // upper bound must be a CONSTRAINT. Only count, date/time, duration, ordinal
                     // and quantity bounds are supported; any other type throws
@@ -378,29 +376,29 @@ namespace EhrReaders
                     CONSTRAINT upper = ((CONSTRAINT_INTERVAL)c).Upper as CONSTRAINT;
                     switch (upper.DataConstraintType)
                     {
-                        case CONSTRAINT.ConstraintType.C_Count:
+                        case CONSTRAINT.ConstraintType.Count:
                             result = new DV_INTERVAL<DV_COUNT>((CONSTRAINT_INTERVAL)c);
                             break;
-                        case CONSTRAINT.ConstraintType.C_Date_or_Time:
+                        case CONSTRAINT.ConstraintType.Date_Time:
                             result = new DV_INTERVAL<DV_DATE_TIME>((CONSTRAINT_INTERVAL)c);
                             break;
-                        case CONSTRAINT.ConstraintType.C_Duration:
+                        case CONSTRAINT.ConstraintType.Duration:
                             result = new DV_INTERVAL<DV_DURATION>((CONSTRAINT_INTERVAL)c);
                             break;
-                        case CONSTRAINT.ConstraintType.C_Ordinal:
+                        case CONSTRAINT.ConstraintType.Ordinal:
                             result = new DV_INTERVAL<DV_ORDINAL>((CONSTRAINT_INTERVAL)c);
                             break;
-                        case CONSTRAINT.ConstraintType.C_Quantity:
+                        case CONSTRAINT.ConstraintType.Quantity:
                             result = new DV_INTERVAL<DV_QUANTITY>((CONSTRAINT_INTERVAL)c);
                             break;
                         default:
                             throw new InvalidRMClassException(upper.DataConstraintType.ToString());
                     }
                     break;
-                case CONSTRAINT.ConstraintType.C_Identifier:
+                case CONSTRAINT.ConstraintType.Identifier:
                     result = new DV_IDENTIFIER((CONSTRAINT_IDENTIFIER) c);
                     break;
-                case CONSTRAINT.ConstraintType.C_DV_Parsable:
+                case CONSTRAINT.ConstraintType.Parsable:
                     result = new DV_PARSABLE((CONSTRAINT_PARSABLE) c);
                     break;
                 default:
@@ -413,7 +411,7 @@ namespace EhrReaders
         {
             // Only free text gives a plain DV_TEXT. Every other text type is built as coded text
             // but returned as DV_TEXT, so callers that need the coded form must cast.
-            return t.TextType == CONSTRAINT_TEXT.TextConstraintType.Free_Text ? 
+            return t.TextType == CONSTRAINT_TEXT.TextConstraintType.FreeText ? 
                 new DV_TEXT(t) : (DV_TEXT)new DV_CODED_TEXT(t);
         }
 
@@ -422,7 +420,7 @@ namespace EhrReaders
             // Coded names take their text and code from the term definition of the node id, with
             // the constraint attached. Free text takes only the definition text. Both need a node
             // id that is present in the term definitions.
-            if (textConstraint.TextType != CONSTRAINT_TEXT.TextConstraintType.Free_Text)
+            if (textConstraint.TextType != CONSTRAINT_TEXT.TextConstraintType.FreeText)
             {
                 DV_CODED_TEXT result = _term_definitions.DefinitionAsCodedText(a_node_id);
                 result.DataConstraint = textConstraint;
@@ -462,7 +460,7 @@ namespace EhrReaders
 						// A free-text name constraint leaves the name taken from the node id. A
 						// coded name on a unitary cluster is resolved from the node's term
 						// definition, and otherwise from the constraint's own values.
-						if (((CONSTRAINT_TEXT) the_block.DataConstraint).TextType != CONSTRAINT_TEXT.TextConstraintType.Free_Text)
+						if (((CONSTRAINT_TEXT) the_block.DataConstraint).TextType != CONSTRAINT_TEXT.TextConstraintType.FreeText)
 						{
 							// The unitary branch needs NodeID to be set first, so node_id must
 							// come before name in the block. Otherwise the lookup uses an empty or
@@ -589,7 +587,7 @@ namespace EhrReaders
                         CONSTRAINT_TEXT text_constraint = _xmlConstraintFactory.MakeTextConstraint((C_COMPLEX_OBJECT)attr.children[0], an_ontology);
                         // As in the ADL root cluster, a free-text name keeps the name from
                         // NameLocatable, and a coded name replaces it.
-                        if (text_constraint.TextType != CONSTRAINT_TEXT.TextConstraintType.Free_Text)
+                        if (text_constraint.TextType != CONSTRAINT_TEXT.TextConstraintType.FreeText)
                         {
                             if (the_cluster.IsUnitary)
                                 the_cluster.Name = GetText(text_constraint, the_cluster.NodeID);
@@ -1473,7 +1471,7 @@ namespace EhrReaders
 						break;
 					case "name":
 						// Coded text must be used to indicate the defining code
-						if ((the_block.DataConstraint.DataConstraintType == CONSTRAINT.ConstraintType.C_Code_Phrase))
+						if ((the_block.DataConstraint.DataConstraintType == CONSTRAINT.ConstraintType.Coded_text))
 						{
 							new_event.Name = new DV_CODED_TEXT((CONSTRAINT_TEXT) the_block.DataConstraint);
 						}
@@ -1507,7 +1505,7 @@ namespace EhrReaders
 							new_ie.Data = new_event.Data;
 							new_event = new_ie;
 						}
-						if (the_block.DataConstraint.DataConstraintType == CONSTRAINT.ConstraintType.C_Code_Phrase)
+						if (the_block.DataConstraint.DataConstraintType == CONSTRAINT.ConstraintType.Coded_text)
 							((INTERVAL_EVENT) new_event).MathFunction = new DV_CODED_TEXT((CONSTRAINT_TEXT) the_block.DataConstraint);
 						break;
 				    // The cast assumes an earlier math_function or width attribute has already
@@ -1639,7 +1637,7 @@ namespace EhrReaders
                                 new_event = new_ie;
                             }
                             name_text = _xmlConstraintFactory.MakeTextConstraint((C_COMPLEX_OBJECT)attr.children[0], an_ontology);
-                            if (name_text.TextType == CONSTRAINT_TEXT.TextConstraintType.Code_Phrase)
+                            if (name_text.TextType == CONSTRAINT_TEXT.TextConstraintType.Coded)
                                 ((INTERVAL_EVENT) new_event).MathFunction = new DV_CODED_TEXT(name_text);
                             break;
                         case "width":

@@ -4,13 +4,13 @@ using EhrClasses;
 using EhrClasses.pelteTo;
 using EhrClasses.pelteTo.Data_types;
 using EhrClasses.pelteTo.Data_structures;
-using EhrClasses.Problem_domain;
+//using EhrClasses.Problem_domain;
 using DesignByContract;
 using System.Globalization;
 using EhrClasses.pelteTo.Common.Generic;
 using EhrReaders.Exceptions;
 using EhrClasses.pelteTo.Data_types.Constraints;
-using EhrClasses.OpenDataApplication;
+//using EhrClasses.OpenDataApplication;
 
 namespace EhrReaders
 {
@@ -810,7 +810,7 @@ namespace EhrReaders
                             {
                                 // Defaults and names are only applied once the object reports
                                 // COMPLETE status; otherwise the rule is silently skipped.
-                                if (indexed_obj.Status == EHR_OBJECT.ObjectStatus.COMPLETE)
+                                if (indexed_obj.Status == EHR_OBJECT.ObjectStatus.Prototype)
                                 {
                                     string fullyQualifiedString = rule_node.@default;
                                     int idxTerminologySeparator = fullyQualifiedString.IndexOf("::");
@@ -846,7 +846,7 @@ namespace EhrReaders
                         {
                             try
                             {
-                                if (indexed_obj.Status == EHR_OBJECT.ObjectStatus.COMPLETE)
+                                if (indexed_obj.Status == EHR_OBJECT.ObjectStatus.Prototype)
                                 {
                                     string fullyQualifiedString = rule_node.name;
                                     int idxTerminologySeparator = fullyQualifiedString.IndexOf("::");
@@ -895,11 +895,11 @@ namespace EhrReaders
                             // defining code string.
                             if (indexed_obj.Name.DataConstraint.AllowedValueCount == 1)
                             {
-                                if (indexed_obj.Name.DataConstraint.TextType == CONSTRAINT_TEXT.TextConstraintType.CODED_TEXT)
+                                if (indexed_obj.Name.DataConstraint.TextType == CONSTRAINT_TEXT.TextConstraintType.Coded)
                                 {
                                     ((DATA_VALUE)indexed_obj.Name).SetFromString(((DV_CODED_TEXT)indexed_obj.Name.DataConstraint.AllowedValues[0]).ToText());
                                 }
-                                else if (indexed_obj.Name.DataConstraint.TextType == CONSTRAINT_TEXT.TextConstraintType.PHRASE)
+                                else if (indexed_obj.Name.DataConstraint.TextType == CONSTRAINT_TEXT.TextConstraintType.Internal)
                                 {
                                     ((DATA_VALUE)indexed_obj.Name).SetFromString(((DV_CODED_TEXT)indexed_obj.Name.DataConstraint.AllowedValues[0]).DefiningCode.ToString());
                                 }
@@ -1037,7 +1037,7 @@ namespace EhrReaders
                 {
                     throw new ApplicationException("newEvent must be interval event when includedAggregations rule is not empty.");
                 }
-                CONSTRAINT_TEXT mathFunction_constraint = new CONSTRAINT_TEXT(CONSTRAINT_TEXT.TextConstraintType.CODED_TEXT);
+                CONSTRAINT_TEXT mathFunction_constraint = new CONSTRAINT_TEXT(CONSTRAINT_TEXT.TextConstraintType.Coded);
                 foreach (string includedAggregation in eventType.includedAggregations)
                 {
                     CODE_PHRASE includedAggregation_CodePhrase = new CODE_PHRASE(includedAggregation);
@@ -1091,7 +1091,7 @@ namespace EhrReaders
                 }
                 foreach (string excludedValue in templateTextConstraint.excludedValues)
                 {
-                    if (textConstraint.TextType == CONSTRAINT_TEXT.TextConstraintType.CODED_TEXT || textConstraint.TextType == CONSTRAINT_TEXT.TextConstraintType.PHRASE)
+                    if (textConstraint.TextType == CONSTRAINT_TEXT.TextConstraintType.Coded || textConstraint.TextType == CONSTRAINT_TEXT.TextConstraintType.Internal)
                     {
                         CODE_PHRASE excludedValue_as_coded_text_CODE_PHRASE = new CODE_PHRASE(excludedValue);
                         for (int i = 0; i < textConstraint.AllowedValues.Count; i++)

@@ -198,7 +198,7 @@ namespace EhrReaders {
             _term_bindings = EhrObjectBuilder.TermBindings;
             _term_definitions = EhrObjectBuilder.TermDefitions;
             // Objects are returned in BUILDING mode so callers can keep filling them in.
-            eho.ActivityMode = ActivityState.BUILDING;
+            eho.ActivityMode = ActivityState.Initialising;
             return eho;
         }
 
@@ -222,7 +222,7 @@ namespace EhrReaders {
             _concept = EhrObjectBuilder.Concept();
             _term_bindings = EhrObjectBuilder.TermBindings;
             _term_definitions = EhrObjectBuilder.TermDefitions;
-            eho.ActivityMode = ActivityState.BUILDING;
+            eho.ActivityMode = ActivityState.Initialising;
             return eho;
         }
 
@@ -362,7 +362,7 @@ namespace EhrReaders {
 
             EHR_OBJECT contentObject = b.CreateCompositionFragment(t);
             // Set here because, unlike the archetype path, no shared post-build step does it.
-            contentObject.ActivityMode = ActivityState.BUILDING;
+            contentObject.ActivityMode = ActivityState.Initialising;
 
             return contentObject;
         }

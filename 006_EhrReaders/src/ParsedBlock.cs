@@ -363,7 +363,7 @@ namespace EhrReaders
         {
             if(_constraint == null)
                 _constraint = a_constraint;
-            else if (_constraint.DataConstraintType == DATA_CONSTRAINT_TYPE_EH.TYPE_MULTIPLE)
+            else if (_constraint.DataConstraintType == CONSTRAINT.ConstraintType.Multiple)
             {
                 ((CONSTRAINT_MULTIPLE) _constraint).AddAllowedType(a_constraint);
             }
@@ -705,14 +705,14 @@ namespace EhrReaders
                                             case "yyyy-mm-ddthh:??:xx":
                                             case "yyyy-mm-ddthh:mm:??":
                                             case "yyyy-mm-ddthh:??:??":
-                                                SetConstraint(BuildDateTime(str, false, CONSTRAINT_DATE_TIME.DATE_TIME_Type.DATE_TIME));
+                                                SetConstraint(BuildDateTime(str, false, CONSTRAINT_DATE_TIME.DATE_TIME_Type.DateTime));
                                                 break;
                                             case "yyyy-??-??":
                                             case "yyyy-??-xx":
                                             case "yyyy-mm-??":
                                             case "yyyy-mm-xx":
                                             case "yyyy-mm-dd":
-                                                SetConstraint(BuildDateTime(str, false, CONSTRAINT_DATE_TIME.DATE_TIME_Type.DATE));
+                                                SetConstraint(BuildDateTime(str, false, CONSTRAINT_DATE_TIME.DATE_TIME_Type.Date));
                                                 break;
                                             case "hh-??-??":
                                             case "hh-??-xx":
@@ -724,7 +724,7 @@ namespace EhrReaders
                                             case "thh-xx-xx":
                                             case "thh-mm-??":
                                             case "thh-mm-ss":
-                                                SetConstraint(BuildDateTime(str, false, CONSTRAINT_DATE_TIME.DATE_TIME_Type.TIME));
+                                                SetConstraint(BuildDateTime(str, false, CONSTRAINT_DATE_TIME.DATE_TIME_Type.Time));
                                                 break;
                                             case "true":
                                             case "false":
@@ -849,18 +849,18 @@ namespace EhrReaders
                                             case "yyyy-??-xx":
                                             case "yyyy-xx-xx":
                                             case "yyyy-mm-xx":
-                                                SetConstraint(BuildDateTime(str, false, CONSTRAINT_DATE_TIME.DATE_TIME_Type.DATE));
+                                                SetConstraint(BuildDateTime(str, false, CONSTRAINT_DATE_TIME.DATE_TIME_Type.Date));
                                                 break;
                                             case "dv_date_time":
-                                                SetConstraint(BuildDateTime(CONSTRAINT_DATE_TIME.DATE_TIME_Type.DATE_TIME));
+                                                SetConstraint(BuildDateTime(CONSTRAINT_DATE_TIME.DATE_TIME_Type.DateTime));
                                                 break;
                                             case "date":
                                             case "dv_date":
-                                                SetConstraint(BuildDateTime(CONSTRAINT_DATE_TIME.DATE_TIME_Type.DATE));
+                                                SetConstraint(BuildDateTime(CONSTRAINT_DATE_TIME.DATE_TIME_Type.Date));
                                                 break;
                                             case "time":
                                             case "dv_time":
-                                                SetConstraint(BuildDateTime(CONSTRAINT_DATE_TIME.DATE_TIME_Type.TIME));
+                                                SetConstraint(BuildDateTime(CONSTRAINT_DATE_TIME.DATE_TIME_Type.Time));
                                                 break;
                                             case "uri":
                                             case "dv_uri":
@@ -1027,12 +1027,12 @@ namespace EhrReaders
                                             // The "as T" cast gives null when T is not
                                             // CONSTRAINT_DATE_TIME, for example a dv_date_time
                                             // bound inside an interval of counts.
-                                            c_interval.Upper = BuildDateTime(CONSTRAINT_DATE_TIME.DATE_TIME_Type.DATE_TIME) as T;
+                                            c_interval.Upper = BuildDateTime(CONSTRAINT_DATE_TIME.DATE_TIME_Type.DateTime) as T;
                                             build_upper = false;
                                         }
                                         else
                                         {
-                                            c_interval.Lower = BuildDateTime(CONSTRAINT_DATE_TIME.DATE_TIME_Type.DATE_TIME) as T;
+                                            c_interval.Lower = BuildDateTime(CONSTRAINT_DATE_TIME.DATE_TIME_Type.DateTime) as T;
                                         }
                                         str = "";
 
@@ -1040,24 +1040,24 @@ namespace EhrReaders
                                     case "dv_date":
                                         if (build_upper)
                                         {
-                                            c_interval.Upper = BuildDateTime(CONSTRAINT_DATE_TIME.DATE_TIME_Type.DATE) as T;
+                                            c_interval.Upper = BuildDateTime(CONSTRAINT_DATE_TIME.DATE_TIME_Type.Date) as T;
                                             build_upper = false;
                                         }
                                         else
                                         {
-                                            c_interval.Lower = BuildDateTime(CONSTRAINT_DATE_TIME.DATE_TIME_Type.DATE) as T;
+                                            c_interval.Lower = BuildDateTime(CONSTRAINT_DATE_TIME.DATE_TIME_Type.Date) as T;
                                         }
                                         str = "";
                                         break;
                                     case "dv_time":
                                         if (build_upper)
                                         {
-                                            c_interval.Upper = BuildDateTime(CONSTRAINT_DATE_TIME.DATE_TIME_Type.TIME) as T;
+                                            c_interval.Upper = BuildDateTime(CONSTRAINT_DATE_TIME.DATE_TIME_Type.Time) as T;
                                             build_upper = false;
                                         }
                                         else
                                         {
-                                            c_interval.Lower = BuildDateTime(CONSTRAINT_DATE_TIME.DATE_TIME_Type.TIME) as T;
+                                            c_interval.Lower = BuildDateTime(CONSTRAINT_DATE_TIME.DATE_TIME_Type.Time) as T;
                                         }
                                         str = "";
                                         break;
@@ -1310,14 +1310,14 @@ namespace EhrReaders
             {
                 switch (dateTimeType)
                 {
-                    case CONSTRAINT_DATE_TIME.DATE_TIME_Type.DATE:
+                    case CONSTRAINT_DATE_TIME.DATE_TIME_Type.Date:
                         s = "yyyy-??-??";
                         break;
-                    case CONSTRAINT_DATE_TIME.DATE_TIME_Type.TIME:
+                    case CONSTRAINT_DATE_TIME.DATE_TIME_Type.Time:
                         s = "hh:??:??";
                         break;
-                    case CONSTRAINT_DATE_TIME.DATE_TIME_Type.UNKNOWN:
-                    case CONSTRAINT_DATE_TIME.DATE_TIME_Type.DATE_TIME:
+                    case CONSTRAINT_DATE_TIME.DATE_TIME_Type.NotSet:
+                    case CONSTRAINT_DATE_TIME.DATE_TIME_Type.DateTime:
                         s = "yyyy-??-??t??:??:??";
                         break;
                     default:
@@ -2031,7 +2031,7 @@ namespace EhrReaders
             string str = "";
             int curly_bracket_count = 0;
             CONSTRAINT_TEXT c_coded = new CONSTRAINT_TEXT();
-            c_coded.TextType = CONSTRAINT_TEXT.TextConstraintType.CONSTRAINED_TERMINOLOGY;
+            c_coded.TextType = CONSTRAINT_TEXT.TextConstraintType.Coded;
             while ((peekInt = _reader.Read()) > -1)
             {
                 sep = (char)peekInt;
@@ -2394,7 +2394,7 @@ namespace EhrReaders
                                 str = "";
                                 if (terminologyMnemonic.ToLower(CultureInfo.InvariantCulture) == "local")
                                 {
-                                    new_text_constraint.TextType = CONSTRAINT_TEXT.TextConstraintType.LOCAL_TERMINOLOGY;
+                                    new_text_constraint.TextType = CONSTRAINT_TEXT.TextConstraintType.Internal;
                                 }
                             }
                             break;
@@ -2446,7 +2446,7 @@ namespace EhrReaders
             int curly_bracket_count = 0;
             string str = "";
             CONSTRAINT_TEXT new_text_constraint = new CONSTRAINT_TEXT();
-            new_text_constraint.TextType = CONSTRAINT_TEXT.TextConstraintType.VALUE_SET;
+            new_text_constraint.TextType = CONSTRAINT_TEXT.TextConstraintType.FreeText;
             while ((peekInt = _reader.Read()) > -1)
             {
                 sep = (char)peekInt;

@@ -1,5 +1,7 @@
 using System;
 
+namespace EhrReaders
+{
 /// <summary>
 /// Base for nodes of a dADL tree. Parent is null at the root, and Type tells complex objects from
 /// attributes.
@@ -41,4 +43,5 @@ public abstract class dADL_Object
 			_name = value;
 		}
 	}
+}
 }

@@ -5,7 +5,6 @@ using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 using DesignByContract;
 using System.IO;
 using System.Diagnostics;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration.Design;
 using Lanrafen.KnowledgeRepositoryClient.Configuration;
 using System.Collections;
 using System.Collections.Generic;

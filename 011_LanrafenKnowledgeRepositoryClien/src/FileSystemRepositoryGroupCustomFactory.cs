@@ -10,7 +10,7 @@ namespace Lanrafen.KnowledgeRepositoryClient
 {
 
     /// <summary>
-    /// Builds a KnowledgeRepositoryGroup from the named group in the
+    /// Builds a KnowledgeRepositoryFactoryGroup from the named group in the
     /// fileSystemRepositoryConfiguration section, with one entry per configured provider.
     /// </summary>
     public class FileSystemRepositoryGroupCustomFactory : ICustomFactory
@@ -34,7 +34,7 @@ namespace Lanrafen.KnowledgeRepositoryClient
             var repositories = new Dictionary<string, Lazy<IKnowledgeRepository>>();
             foreach (FileSystemRepositoryDataType repositoryData in groupData.RepositoryProviders)
             {
-                var knowledgeRepositoryValueFactory = new KnowledgeRepositoryValueFactory(context, configurationSource,
+                var knowledgeRepositoryValueFactory = new FileSystemRepositoryValueFactory(context, configurationSource,
                                                                                           reflectionCache,
                                                                                           repositoryData);
                 // Passing the method, not its result, delays building each repository until the
@@ -44,7 +44,7 @@ namespace Lanrafen.KnowledgeRepositoryClient
                                  new Lazy<IKnowledgeRepository>(knowledgeRepositoryValueFactory.Value));
             }
 
-            return new KnowledgeRepositoryGroup(repositories);
+            return new KnowledgeRepositoryFactoryGroup(repositories);
         }
     }
 }

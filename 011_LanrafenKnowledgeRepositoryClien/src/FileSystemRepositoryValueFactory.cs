@@ -7,7 +7,7 @@ using Lanrafen.KnowledgeRepositoryClient.Configuration;
 namespace Lanrafen.KnowledgeRepositoryClient
 {
     /// <summary>
-    /// Holds everything FileSystemRepositoryObjectFactory needs so that one repository can be built
+    /// Holds everything KnowledgeRepositoryCustomFactory needs so that one repository can be built
     /// later, on demand, instead of when the group is set up.
     /// </summary>
     public class FileSystemRepositoryValueFactory
@@ -38,7 +38,7 @@ namespace Lanrafen.KnowledgeRepositoryClient
         /// </summary>
         public IKnowledgeRepository Value()
         {
-            return FileSystemRepositoryObjectFactory.Instance.Create(context, repositoryDataType, configSource,
+            return KnowledgeRepositoryCustomFactory.Instance.Create(context, repositoryDataType, configSource,
                                                                      reflectionCache);
         }
     }

@@ -14,7 +14,7 @@ namespace Lanrafen.KnowledgeRepositoryClient
     /// entry.
     /// </summary>
     [ConfigurationNameMapper(typeof(KnowledgeRepositoryFactoryGroupDataRetriever))]
-    [CustomFactory(typeof(KnowledgeRepositoryFactoryGroupCustomFactory))]
+    [CustomFactory(typeof(FileSystemRepositoryGroupCustomFactory))]
     [ConfigurationElementType(typeof(KnowledeRepositoryGroupData))]
     public class KnowledgeRepositoryFactoryGroup : IKnowledgeRepositoryGroup
     {

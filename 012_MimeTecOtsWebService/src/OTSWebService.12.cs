@@ -7,11 +7,6 @@ using System.Xml.Serialization;
 
 namespace MimeTec.OtsWebService
 {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="OTSWebServiceSoap", Namespace="http://alneno.biz/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SourceSetBinding))]
     public partial class OTSWebService : System.Web.Services.Protocols.SoapHttpClientProtocol
     {
         public void TerminologyGetFullTermsForConceptAsync(string terminologyName, string language, string conceptId, object userState) {

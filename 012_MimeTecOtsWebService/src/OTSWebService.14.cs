@@ -5,13 +5,6 @@ namespace MimeTec.OtsWebService {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using System.Data;
-    
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="OTSWebServiceSoap", Namespace="http://alneno.biz/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SourceSetBinding))]
     public partial class OTSWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://alneno.biz/TerminologyProviderIsConceptInConceptHierarchy", RequestNamespace="http://alneno.biz/", ResponseNamespace="http://alneno.biz/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool TerminologyProviderIsConceptInConceptHierarchy(string terminologyProviderName, string testConceptId, string rootConceptId, bool includeRoot) {
@@ -576,6 +569,13 @@ namespace MimeTec.OtsWebService {
                         firstRowNum,
                         numRows,
                         termFilter}, this.TerminologyBrowserGoDownPagedOperationCompleted, userState);
+        }
+        
+        private void OnTerminologyBrowserGoDownPagedOperationCompleted(object arg) {
+            if ((this.TerminologyBrowserGoDownPagedCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.TerminologyBrowserGoDownPagedCompleted(this, new TerminologyBrowserGoDownPagedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

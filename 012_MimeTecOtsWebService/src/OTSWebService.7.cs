@@ -7,236 +7,73 @@ namespace MimeTec.OtsWebService {
     public partial class OTSWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
-        public event TextSearchPagedCompletedEventHandler TextSearchPagedCompleted {
-            // Each completion event only forwards add and remove to a delegate field. Subscribing
-            // or unsubscribing does nothing else.
-            add {
-                this.eq += value;
-            }
-            remove {
-                this.eq -= value;
-            }
-        }
+        public event TextSearchPagedCompletedEventHandler TextSearchPagedCompleted;
         
         /// <remarks/>
-        public event TerminologyBrowserGetConceptDetailsCompletedEventHandler TerminologyBrowserGetConceptDetailsCompleted {
-            add {
-                this.er += value;
-            }
-            remove {
-                this.er -= value;
-            }
-        }
+        public event TerminologyBrowserGetConceptDetailsCompletedEventHandler TerminologyBrowserGetConceptDetailsCompleted;
         
         /// <remarks/>
-        public event TerminologyBrowserOpenCompletedEventHandler TerminologyBrowserOpenCompleted {
-            add {
-                this.es += value;
-            }
-            remove {
-                this.es -= value;
-            }
-        }
+        public event TerminologyBrowserOpenCompletedEventHandler TerminologyBrowserOpenCompleted;
         
         /// <remarks/>
-        public event TerminologyBrowserOpenPagedCompletedEventHandler TerminologyBrowserOpenPagedCompleted {
-            add {
-                this.et += value;
-            }
-            remove {
-                this.et -= value;
-            }
-        }
+        public event TerminologyBrowserOpenPagedCompletedEventHandler TerminologyBrowserOpenPagedCompleted;
         
         /// <remarks/>
-        public event TerminologyBrowserGoDownCompletedEventHandler TerminologyBrowserGoDownCompleted {
-            add {
-                this.eu += value;
-            }
-            remove {
-                this.eu -= value;
-            }
-        }
+        public event TerminologyBrowserGoDownCompletedEventHandler TerminologyBrowserGoDownCompleted;
         
         /// <remarks/>
-        public event TerminologyBrowserGoDownPagedCompletedEventHandler TerminologyBrowserGoDownPagedCompleted {
-            add {
-                this.ev += value;
-            }
-            remove {
-                this.ev -= value;
-            }
-        }
+        public event TerminologyBrowserGoDownPagedCompletedEventHandler TerminologyBrowserGoDownPagedCompleted;
         
         /// <remarks/>
-        public event TerminologyBrowserGoUpCompletedEventHandler TerminologyBrowserGoUpCompleted {
-            add {
-                this.ew += value;
-            }
-            remove {
-                this.ew -= value;
-            }
-        }
+        public event TerminologyBrowserGoUpCompletedEventHandler TerminologyBrowserGoUpCompleted;
         
         /// <remarks/>
-        public event TerminologyBrowserGoUpPagedCompletedEventHandler TerminologyBrowserGoUpPagedCompleted {
-            add {
-                this.ex += value;
-            }
-            remove {
-                this.ex -= value;
-            }
-        }
+        public event TerminologyBrowserGoUpPagedCompletedEventHandler TerminologyBrowserGoUpPagedCompleted;
         
         /// <remarks/>
-        public event TerminologyBrowserTextSearchCompletedEventHandler TerminologyBrowserTextSearchCompleted {
-            add {
-                this.ey += value;
-            }
-            remove {
-                this.ey -= value;
-            }
-        }
+        public event TerminologyBrowserTextSearchCompletedEventHandler TerminologyBrowserTextSearchCompleted;
         
         /// <remarks/>
-        public event TerminologyBrowserTextSearchPagedCompletedEventHandler TerminologyBrowserTextSearchPagedCompleted {
-            add {
-                this.ez += value;
-            }
-            remove {
-                this.ez -= value;
-            }
-        }
+        public event TerminologyBrowserTextSearchPagedCompletedEventHandler TerminologyBrowserTextSearchPagedCompleted;
         
         /// <remarks/>
-        public event GetQuerySourceCompletedEventHandler GetQuerySourceCompleted {
-            add {
-                this.fa += value;
-            }
-            remove {
-                this.fa -= value;
-            }
-        }
+        public event GetQuerySourceCompletedEventHandler GetQuerySourceCompleted;
         
         /// <remarks/>
-        public event GetTermsForQueryConceptCompletedEventHandler GetTermsForQueryConceptCompleted {
-            add {
-                this.fb += value;
-            }
-            remove {
-                this.fb -= value;
-            }
-        }
+        public event GetTermsForQueryConceptCompletedEventHandler GetTermsForQueryConceptCompleted;
         
         /// <remarks/>
-        public event GetQueryVersionsCompletedEventHandler GetQueryVersionsCompleted {
-            add {
-                this.fc += value;
-            }
-            remove {
-                this.fc -= value;
-            }
-        }
+        public event GetQueryVersionsCompletedEventHandler GetQueryVersionsCompleted;
         
         /// <remarks/>
-        public event RegisterQueryCompletedEventHandler RegisterQueryCompleted {
-            add {
-                this.fd += value;
-            }
-            remove {
-                this.fd -= value;
-            }
-        }
+        public event RegisterQueryCompletedEventHandler RegisterQueryCompleted;
         
         /// <remarks/>
-        public event UnRegisterQueryCompletedEventHandler UnRegisterQueryCompleted {
-            add {
-                this.fe += value;
-            }
-            remove {
-                this.fe -= value;
-            }
-        }
+        public event UnRegisterQueryCompletedEventHandler UnRegisterQueryCompleted;
         
         /// <remarks/>
-        public event UnRegisterQueryVersionCompletedEventHandler UnRegisterQueryVersionCompleted {
-            add {
-                this.ff += value;
-            }
-            remove {
-                this.ff -= value;
-            }
-        }
+        public event UnRegisterQueryVersionCompletedEventHandler UnRegisterQueryVersionCompleted;
         
         /// <remarks/>
-        public event UnRegisterResultSubsetCompletedEventHandler UnRegisterResultSubsetCompleted {
-            add {
-                this.fg += value;
-            }
-            remove {
-                this.fg -= value;
-            }
-        }
+        public event UnRegisterResultSubsetCompletedEventHandler UnRegisterResultSubsetCompleted;
         
         /// <remarks/>
-        public event GetTermsForConceptCompletedEventHandler GetTermsForConceptCompleted {
-            add {
-                this.fh += value;
-            }
-            remove {
-                this.fh -= value;
-            }
-        }
+        public event GetTermsForConceptCompletedEventHandler GetTermsForConceptCompleted;
         
         /// <remarks/>
-        public event GetTerminologyProviderPropertiesCompletedEventHandler GetTerminologyProviderPropertiesCompleted {
-            add {
-                this.fi += value;
-            }
-            remove {
-                this.fi -= value;
-            }
-        }
+        public event GetTerminologyProviderPropertiesCompletedEventHandler GetTerminologyProviderPropertiesCompleted;
         
         /// <remarks/>
-        public event GetTerminologyProviderRelationshipsCompletedEventHandler GetTerminologyProviderRelationshipsCompleted {
-            add {
-                this.fj += value;
-            }
-            remove {
-                this.fj -= value;
-            }
-        }
+        public event GetTerminologyProviderRelationshipsCompletedEventHandler GetTerminologyProviderRelationshipsCompleted;
         
         /// <remarks/>
-        public event GetTerminologyProviderTermsForConceptCompletedEventHandler GetTerminologyProviderTermsForConceptCompleted {
-            add {
-                this.fk += value;
-            }
-            remove {
-                this.fk -= value;
-            }
-        }
+        public event GetTerminologyProviderTermsForConceptCompletedEventHandler GetTerminologyProviderTermsForConceptCompleted;
         
         /// <remarks/>
-        public event GetTerminologyProvidersCompletedEventHandler GetTerminologyProvidersCompleted {
-            add {
-                this.fl += value;
-            }
-            remove {
-                this.fl -= value;
-            }
-        }
+        public event GetTerminologyProvidersCompletedEventHandler GetTerminologyProvidersCompleted;
         
         /// <remarks/>
-        public event GetTerminologyRelationshipsCompletedEventHandler GetTerminologyRelationshipsCompleted {
-            add {
-                this.fm += value;
-            }
-            remove {
-                this.fm -= value;
-            }
-        }
+        public event GetTerminologyRelationshipsCompletedEventHandler GetTerminologyRelationshipsCompleted;
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://alneno.biz/GetTerminologies", RequestNamespace="http://alneno.biz/", ResponseNamespace="http://alneno.biz/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -274,11 +111,11 @@ namespace MimeTec.OtsWebService {
         private void OnGetTerminologiesOperationCompleted(object arg) {
             // With no handler attached, the outcome of the call is dropped silently, including any
             // error.
-            if ((this.m != null)) {
+            if ((this.GetTerminologiesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed on unchanged, so handlers need to check them
                 // before reading the results.
-                this.m(this, new GetTerminologiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTerminologiesCompleted(this, new GetTerminologiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -307,9 +144,9 @@ namespace MimeTec.OtsWebService {
         
         private void OnGetDefaultTerminologyProvidersOperationCompleted(object arg) {
             // As with GetTerminologies, a missing handler means the result or error is discarded.
-            if ((this.n != null)) {
+            if ((this.GetDefaultTerminologyProvidersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.n(this, new GetDefaultTerminologyProvidersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDefaultTerminologyProvidersCompleted(this, new GetDefaultTerminologyProvidersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

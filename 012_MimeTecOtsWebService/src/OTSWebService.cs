@@ -365,5 +365,18 @@ namespace MimeTec.OtsWebService {
         public event GetAllTerminologyProvidersCompletedEventHandler GetAllTerminologyProvidersCompleted;
         
         public event GetDefaultTerminologyProviderNameCompletedEventHandler GetDefaultTerminologyProviderNameCompleted;
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }

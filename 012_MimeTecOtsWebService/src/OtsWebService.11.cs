@@ -8,11 +8,6 @@ namespace MimeTec.OtsWebService {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="OTSWebServiceSoap", Namespace="http://alneno.biz/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SourceSetBinding))]
     public partial class OTSWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void OnTerminologyTextSearchOperationCompleted(object arg) {

@@ -41,7 +41,7 @@ namespace TemplateTool
 					// the set.
 					for (int j = 0; j < this.chkListValues.Items.Count; j++)
 					{
-						if (value[j].StateOfValue == ListValueItem.ValueState.Original)
+						if (value[j].StateOfValue == ListValueItem.ValueState.Checked)
 						{
 							this.chkListValues.SetItemChecked(j, true);
 							flag = false;
@@ -101,7 +101,7 @@ namespace TemplateTool
 						// More than one checked means at least one other value stays allowed.
 						if (this.chkListValues.CheckedItems.Count > 1)
 						{
-							if (stateOfValue == ListValueItem.ValueState.Original)
+							if (stateOfValue == ListValueItem.ValueState.Checked)
 							{
 								stateOfValue = ListValueItem.ValueState.UnChecked;
 							}

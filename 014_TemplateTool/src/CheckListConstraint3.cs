@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
 using System.IO;
-using TalroTor.ComposEhr.WinControls.OTSServer;
+using MimeTec.OtsWebService;
 using EhrClasses.pelteTo.Data_types;
 using TemplateTool.Properties;
 

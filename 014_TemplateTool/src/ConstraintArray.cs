@@ -92,7 +92,7 @@ namespace TemplateTool
                     {
                         // Only Persistent and Added items are listed. Items in any other state are
                         // left out of the text.
-                        if ((((ListValueItem[])value)[c]).StateOfValue == ListValueItem.ValueState.Persistent || ((ListValueItem[])value)[c].StateOfValue == ListValueItem.ValueState.Added)
+                        if ((((ListValueItem[])value)[c]).StateOfValue == ListValueItem.ValueState.Checked || ((ListValueItem[])value)[c].StateOfValue == ListValueItem.ValueState.Added)
                         {
                             // handle any changes in format of string[] for Listvalueitem while adding or editting
                             string val = ((ListValueItem[])value)[c].ToString();

@@ -240,7 +240,7 @@ namespace TemplateTool
             List<ListValueItem> selectedItems = new List<ListValueItem>();
             foreach (ListValueItem item in items)
             {
-                if (item.StateOfValue == ListValueItem.ValueState.AddedNoFirm || item.StateOfValue == ListValueItem.ValueState.Added)
+                if (item.StateOfValue == ListValueItem.ValueState.Added || item.StateOfValue == ListValueItem.ValueState.Added)
                 {
                     selectedItems.Add(item); 
                 }
@@ -673,7 +673,7 @@ namespace TemplateTool
             set
             {
                 string itemname = value;
-                if (this.CurrentNode.EhrNodeType == TreeEhrNode.EhrNodeTypes.CodeNode
+                if (this.CurrentNode.EhrNodeType == TreeEhrNode.EhrType.Locatable
                     && this.CurrentNode.EhrObject.IsArchetyped
                     && this.CurrentNode.Parent != null)
                 {

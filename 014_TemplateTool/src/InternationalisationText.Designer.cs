@@ -1385,6 +1385,15 @@ namespace TemplateTool {
         }
         
         /// <summary>
+        ///   Looks up the localized message box caption.
+        /// </summary>
+        public static string TalroRa {
+            get {
+                return ResourceManager.GetString("TalroRa", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to OK.
         /// </summary>
         public static string OK {

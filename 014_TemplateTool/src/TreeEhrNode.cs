@@ -514,7 +514,7 @@ namespace TemplateTool
                     // an implicit slot that accepts any archetype.
                     if (_slots.Count == 0 & !(sec.Items.Cardinality).HasMaxVal)
                     {
-                        _slots.Add(new EhrClasses.SLOT(CONSTRAINT_SLOT.SlotClasses.ANY));
+                        _slots.Add(new EhrClasses.SLOT(CONSTRAINT_SLOT.SlotClasses.CONTENT_ITEM));
                     }
 
                     break;
@@ -529,7 +529,7 @@ namespace TemplateTool
                     // slot, whatever its cardinality.
                     if (comp.Content.Slots.Count == 0)
                     {
-                        _slots.Add(new EhrClasses.SLOT(CONSTRAINT_SLOT.SlotClasses.ANY));
+                        _slots.Add(new EhrClasses.SLOT(CONSTRAINT_SLOT.SlotClasses.CONTENT_ITEM));
                     }
                     break;
                 case "ehrclasses.pelteto.event_context":
@@ -565,52 +565,52 @@ namespace TemplateTool
         {
             switch (constraint.DataConstraintType)
             {
-                case CONSTRAINT.ConstraintType.QUANTITY_CONSTRAINT:
+                case CONSTRAINT.ConstraintType.Quantity:
                     return 9;
 
-                case CONSTRAINT.ConstraintType.BOOLEAN_CONSTRAINT:
+                case CONSTRAINT.ConstraintType.Boolean:
                     return 12;
 
-                case CONSTRAINT.ConstraintType.ANY_CONSTRAINT:
+                case CONSTRAINT.ConstraintType.Any:
                     return 0;
 
-                case CONSTRAINT.ConstraintType.DATE_TIME_CONSTRAINT:
+                case CONSTRAINT.ConstraintType.Date_Time:
                     return 4;
 
-                case CONSTRAINT.ConstraintType.INTERVAL_CONSTRAINT:
+                case CONSTRAINT.ConstraintType.Interval:
                     return 6;
 
-                case CONSTRAINT.ConstraintType.DURATION_CONSTRAINT:
+                case CONSTRAINT.ConstraintType.Duration:
                     return 5;
 
-                case CONSTRAINT.ConstraintType.ORDINAL_CONSTRAINT:
+                case CONSTRAINT.ConstraintType.Ordinal:
                     return 8;
 
-                case CONSTRAINT.ConstraintType.MULTIMEDIA_CONSTRAINT:
+                case CONSTRAINT.ConstraintType.MultiMedia:
                     return 7;
 
-                case CONSTRAINT.ConstraintType.PROPORTION_CONSTRAINT:
+                case CONSTRAINT.ConstraintType.Proportion:
                     return 10;
 
-                case CONSTRAINT.ConstraintType.COUNT_CONSTRAINT:
+                case CONSTRAINT.ConstraintType.Count:
                     return 3;
 
-                case CONSTRAINT.ConstraintType.TEXT_CONSTRAINT:
+                case CONSTRAINT.ConstraintType.Text:
                     return 11;
 
-                case CONSTRAINT.ConstraintType.CODED_TEXT_CONSTRAINT:
+                case CONSTRAINT.ConstraintType.Coded_text:
                     return 11;
 
-                case CONSTRAINT.ConstraintType.URI_CONSTRAINT:
+                case CONSTRAINT.ConstraintType.URI:
                     return 13;
 
-                case CONSTRAINT.ConstraintType.IDENTIFIER_CONSTRAINT:
+                case CONSTRAINT.ConstraintType.Identifier:
                     return 84;
 
-                case CONSTRAINT.ConstraintType.PARSABLE_CONSTRAINT:
+                case CONSTRAINT.ConstraintType.Parsable:
                     return 88;
 
-                case CONSTRAINT.ConstraintType.MULTIPLE_CONSTRAINT:
+                case CONSTRAINT.ConstraintType.Multiple:
                     return 1;
 
                 default:
@@ -663,10 +663,10 @@ namespace TemplateTool
                         {
                             switch (dataType)
                             {
-                                case CONSTRAINT.ConstraintType.BOOLEAN_CONSTRAINT:
+                                case CONSTRAINT.ConstraintType.Boolean:
                                     typedDataValue = new DV_BOOLEAN(new CONSTRAINT_BOOLEAN());
                                     break;
-                                case CONSTRAINT.ConstraintType.CODED_TEXT_CONSTRAINT:
+                                case CONSTRAINT.ConstraintType.Coded_text:
                                     // Coded text reuses the archetype's own text constraint from
                                     // among the multiple's alternatives when one exists. Otherwise
                                     // it starts from an empty query constraint.
@@ -691,40 +691,40 @@ namespace TemplateTool
                                     }
                                     else
                                     {
-                                        typedDataValue = new DV_CODED_TEXT(new CONSTRAINT_TEXT(CONSTRAINT_TEXT.TextConstraintType.QUERY));
+                                        typedDataValue = new DV_CODED_TEXT(new CONSTRAINT_TEXT(CONSTRAINT_TEXT.TextConstraintType.External));
                                     }
                                     break;
-                                case CONSTRAINT.ConstraintType.COUNT_CONSTRAINT:
+                                case CONSTRAINT.ConstraintType.Count:
                                     typedDataValue = new DV_COUNT(new CONSTRAINT_COUNT());
                                     break;
-                                case CONSTRAINT.ConstraintType.DATE_TIME_CONSTRAINT:
+                                case CONSTRAINT.ConstraintType.Date_Time:
                                     typedDataValue = new DV_DATE_TIME(new CONSTRAINT_DATE_TIME());
                                     break;
-                                case CONSTRAINT.ConstraintType.DURATION_CONSTRAINT:
+                                case CONSTRAINT.ConstraintType.Duration:
                                     typedDataValue = new DV_DURATION(new CONSTRAINT_DURATION());
                                     break;
-                                case CONSTRAINT.ConstraintType.IDENTIFIER_CONSTRAINT:
+                                case CONSTRAINT.ConstraintType.Identifier:
                                     typedDataValue = new DV_IDENTIFIER(new CONSTRAINT_IDENTIFIER());
                                     break;
-                                case CONSTRAINT.ConstraintType.MULTIMEDIA_CONSTRAINT:
+                                case CONSTRAINT.ConstraintType.MultiMedia:
                                     typedDataValue = new DV_MULTIMEDIA(new CONSTRAINT_MULTIMEDIA());
                                     break;
-                                case CONSTRAINT.ConstraintType.ORDINAL_CONSTRAINT:
+                                case CONSTRAINT.ConstraintType.Ordinal:
                                     typedDataValue = new DV_ORDINAL(new CONSTRAINT_ORDINAL());
                                     break;
-                                case CONSTRAINT.ConstraintType.PROPORTION_CONSTRAINT:
+                                case CONSTRAINT.ConstraintType.Proportion:
                                     typedDataValue = new DV_PROPORTION(new CONSTRAINT_PROPORTION());
                                     break;
-                                case CONSTRAINT.ConstraintType.QUANTITY_CONSTRAINT:
+                                case CONSTRAINT.ConstraintType.Quantity:
                                     typedDataValue = new DV_QUANTITY(new CONSTRAINT_QUANTITY());
                                     break;
-                                case CONSTRAINT.ConstraintType.TEXT_CONSTRAINT:
-                                    typedDataValue = new DV_TEXT(new CONSTRAINT_TEXT(CONSTRAINT_TEXT.TextConstraintType.OPEN));
+                                case CONSTRAINT.ConstraintType.Text:
+                                    typedDataValue = new DV_TEXT(new CONSTRAINT_TEXT(CONSTRAINT_TEXT.TextConstraintType.FreeText));
                                     break;
-                                case CONSTRAINT.ConstraintType.URI_CONSTRAINT:
+                                case CONSTRAINT.ConstraintType.URI:
                                     typedDataValue = new DV_URI();
                                     break;
-                                case CONSTRAINT.ConstraintType.PARSABLE_CONSTRAINT:
+                                case CONSTRAINT.ConstraintType.Parsable:
                                     typedDataValue = new DV_PARSABLE();
                                     break;
                                 // An unlisted type, such as an interval, leaves typedDataValue as
@@ -1053,7 +1053,7 @@ namespace TemplateTool
                     {
                         _data_constraint_in_template = true;
 
-                        ct.TextType = CONSTRAINT_TEXT.TextConstraintType.QUERY;
+                        ct.TextType = CONSTRAINT_TEXT.TextConstraintType.External;
                     }
                 }
             }
@@ -1159,7 +1159,7 @@ namespace TemplateTool
                     // A multi-type element gets a generic DATA_VALUE wrapping its constraint.
                     // TemplateDataValueTyped narrows it later. Other elements get a clone, so
                     // template edits never reach the archetype.
-                    if (dv.DataConstraint.DataConstraintType == CONSTRAINT.ConstraintType.MULTIPLE_CONSTRAINT)
+                    if (dv.DataConstraint.DataConstraintType == CONSTRAINT.ConstraintType.Multiple)
                     {
                         _templateDataValue = new DATA_VALUE((CONSTRAINT_MULTIPLE)dv.DataConstraint);
                     }
@@ -1659,7 +1659,7 @@ namespace TemplateTool
 
         internal bool HasNameConstraint()
         {
-            return (_ehr_object.Name.DataConstraint.TextType != CONSTRAINT_TEXT.TextConstraintType.OPEN);
+            return (_ehr_object.Name.DataConstraint.TextType != CONSTRAINT_TEXT.TextConstraintType.FreeText);
         }
 
         internal textConstraint GetNameConstraint()
@@ -1955,14 +1955,14 @@ namespace TemplateTool
                     if (EhrTypeAsString() == "ehrclasses.element")
                     {
                         CONSTRAINT constraint = TemplateDataValueTyped.DataConstraint;
-                        if (constraint.DataConstraintType == CONSTRAINT.ConstraintType.CODED_TEXT_CONSTRAINT | constraint.DataConstraintType == CONSTRAINT.ConstraintType.ORDINAL_CONSTRAINT
-                            | constraint.DataConstraintType == CONSTRAINT.ConstraintType.TEXT_CONSTRAINT
-                            | constraint.DataConstraintType == CONSTRAINT.ConstraintType.PARSABLE_CONSTRAINT)
+                        if (constraint.DataConstraintType == CONSTRAINT.ConstraintType.Coded_text | constraint.DataConstraintType == CONSTRAINT.ConstraintType.Ordinal
+                            | constraint.DataConstraintType == CONSTRAINT.ConstraintType.Text
+                            | constraint.DataConstraintType == CONSTRAINT.ConstraintType.Parsable)
                         {
                             
                             switch (constraint.DataConstraintType)
                             {
-                                case CONSTRAINT.ConstraintType.CODED_TEXT_CONSTRAINT:
+                                case CONSTRAINT.ConstraintType.Coded_text:
                                     foreach (DV_CODED_TEXT aValue in ((CONSTRAINT_TEXT)constraint).AllowedValues)
                                     {
                                         ListValueItem lvi = new ListValueItem();
@@ -1973,7 +1973,7 @@ namespace TemplateTool
                                         }
                                     }
                                     break;
-                                case CONSTRAINT.ConstraintType.ORDINAL_CONSTRAINT:
+                                case CONSTRAINT.ConstraintType.Ordinal:
                                     foreach (DV_ORDINAL aValue in ((CONSTRAINT_ORDINAL)constraint).AllowableValues)
                                     {
                                         ListValueItem lvi = new ListValueItem();
@@ -1984,7 +1984,7 @@ namespace TemplateTool
                                         }
                                     }
                                     break;
-                                case CONSTRAINT.ConstraintType.PARSABLE_CONSTRAINT:
+                                case CONSTRAINT.ConstraintType.Parsable:
                                     CONSTRAINT_PARSABLE cp = constraint as CONSTRAINT_PARSABLE;
                                     DesignByContract.Check.Require( cp != null, "Constraint must not be null");
                                     foreach(string item in cp.List)
@@ -1996,7 +1996,7 @@ namespace TemplateTool
                                     // against that copy.
                                     _limitToList = cp.LimitToList;
                                     break;
-                                case CONSTRAINT.ConstraintType.TEXT_CONSTRAINT:
+                                case CONSTRAINT.ConstraintType.Text:
                                     foreach (DV_TEXT aValue in ((CONSTRAINT_TEXT)constraint).AllowedValues)
                                     {
                                         ListValueItem lvi = new ListValueItem();
@@ -2031,7 +2031,7 @@ namespace TemplateTool
                     CONSTRAINT_TEXT dataConstraint = this._ehr_object.Name.DataConstraint;
                     // Name values are offered only for coded names. Other names give an empty
                     // list.
-                    if (dataConstraint.TextType == CONSTRAINT_TEXT.TextConstraintType.CODE_REQUIRED)
+                    if (dataConstraint.TextType != CONSTRAINT_TEXT.TextConstraintType.FreeText)
                     {
                         foreach (DV_CODED_TEXT aValue in dataConstraint.AllowedValues)
                         {
@@ -2194,7 +2194,7 @@ namespace TemplateTool
                     if (EhrTypeAsString() == "ehrclasses.element")
                     {
                         CONSTRAINT constraint = TemplateDataValueTyped.DataConstraint;
-                        if (constraint.DataConstraintType == CONSTRAINT.ConstraintType.MULTIPLE_CONSTRAINT)
+                        if (constraint.DataConstraintType == CONSTRAINT.ConstraintType.Multiple)
                         {
                             // The index i pairs each allowed type with the alternative value at
                             // the same position. Quantities show their physical property and
@@ -2208,7 +2208,7 @@ namespace TemplateTool
                                 constraintItem.ConstraintType = allowedType;
                                 switch (allowedType)
                                 {
-                                    case CONSTRAINT.ConstraintType.QUANTITY_CONSTRAINT:
+                                    case CONSTRAINT.ConstraintType.Quantity:
                                         CONSTRAINT_MULTIPLE cm = constraint as CONSTRAINT_MULTIPLE;
                                         DV_QUANTITY dv = cm.AllowedDataValues()[i] as DV_QUANTITY;
                                         if (dv.DataConstraint.PhysicalProperty != null)
@@ -2216,7 +2216,7 @@ namespace TemplateTool
                                             constraintItem.Description = ((DV_TEXT)dv.DataConstraint.PhysicalProperty).Text;
                                         }
                                         break;
-                                    case CONSTRAINT.ConstraintType.INTERVAL_CONSTRAINT:
+                                    case CONSTRAINT.ConstraintType.Interval:
                                         constraintItem.Description = ((DATA_VALUE)((iInterval)((CONSTRAINT_MULTIPLE)constraint).AllowedDataValues()[i]).LowerDvOrdered()).DataConstraint.ConstraintTypeAsString();
                                         break;
                                 }
@@ -2224,22 +2224,22 @@ namespace TemplateTool
                                 _listValueTypes.Add(lvi);
                             }
                         }
-                        else if (constraint.DataConstraintType == CONSTRAINT.ConstraintType.ANY_CONSTRAINT)
+                        else if (constraint.DataConstraintType == CONSTRAINT.ConstraintType.Any)
                         {
                             // An unconstrained element offers every concrete data type except the
                             // structural and internal kinds listed.
                             foreach (CONSTRAINT.ConstraintType aValue in Enum.GetValues(typeof(CONSTRAINT.ConstraintType)))
                             {
-                                if (aValue != CONSTRAINT.ConstraintType.ANY_CONSTRAINT
-                                        && aValue != CONSTRAINT.ConstraintType.SLOT_CONSTRAINT
-                                        && aValue != CONSTRAINT.ConstraintType.IDENTIFIER_CONSTRAINT
-                                        && aValue != CONSTRAINT.ConstraintType.MULTIPLE_CONSTRAINT
-                                        && aValue != CONSTRAINT.ConstraintType.ENCAPSULATED_CONSTRAINT
-                                        && aValue != CONSTRAINT.ConstraintType.PARSABLE_CONSTRAINT
-                                        && aValue != CONSTRAINT.ConstraintType.REFERENCE_RANGE_CONSTRAINT
-                                        && aValue != CONSTRAINT.ConstraintType.RESULT_VALIDITY_CONSTRAINT
-                                        && aValue != CONSTRAINT.ConstraintType.STATE_CONSTRAINT
-                                        && aValue != CONSTRAINT.ConstraintType.UNDEFINED)
+                                if (aValue != CONSTRAINT.ConstraintType.Any
+                                        && aValue != CONSTRAINT.ConstraintType.Slot
+                                        && aValue != CONSTRAINT.ConstraintType.Identifier
+                                        && aValue != CONSTRAINT.ConstraintType.Multiple
+                                        && aValue != CONSTRAINT.ConstraintType.CodePhrase
+                                        && aValue != CONSTRAINT.ConstraintType.Parsable
+                                        && aValue != CONSTRAINT.ConstraintType.QuantityUnit
+                                        && aValue != CONSTRAINT.ConstraintType.Real
+                                        && aValue != CONSTRAINT.ConstraintType.State
+                                        && aValue != CONSTRAINT.ConstraintType.Any)
                                 {
                                     ListValueItem lvi = new ListValueItem();
                                     lvi.StateOfValue = ListValueItem.ValueState.Checked;
@@ -2433,7 +2433,7 @@ namespace TemplateTool
                         // For an interval element, the upper bound supplies the units. Its lower
                         // limits are merged in afterward, and a missing or non-numeric bound
                         // clears that side.
-                        if (constraint.DataConstraintType == CONSTRAINT.ConstraintType.INTERVAL_CONSTRAINT)
+                        if (constraint.DataConstraintType == CONSTRAINT.ConstraintType.Interval)
                         {
                             CONSTRAINT_INTERVAL ci = (CONSTRAINT_INTERVAL)constraint;
                             if (ci.Upper != null)
@@ -2634,10 +2634,10 @@ namespace TemplateTool
         {
             switch (c.DataConstraintType)
             {
-                case CONSTRAINT.ConstraintType.QUANTITY_CONSTRAINT:
+                case CONSTRAINT.ConstraintType.Quantity:
                     AddQuantityConstraints((CONSTRAINT_QUANTITY)c);
                     return true;
-                case CONSTRAINT.ConstraintType.DURATION_CONSTRAINT:
+                case CONSTRAINT.ConstraintType.Duration:
                     AddDurationConstraints((CONSTRAINT_DURATION)c);
                     return true;
                 default:
@@ -2649,10 +2649,10 @@ namespace TemplateTool
         {
             switch (c.DataConstraintType)
             {
-                case CONSTRAINT.ConstraintType.QUANTITY_CONSTRAINT:
+                case CONSTRAINT.ConstraintType.Quantity:
                     AddLowerQuantityConstraint((CONSTRAINT_QUANTITY)c);
                     break;
-                case CONSTRAINT.ConstraintType.DURATION_CONSTRAINT:
+                case CONSTRAINT.ConstraintType.Duration:
                     AddLowerDurationConstraint((CONSTRAINT_DURATION)c);
                     break;
                 default:
@@ -2932,14 +2932,14 @@ namespace TemplateTool
                         CONSTRAINT constraint = TemplateDataValueTyped.DataConstraint;
                         switch (constraint.DataConstraintType)
                         {
-                            case CONSTRAINT.ConstraintType.COUNT_CONSTRAINT:
+                            case CONSTRAINT.ConstraintType.Count:
                                 AddCountConstraint((CONSTRAINT_COUNT)constraint);
                                 break;
-                            case CONSTRAINT.ConstraintType.INTERVAL_CONSTRAINT:
+                            case CONSTRAINT.ConstraintType.Interval:
                                 CONSTRAINT_INTERVAL ci = (CONSTRAINT_INTERVAL)constraint;
                                 switch (ci.TypeOfInterval())
                                 {
-                                    case CONSTRAINT.ConstraintType.QUANTITY_CONSTRAINT:
+                                    case CONSTRAINT.ConstraintType.Quantity:
                                         if (ci.Upper != null)
                                         {
                                             AddQuantityConstraints((CONSTRAINT_QUANTITY)ci.Upper);
@@ -2959,7 +2959,7 @@ namespace TemplateTool
                                             AddQuantityConstraints(null);
                                         }
                                         break;
-                                    case CONSTRAINT.ConstraintType.COUNT_CONSTRAINT:
+                                    case CONSTRAINT.ConstraintType.Count:
                                         if (ci.Upper != null)
                                         {
                                             AddCountConstraint((CONSTRAINT_COUNT)ci.Upper);

@@ -1,11 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using WeifenLuo.WinFormsUI;
+using WeifenLuo.WinFormsUI.Docking;
 using TemplateTool.Query;
 using Lanrafen.KnowledgeTools.ArchetypeBuilder;
 using TemplateTool.ExplorerComponent;
-using Lanrafen.PelteTo.TypesAndStructures;
 namespace TemplateTool
 {
     public class WindowsManager
@@ -447,6 +446,8 @@ namespace TemplateTool
                 {
                     // open the file with its associated application
                     System.Diagnostics.Process process1 = new System.Diagnostics.Process();
+                    if (string.IsNullOrEmpty(e.FilePath))
+                        e.FilePath = repository.GetArchetypePath(e.FileId.IdentifierAsString());
                     if (System.IO.File.Exists(e.FilePath))
                     {
                         process1.StartInfo.FileName = e.FilePath;

@@ -730,7 +730,7 @@ namespace TemplateTool
                     // Names, conditions, defaults and value constraints are applied only to nodes
                     // of type NONE. Other node types get only cloning, hiding, annotation and
                     // occurrences.
-                    if (l_statement_node.EhrNodeType == TreeEhrNode.EHR_NODE_TYPE.NONE)
+                    if (l_statement_node.EhrNodeType == TreeEhrNode.EhrType.Locatable)
                     {
                         if (l_statement.name != null)
                         {

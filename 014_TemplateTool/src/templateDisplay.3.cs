@@ -42,9 +42,9 @@ namespace TemplateTool
                 // currently constrained as DV_DATE_TIME or DV_TIME. Any other starting type keeps
                 // its allowed-type list unchanged.
                 if (((EhrClasses.ELEMENT)node.EhrObject).DataValue.DataConstraint.DataConstraintType 
-                    == CONSTRAINT.ConstraintType.DV_DATE_TIME_CONSTRAINT
+                    == CONSTRAINT.ConstraintType.Date_Time
                     || ((EhrClasses.ELEMENT)node.EhrObject).DataValue.DataConstraint.DataConstraintType 
-                    == CONSTRAINT.ConstraintType.DV_TIME_CONSTRAINT)
+                    == CONSTRAINT.ConstraintType.Date_Time)
                 {
                     TypeIsSet = true;
                 }
@@ -60,8 +60,8 @@ namespace TemplateTool
                     || (textConstraint.excludedValues != null && textConstraint.excludedValues.Length > 0));
                 if (TypeIsSet)
                 {
-                    if (limitTextToList) SetSingleType(CONSTRAINT.ConstraintType.DV_CODED_TEXT_CONSTRAINT, node.TemplateAllowedTypes);
-                    else SetSingleType(CONSTRAINT.ConstraintType.DV_TEXT_CONSTRAINT, node.TemplateAllowedTypes);
+                    if (limitTextToList) SetSingleType(CONSTRAINT.ConstraintType.Coded_text, node.TemplateAllowedTypes);
+                    else SetSingleType(CONSTRAINT.ConstraintType.Text, node.TemplateAllowedTypes);
                 }
                 // This step can only clear LimitTextToList; it never sets it to true. A null
                 // limitToList also clears it.
@@ -107,7 +107,7 @@ namespace TemplateTool
                         // constraint or the string already has coded format. If the string then
                         // fails to parse, newValue stays an empty DV_CODED_TEXT and is still
                         // added.
-                        if (((EhrClasses.ELEMENT)node.EhrObject).DataValue.DataConstraint.DataConstraintType == CONSTRAINT.ConstraintType.DV_CODED_TEXT_CONSTRAINT
+                        if (((EhrClasses.ELEMENT)node.EhrObject).DataValue.DataConstraint.DataConstraintType == CONSTRAINT.ConstraintType.Coded_text
                             || EhrClasses.pelteTo.Data_types.DV_CODED_TEXT.ValidStringFormat(newValueStr))
                         {
                             newValue = new EhrClasses.pelteTo.Data_types.DV_CODED_TEXT();
@@ -137,7 +137,7 @@ namespace TemplateTool
                 dateConstraint dateConstraint = (dateConstraint)constraintOnValue;
                 if (TypeIsSet)
                 {
-                    SetSingleType(CONSTRAINT.ConstraintType.DV_DATE_TIME_CONSTRAINT, node.TemplateAllowedTypes);
+                    SetSingleType(CONSTRAINT.ConstraintType.Date_Time, node.TemplateAllowedTypes);
 
                 }
             }
@@ -146,7 +146,7 @@ namespace TemplateTool
                 quantityConstraint quantityConstraint = (quantityConstraint)constraintOnValue;
                 if (TypeIsSet)
                 {
-                    SetSingleType(CONSTRAINT.ConstraintType.DV_QUANTITY_CONSTRAINT, node.TemplateAllowedTypes);
+                    SetSingleType(CONSTRAINT.ConstraintType.Quantity, node.TemplateAllowedTypes);
                 }
                 if (quantityConstraint.includedUnits != null)
                 {
@@ -199,7 +199,7 @@ namespace TemplateTool
             }
             else if (constraintOnValue is countConstraint)
             {
-                if (TypeIsSet) SetSingleType(CONSTRAINT.ConstraintType.DV_COUNT_CONSTRAINT, node.TemplateAllowedTypes);
+                if (TypeIsSet) SetSingleType(CONSTRAINT.ConstraintType.Count, node.TemplateAllowedTypes);
 
                 countConstraint countConstraint = (countConstraint)constraintOnValue;
                 NumberConstraint<int> newValue = new NumberConstraint<int>();
@@ -230,7 +230,7 @@ namespace TemplateTool
             }
             else if (constraintOnValue is durationConstraint)
             {
-                if (TypeIsSet) SetSingleType(CONSTRAINT.ConstraintType.DV_DURATION_CONSTRAINT, node.TemplateAllowedTypes);
+                if (TypeIsSet) SetSingleType(CONSTRAINT.ConstraintType.Duration, node.TemplateAllowedTypes);
 
                 durationConstraint durationConstraint = (durationConstraint)constraintOnValue;
                 string durationUnit = String.Empty;
@@ -327,7 +327,7 @@ namespace TemplateTool
             }
             else if (constraintOnValue is ordinalConstraint)
             {
-                if (TypeIsSet) SetSingleType(CONSTRAINT.ConstraintType.DV_ORDINAL_CONSTRAINT, node.TemplateAllowedTypes);
+                if (TypeIsSet) SetSingleType(CONSTRAINT.ConstraintType.Ordinal, node.TemplateAllowedTypes);
 
                 ordinalConstraint ordinalConstraint = (ordinalConstraint)constraintOnValue;
                 if (ordinalConstraint.excludedValues != null)
@@ -523,7 +523,7 @@ namespace TemplateTool
             foreach (TreeEhrNode currentNode in parent_node.Nodes)
             {
                 bool moveOverNodeName = false;
-                if (currentNode.EhrNodeType == TreeEhrNode.EhrType.EhrObject)
+                if (currentNode.EhrNodeType == TreeEhrNode.EhrType.Locatable)
                 {
                     // A node can match by its full path part or, if it is not cloned, by prefix
                     // plus node id. Cloned nodes match only on the first form.

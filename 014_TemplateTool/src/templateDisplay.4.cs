@@ -274,7 +274,7 @@ namespace TemplateTool
                     var included_values = new List<string>();
                     foreach (ListValueItem subject in a_node.DataSubjects)
                     {
-                        if (subject.StateOfValue == ListValueItem.State.Template)
+                        if (subject.StateOfValue == ListValueItem.ValueState.Checked)
                         {
                             included_values.Add(string.Format("pelteto::{0}",
                                                              ((DV_CODED_TEXT)subject.Value).DefiningCode.CodeString));

@@ -375,7 +375,7 @@ namespace TemplateTool
             contextMenuTemplate.Items.Clear();
             if (slotNode.SlotsAvailable())
             {
-                contextMenuTemplate.Items.Add(InternationalisationText.GettingArchetypes, imageListEhrTypes.Images[(int)TreeEhrNode.EhrType.ILLEGALNODETYPE]);
+                contextMenuTemplate.Items.Add(InternationalisationText.GettingArchetypes, imageListEhrTypes.Images["indicator.gif"]);
                 contextMenuTemplate.Show(this, formPoint);
                 contextMenuTemplate.Refresh();
 
@@ -390,7 +390,7 @@ namespace TemplateTool
                         string subclass = string.Empty;
                         switch (slotNode.Slots[i].Constraint.Class)
                         {
-                            case CONSTRAINT_SLOT.SlotClasses.CARE_ENTRY:
+                            case CONSTRAINT_SLOT.SlotClasses.CONTENT_ITEM:
                                 {
                                     subclass = @"(OBSERVATION|EVALUATION|INSTRUCTION|ACTION|ADMIN_ENTRY|SECTION)";
                                     break;
@@ -400,7 +400,7 @@ namespace TemplateTool
                                     subclass = @"(OBSERVATION|EVALUATION|INSTRUCTION|ACTION|ADMIN_ENTRY)";
                                     break;
                                 }
-                            case CONSTRAINT_SLOT.SlotClasses.TASK:     
+                            case CONSTRAINT_SLOT.SlotClasses.CARE_ENTRY:     
                                 {
                                     subclass = @"(OBSERVATION|EVALUATION|INSTRUCTION|ACTION)";
                                     break;
@@ -486,7 +486,7 @@ namespace TemplateTool
                     }
                     else
                     {
-                        contextMenuTemplate.Items.Add(InternationalisationText.NoArchetypeMatchesConstraint, imageListEhrTypes.Images[(int)TreeEhrNode.EhrType.WELMETRO]);
+                        contextMenuTemplate.Items.Add(InternationalisationText.NoArchetypeMatchesConstraint, imageListEhrTypes.Images["Information.png"]);
                         contextMenuTemplate.ResumeLayout();
                         contextMenuTemplate.Refresh();
                     }
@@ -494,7 +494,7 @@ namespace TemplateTool
             }
             else
             {
-                contextMenuTemplate.Items.Add(InternationalisationText.SlotIsFull, imageListEhrTypes.Images[(int)TreeEhrNode.EhrType.WELMETRO]);
+                contextMenuTemplate.Items.Add(InternationalisationText.SlotIsFull, imageListEhrTypes.Images["Information.png"]);
                 contextMenuTemplate.Show(this, formPoint);
                 contextMenuTemplate.Refresh();
             }

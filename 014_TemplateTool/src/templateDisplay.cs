@@ -271,7 +271,7 @@ namespace TemplateTool
                     rule.hide_on_form = true;
                     rule.hide_on_formSpecified = true;
                 }
-                if (a_node.EhrNodeType == TreeEhrNode.EhrType.EhrObject)
+                if (a_node.EhrNodeType == TreeEhrNode.EhrType.Locatable)
                 {
                     // For a cloned node, its displayed text becomes the rule name and overrides
                     // any item name.
@@ -362,14 +362,14 @@ namespace TemplateTool
             // constraint types it applies to. For example, a unit change only matters for QUANTITY
             // or DURATION. Because && binds tighter than ||, each clause pairs one kind of change
             // with its own set of types.
-            return type != CONSTRAINT.ConstraintType.PATTERN && (
+            return type != CONSTRAINT.ConstraintType.Any && (
                 node.HasTemplateNumericRangeChanged() &&
-                (type == CONSTRAINT.ConstraintType.INTERVAL || type == CONSTRAINT.ConstraintType.COUNT || type == CONSTRAINT.ConstraintType.MULTIMEDIA_EXTERNAL_DATA || type == CONSTRAINT.ConstraintType.QUANTITY || type == CONSTRAINT.ConstraintType.DURATION)
-                || node.DataConstraintQueryFromTemplate && (type == CONSTRAINT.ConstraintType.TEXT || type == CONSTRAINT.ConstraintType.TERMINOLOGY_CODE || type == CONSTRAINT.ConstraintType.MULTIMEDIA)
-                || node.HasTemplateValuesChanged() && (type == CONSTRAINT.ConstraintType.TEXT || type == CONSTRAINT.ConstraintType.TERMINOLOGY_CODE || type == CONSTRAINT.ConstraintType.PARSABLE || type == CONSTRAINT.ConstraintType.ORDINAL)
-                || node.HasTemplateUnitsChanged() && (type == CONSTRAINT.ConstraintType.QUANTITY || type == CONSTRAINT.ConstraintType.DURATION)
-                || !node.AllowTerminologyLookUp && (type == CONSTRAINT.ConstraintType.TEXT || type == CONSTRAINT.ConstraintType.TERMINOLOGY_CODE || type == CONSTRAINT.ConstraintType.PARSABLE || type == CONSTRAINT.ConstraintType.ORDINAL)
-                || !node.LimitTextToList && (type == CONSTRAINT.ConstraintType.TEXT || type == CONSTRAINT.ConstraintType.TERMINOLOGY_CODE || type == CONSTRAINT.ConstraintType.PARSABLE || type == CONSTRAINT.ConstraintType.ORDINAL));
+                (type == CONSTRAINT.ConstraintType.Interval || type == CONSTRAINT.ConstraintType.Count || type == CONSTRAINT.ConstraintType.MultiMedia || type == CONSTRAINT.ConstraintType.Quantity || type == CONSTRAINT.ConstraintType.Duration)
+                || node.DataConstraintQueryFromTemplate && (type == CONSTRAINT.ConstraintType.Text || type == CONSTRAINT.ConstraintType.Coded_text || type == CONSTRAINT.ConstraintType.MultiMedia)
+                || node.HasTemplateValuesChanged() && (type == CONSTRAINT.ConstraintType.Text || type == CONSTRAINT.ConstraintType.Coded_text || type == CONSTRAINT.ConstraintType.Parsable || type == CONSTRAINT.ConstraintType.Ordinal)
+                || node.HasTemplateUnitsChanged() && (type == CONSTRAINT.ConstraintType.Quantity || type == CONSTRAINT.ConstraintType.Duration)
+                || !node.AllowTerminologyLookUp && (type == CONSTRAINT.ConstraintType.Text || type == CONSTRAINT.ConstraintType.Coded_text || type == CONSTRAINT.ConstraintType.Parsable || type == CONSTRAINT.ConstraintType.Ordinal)
+                || !node.LimitTextToList && (type == CONSTRAINT.ConstraintType.Text || type == CONSTRAINT.ConstraintType.Coded_text || type == CONSTRAINT.ConstraintType.Parsable || type == CONSTRAINT.ConstraintType.Ordinal));
         }
         private bool IsEmptyStatement(statement s)
         {
@@ -420,7 +420,7 @@ namespace TemplateTool
                 // An interval's bound constraint is used in place of the interval so the switch
                 // below sees COUNT, QUANTITY and so on. The upper bound is preferred, and the
                 // lower bound is used only when there is no upper.
-                if (type.DataConstraintType == CONSTRAINT.ConstraintType.INTERVAL)
+                if (type.DataConstraintType == CONSTRAINT.ConstraintType.Interval)
                 {
                     if (((CONSTRAINT_INTERVAL)type).Upper != null)
                     {
@@ -439,7 +439,7 @@ namespace TemplateTool
                     // return null.
                     switch (type.DataConstraintType)
                     {
-                        case CONSTRAINT.ConstraintType.COUNT:
+                        case CONSTRAINT.ConstraintType.Count:
                             EhrReaders.Template.countConstraint cc = new EhrReaders.Template.countConstraint();
                             NumberConstraint<int> nc = (NumberConstraint<int>)a_node.TemplateNumericConstraint;
                             if (nc.TemplateRange.HasUpper)
@@ -459,7 +459,7 @@ namespace TemplateTool
                 {
                     switch (type.DataConstraintType)
                     {
-                        case CONSTRAINT.ConstraintType.QUANTITY:
+                        case CONSTRAINT.ConstraintType.Quantity:
                             quantityConstraint qc = new quantityConstraint();
                             var unitMags = new List<quantityUnitConstraint>();
                             var includedUnits = new List<string>();
@@ -516,7 +516,7 @@ namespace TemplateTool
                             // comes out as an empty array rather than null.
                             qc.unitMagnitude = unitMags.ToArray();
                             return qc;
-                        case CONSTRAINT.ConstraintType.DURATION:
+                        case CONSTRAINT.ConstraintType.Duration:
                             durationConstraint dc = new durationConstraint();
                             // Builds an ISO 8601 duration pattern from the selected units, with
                             // "T" inserted once before the first time unit. For example, checking
@@ -607,10 +607,10 @@ namespace TemplateTool
                 CONSTRAINT.ConstraintType ctype;
                 // Coded values inside a plain TEXT constraint go through the terminology branch,
                 // but are written as text rather than codes.
-                if (a_node.TemplateListValues.Count > 0 && a_node.TemplateListValues[0].Value is DV_CODED_TEXT && type.DataConstraintType == CONSTRAINT.ConstraintType.TEXT)
+                if (a_node.TemplateListValues.Count > 0 && a_node.TemplateListValues[0].Value is DV_CODED_TEXT && type.DataConstraintType == CONSTRAINT.ConstraintType.Text)
                 {
                     valueIsDvCodedText = true;
-                    ctype = CONSTRAINT.ConstraintType.TERMINOLOGY_CODE;
+                    ctype = CONSTRAINT.ConstraintType.Coded_text;
                 }
                 else
                 {
@@ -618,7 +618,7 @@ namespace TemplateTool
                 }
                 switch (ctype)
                 {
-                    case CONSTRAINT.ConstraintType.PARSABLE:
+                    case CONSTRAINT.ConstraintType.Parsable:
                         foreach (ListValueItem item in a_node.TemplateListValues)
                         {
                             if (item.StateOfValue == ListValueItem.ValueState.UnChecked)
@@ -634,7 +634,7 @@ namespace TemplateTool
                         pc.includedValues = includedValues.ToArray();
                         pc.excludedValues = excludedValues.ToArray();
                         return pc;
-                    case CONSTRAINT.ConstraintType.ORDINAL:
+                    case CONSTRAINT.ConstraintType.Ordinal:
                         ordinalConstraint oc = new ordinalConstraint();
                         foreach (ListValueItem item in a_node.TemplateListValues)
                         {
@@ -651,7 +651,7 @@ namespace TemplateTool
                         oc.excludedValues = excludedValues.ToArray();
                         oc.includedValues = includedValues.ToArray();
                         return oc;
-                    case CONSTRAINT.ConstraintType.TERMINOLOGY_CODE:
+                    case CONSTRAINT.ConstraintType.Coded_text:
                         textConstraint ddt = new textConstraint();
                         ddt = new textConstraint();
                         bool addedFound = false;
@@ -691,7 +691,7 @@ namespace TemplateTool
                             ddt.limitToList = false;
                         }
                         return ddt;
-                    case CONSTRAINT.ConstraintType.TEXT:
+                    case CONSTRAINT.ConstraintType.Text:
                         EhrReaders.Template.textConstraint tc = new EhrReaders.Template.textConstraint();
                         foreach (ListValueItem item in a_node.TemplateListValues)
                         {

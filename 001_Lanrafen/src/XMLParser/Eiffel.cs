@@ -9,7 +9,7 @@ namespace XMLParser
 		public static STRING_8 String(String s)
 		{
 			// Wraps a .NET string as an Eiffel STRING_8 for the Eiffel-based parser.
-			return Create.STRING_8.make_from_cil(s);
+			return EiffelSoftware.Library.Base.kernel.Create.STRING_8.make_from_cil(s);
 		}
 	}
 }

@@ -1,7 +1,4 @@
 using System;
-using Localisation;
-using Reference_Model;
-using Archetype;
 
 namespace Composer.Exceptions
 {

@@ -1,7 +1,4 @@
 using System;
-using Reference_Model;
-using Reference_Model.Xml;
-using Archetype;
 
 namespace Composer.Exceptions
 {

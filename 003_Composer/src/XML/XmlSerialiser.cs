@@ -17,24 +17,11 @@ using OBJECT_VERSION_ID = EhrClasses.pelteTo.Common.Generic.OBJECT_VERSION_ID;
 using AUDIT_DETAILS = EhrClasses.pelteTo.Common.Generic.AUDIT_DETAILS;
 using OBJECT_ID = EhrClasses.pelteTo.Common.Generic.OBJECT_ID;
 using ConstraintType = EhrClasses.pelteTo.Data_types.Constraints.CONSTRAINT.ConstraintType;
-
-using Globals;
-using ComponentManager;
+using TerminologyAccess = EhrReaders.Services.Terminology;
 
 using DesignByContract;
-using CompositionEditor;
-using Reflection;
-using MethodProfiler;
-using Utility;
-
-using Rules;
 
 using Composer;
-using Composer.Repository;
-using Composer.Overview;
-using Composer.Inspector;
-using CompositionEditor.SourceCode;
-
 
 namespace Composer.XML
 {
@@ -440,7 +427,7 @@ namespace Composer.XML
         // The constraint type of the function value, not its runtime class, decides whether
         // DV_CODED_TEXT is declared. The as cast gives null if the constraint says CodedText but
         // the object is a plain DV_TEXT.
-        if (participation.Function.DataConstraint.DataConstraintType == ConstraintType.CodedText){
+        if (participation.Function.DataConstraint.DataConstraintType == ConstraintType.Coded_text){
           result = result + Environment.NewLine + "".PadLeft(indent_level + ComposerResources.XML_Spacer) + "<function xsi:type=\"DV_CODED_TEXT\">";
           result = result + Environment.NewLine + SerialiseToXml(participation.Function as DV_CODED_TEXT, indent_level + 2*ComposerResources.XML_Spacer);
         }
@@ -737,10 +724,10 @@ namespace Composer.XML
         result = result + SerialiseToXml((EHR_OBJECT)a_structure, indent_level);
         if(a_structure.Items.Count > 0){
           foreach(ITEM obj in a_structure.Items.ToArray){
-            // Items are filtered twice. Use == Deleted removes an item even in test mode, while
+            // Items are filtered twice. Use == Prohibited removes an item even in test mode, while
             // ObjectStatus.Deleted is checked inside each item serialiser and is kept in test
             // mode.
-            if(obj.Use != EHR_OBJECT.UseStatus.Deleted){
+            if(obj.Use != EHR_OBJECT.UseStatus.Prohibited){
               switch(obj.GetType().ToString().ToLower(CultureInfo.InvariantCulture)){
                 case "ehrclasses.cluster":
                   result = result + SerialiseToXml((CLUSTER)obj, indent_level + ComposerResources.XML_Spacer);
@@ -783,7 +770,7 @@ namespace Composer.XML
         }
         if(a_history.Events.Count > 0){
           foreach(EVENT ev in a_history.Events.ToArray){
-            if(ev.Use != EHR_OBJECT.UseStatus.Deleted){
+            if(ev.Use != EHR_OBJECT.UseStatus.Prohibited){
               // Events whose data is a reference are skipped entirely. In that case they have no
               // data of their own to write.
               if(!ev.Data.IsReference()){
@@ -863,8 +850,8 @@ namespace Composer.XML
         result = result + SerialiseToXml(an_event.Data, indent_level + (ComposerResources.XML_Spacer*3));
         result = result + Environment.NewLine + "".PadLeft(indent_level + ComposerResources.XML_Spacer*2) + "</data>  <!-- " + an_event.Data.NodeID + " -->";
         // State is written only when the event's own data is not a reference, State exists, and
-        // its Use is not Deleted.
-        if ((!an_event.Data.IsReference()) && (an_event.State != null) && (an_event.State.Use != EHR_OBJECT.UseStatus.Deleted)){
+        // its Use is not Prohibited.
+        if ((!an_event.Data.IsReference()) && (an_event.State != null) && (an_event.State.Use != EHR_OBJECT.UseStatus.Prohibited)){
           if(an_event.State.Status != EHR_OBJECT.ObjectStatus.Deleted || ComposerResources.XML_OutPut == ComposerResources.XML_Out.Test){
             result = result + Environment.NewLine + "".PadLeft(indent_level+ComposerResources.XML_Spacer) + "<state xsi:type=\"" + an_event.State.HasType + "\" archetype_node_id=\"" + an_event.State.NodeID + "\">";
             result = result + SerialiseToXml(an_event.State, indent_level + ComposerResources.XML_Spacer*2);
@@ -984,10 +971,10 @@ namespace Composer.XML
           if ((an_element.DataValue.DataConstraint.DataConstraintType == ConstraintType.Text) && (an_element.DataValue is DV_CODED_TEXT) ){
             result = result + "<value xsi:type=\"DV_CODED_TEXT\">";
           }
-          else if ((an_element.DataValue.DataConstraint.DataConstraintType == ConstraintType.EhrURI) && (an_element.DataValue is DV_EHR_URI) ){
+          else if ((an_element.DataValue.DataConstraint.DataConstraintType == ConstraintType.URI) && (an_element.DataValue is DV_EHR_URI) ){
             result = result + "<value xsi:type=\"DV_EHR_URI\">";
           }
-          else if ((an_element.DataValue.DataConstraint.DataConstraintType == ConstraintType.Multimedia) && (an_element.DataValue is DV_MULTIMEDIA) ){
+          else if ((an_element.DataValue.DataConstraint.DataConstraintType == ConstraintType.MultiMedia) && (an_element.DataValue is DV_MULTIMEDIA) ){
             result = result + "<value xsi:type=\"DV_MULTIMEDIA\">";
           }
           else{
@@ -1124,7 +1111,7 @@ namespace Composer.XML
     /// </summary>
     public string SerialiseToXml(Link link, int indent_level){
       string result = "" ;
-      if(link.Meaning.DataConstraint.DataConstraintType == ConstraintType.CodedText){
+      if(link.Meaning.DataConstraint.DataConstraintType == ConstraintType.Coded_text){
         result = result + Environment.NewLine + "".PadLeft(indent_level+ComposerResources.XML_Spacer) + "<meaning xsi:type=\"DV_CODED_TEXT\">";
         result = result + SerialiseToXml((DV_CODED_TEXT) link.Meaning, indent_level + ComposerResources.XML_Spacer);
       }
@@ -1133,7 +1120,7 @@ namespace Composer.XML
         result = result + SerialiseToXml(link.Meaning, indent_level + ComposerResources.XML_Spacer);
       }
       result = result + Environment.NewLine + "".PadLeft(indent_level+ComposerResources.XML_Spacer) + "</meaning>";
-      if(link.Type.DataConstraint.DataConstraintType == ConstraintType.CodedText){
+      if(link.Type.DataConstraint.DataConstraintType == ConstraintType.Coded_text){
         result = result + Environment.NewLine + "".PadLeft(indent_level+ComposerResources.XML_Spacer) + "<type xsi:type=\"DV_CODED_TEXT\">";
         result = result + SerialiseToXml((DV_CODED_TEXT)link.Type, indent_level + ComposerResources.XML_Spacer);
       }
@@ -1248,7 +1235,7 @@ namespace Composer.XML
       if ((claz == ConstraintType.Duration) ){
         return SerialiseToXml((DV_DURATION)a_data_value, indent_level);
       }
-      if ((claz == ConstraintType.OrdinalScale) ){
+      if ((claz == ConstraintType.Ordinal) ){
         return SerialiseToXml((DV_ORDINAL)a_data_value, indent_level);
       }
       if ((claz == ConstraintType.Quantity) ){
@@ -1260,10 +1247,10 @@ namespace Composer.XML
       if ((claz == ConstraintType.Boolean) ){
         return SerialiseToXml((DV_BOOLEAN)a_data_value, indent_level);
       }
-      if ((claz == ConstraintType.DateTime) ){
+      if ((claz == ConstraintType.Date_Time) ){
         return SerialiseToXml((DV_DATE_TIME)a_data_value, indent_level);
       }
-      if ((claz == ConstraintType.CodedText) ){
+      if ((claz == ConstraintType.Coded_text) ){
         // A CodedText constraint holding an exact DV_TEXT is rejected with a clear message instead
         // of failing on the cast below.
         if(a_data_value.GetType() == typeof(DV_TEXT)){
@@ -1271,19 +1258,19 @@ namespace Composer.XML
         }
         return SerialiseToXml((DV_CODED_TEXT)a_data_value, indent_level);
       }
-      if ((claz == ConstraintType.Multimedia) ){
+      if ((claz == ConstraintType.MultiMedia) ){
         return SerialiseToXml((DV_MULTIMEDIA)a_data_value, indent_level);
       }
-      if ((claz == ConstraintType.ParsableConstraint) ){
+      if ((claz == ConstraintType.Parsable) ){
         return SerialiseToXml((DV_PARSABLE)a_data_value, indent_level);
       }
-      if ((claz == ConstraintType.DataState) ){
+      if ((claz == ConstraintType.State) ){
         return SerialiseToXml((DV_STATE)a_data_value, indent_level);
       }
       if ((claz == ConstraintType.Proportion) ){
         return SerialiseToXml((DV_PROPORTION)a_data_value, indent_level);
       }
-      if ((claz == ConstraintType.EhrURI) ){
+      if ((claz == ConstraintType.URI) ){
         return SerialiseToXml((DV_URI)a_data_value, indent_level);
       }
       if ((claz == ConstraintType.Identifier) ){

@@ -37,9 +37,9 @@ namespace EhrClasses.pelteTo
                         if (p.IsTerminal)
                         {
                             // A terminal "data" gives a prototype only when the structure is
-                            // marked REQUIRED. When a name is given, it is written into the shared
+                            // still a prototype. When a name is given, it is written into the shared
                             // structure itself, not into a copy.
-                            if (_data.Status == CARDINALITY.REQUIRED)
+                            if (_data.Status == ObjectStatus.Prototype)
                             {
                                 if (a_name != "") _data.Name.SetFromString(a_name);
                                 return _data;
@@ -112,7 +112,7 @@ namespace EhrClasses.pelteTo
                     {
                         if (p.IsTerminal)
                         {
-                            if (_data.Status == CARDINALITY.REQUIRED)
+                            if (_data.Status == ObjectStatus.Prototype)
                                 return _data;
                             else return null;
                         }

@@ -32,7 +32,7 @@ namespace EhrClasses.pelteTo
 					// is a prototype, and null otherwise. Only a non-terminal path reaches the
 					// lookup below, with a remainder such as "/items[at0001]".
 					if (processor.IsTerminal)
-						if (_data.Status == DvParsableState.PRTOTYPE)
+						if (_data.Status == ObjectStatus.Prototype)
 						{
 							if (a_name != "") this._data.Name.SetFromString(a_name); // allows rendering of empty tree thru GUI and a sensible prototype
 							return _data;
@@ -46,7 +46,7 @@ namespace EhrClasses.pelteTo
 					// Same pattern as for data: a terminal path gives the prototype protocol or
 					// null.
 					if (processor.IsTerminal)
-						if (_protocol.Status == DvParsableState.PRTOTYPE)
+						if (_protocol.Status == ObjectStatus.Prototype)
 						{
 							if (a_name != "") this._protocol.Name.SetFromString(a_name); // allows rendering of empty tree thru GUI and a sensible prototype
 							return _protocol;
@@ -67,7 +67,7 @@ namespace EhrClasses.pelteTo
 				case "data" : 
 					// Same branching as the overload above, without renaming.
 					if (processor.IsTerminal)
-						if (_data.Status == DvParsableState.PRTOTYPE)
+						if (_data.Status == ObjectStatus.Prototype)
 						{
 							return _data;
 						}
@@ -78,7 +78,7 @@ namespace EhrClasses.pelteTo
 
 				case "protocol" : // Note: this is the only place where pelteTo does NOT use the same attribute names as the AOM so don't get confused
 					if (processor.IsTerminal)
-						if (_protocol.Status == DvParsableState.PRTOTYPE)
+						if (_protocol.Status == ObjectStatus.Prototype)
 						{
 							return _protocol;
 						}

@@ -4,8 +4,6 @@ using System.Collections;
 using EhrClasses.pelteTo.Data_structures;
 using EhrClasses.pelteTo.Data_types;
 using EhrClasses.pelteTo.Common.Generic;
-using EhrClasses.pelteTo.Common.Support;
-using EhrClasses.ModelToUi;
 using EhrClasses.Paths;
 
 namespace EhrClasses.pelteTo
@@ -297,7 +295,7 @@ namespace EhrClasses.pelteTo
 		{
 			get
 			{
-				return PathedObject._path_separator + this.PathPart();
+				return _path_separator + this.PathPart();
 			}
 		}
 
@@ -305,7 +303,7 @@ namespace EhrClasses.pelteTo
 		{
 			get
 			{
-				return PathedObject._path_separator + this.PathPart();
+				return _path_separator + this.PathPart();
 			}
 		}
 
@@ -313,7 +311,7 @@ namespace EhrClasses.pelteTo
 		{
 			get
 			{
-				return PathedObject._path_separator + this.PathPart();
+				return _path_separator + this.PathPart();
 			}
 		}
 

@@ -1,8 +1,6 @@
 using System;
 using System.Collections;
 using DesignByContract;
-using EhrClasses.Common.Support.Collections;
-using EhrClasses.Kernel.Types;
 using EhrClasses.Paths;
 namespace EhrClasses.pelteTo {
     /// <summary>
@@ -56,7 +54,7 @@ namespace EhrClasses.pelteTo {
         /// The first path segment is matched case-insensitively; any attribute other than
         /// activities or protocol returns null.
         /// </summary>
-        override public EhrClasses.pelteTo.EHR_OBJECT GetPrototypeAtPath(string a_path, string a_name) {
+        override public EhrClasses.EHR_OBJECT GetPrototypeAtPath(string a_path, string a_name) {
             PathProcessor path = new PathProcessor(a_path);
             switch (path.AttributeName().ToLower(System.Globalization.CultureInfo.InvariantCulture)) {
                 case "activities":
@@ -90,7 +88,7 @@ namespace EhrClasses.pelteTo {
         /// <summary>
         /// Same resolution as the named overload, without renaming the protocol.
         /// </summary>
-        override public EhrClasses.pelteTo.EHR_OBJECT GetPrototypeAtPath(string a_path) {
+        override public EhrClasses.EHR_OBJECT GetPrototypeAtPath(string a_path) {
             PathProcessor path = new PathProcessor(a_path);
             switch (path.AttributeName().ToLower(System.Globalization.CultureInfo.InvariantCulture)) {
                 case "activities":

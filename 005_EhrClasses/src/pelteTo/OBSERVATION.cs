@@ -63,7 +63,7 @@ namespace EhrClasses.pelteTo
                     {
                         if (p.IsTerminal)
                         {
-                            if (Data.Status == CARDINALITY.REQUIRED)
+                            if (Data.Status == ObjectStatus.Prototype)
                             {
                                 // A non-empty name renames the live history in place. The object
                                 // returned is that history, not a copy.
@@ -80,7 +80,7 @@ namespace EhrClasses.pelteTo
                         {
                             // Protocol is not created lazily, so a null protocol here fails rather
                             // than returning null.
-                            if (Protocol.Status == CARDINALITY.REQUIRED)
+                            if (Protocol.Status == ObjectStatus.Prototype)
                             {
                                 if (a_name != "") Protocol.Name.SetFromString(a_name);
                                 return Protocol;
@@ -106,7 +106,7 @@ namespace EhrClasses.pelteTo
                     {
                         if (p.IsTerminal)
                         {
-                            if (Data.Status == CARDINALITY.REQUIRED)
+                            if (Data.Status == ObjectStatus.Prototype)
                                 return Data;
                             else return null;
                         }
@@ -116,7 +116,7 @@ namespace EhrClasses.pelteTo
                     {
                         if (p.IsTerminal)
                         {
-                            if (Protocol.Status == CARDINALITY.REQUIRED)
+                            if (Protocol.Status == ObjectStatus.Prototype)
                                 return Protocol;
                             else return null;
                         }

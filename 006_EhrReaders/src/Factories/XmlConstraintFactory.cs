@@ -699,7 +699,7 @@ TYPES
                                     // item in the palette's language. The terminology id keeps the
                                     // case written in the XML.
                                     case "local" :
-                                        lr_constraint_text = new CONSTRAINT_TEXT(CONSTRAINT_TEXT.TextConstraintType.CONSTRAINT_BINDING);
+                                        lr_constraint_text = new CONSTRAINT_TEXT(CONSTRAINT_TEXT.TextConstraintType.Internal);
                                         if (lr_c_code_phrase.code_list != null) {
                                             foreach (string lr_code_string in lr_c_code_phrase.code_list) {
                                                 CODE_PHRASE lr_code_phrase = new CODE_PHRASE(lr_code_string, lr_c_code_phrase.terminology);
@@ -713,7 +713,7 @@ TYPES
                                     // whatever case the XML used, so "pelteTo" in the XML is
                                     // stored as "pelteto".
                                     case "pelteto" :
-                                        lr_constraint_text = new CONSTRAINT_TEXT(CONSTRAINT_TEXT.TextConstraintType.CONSTRAINT_BINDING);
+                                        lr_constraint_text = new CONSTRAINT_TEXT(CONSTRAINT_TEXT.TextConstraintType.Coded);
                                         if (lr_c_code_phrase.code_list != null) {
                                             foreach (string lr_code_string in lr_c_code_phrase.code_list) {
                                                 string lr_rubric_string = _terminology_service.RubricForCode(Int32.Parse(lr_code_string), _palette.Iso639LanguageCode);
@@ -730,7 +730,7 @@ TYPES
                                 }
                             } else if (lr_attribute.children[0] is CONSTRAINT_REF) {
                                 CONSTRAINT_REF lr_ctref = (CONSTRAINT_REF)lr_attribute.children[0]  as CONSTRAINT_REF;
-                                lr_constraint_text = new CONSTRAINT_TEXT(CONSTRAINT_TEXT.TextConstraintType.EXTERNAL_CONSTRAINT);
+                                lr_constraint_text = new CONSTRAINT_TEXT(CONSTRAINT_TEXT.TextConstraintType.External);
                                 if (lr_ctref.reference != null) {
                                     lr_constraint_text.ConstraintCode =  lr_ctref.reference;
                                     // ConstraintCode and QueryId are set only when the reference
@@ -751,17 +751,17 @@ TYPES
                             // ParseErrorException is caught here; a FormatException from
                             // Int32.Parse still propagates.
                             if (lr_constraint_text == null) {
-                                lr_constraint_text = new CONSTRAINT_TEXT(CONSTRAINT_TEXT.TextConstraintType.EXTERNAL_CONSTRAINT);
+                                lr_constraint_text = new CONSTRAINT_TEXT(CONSTRAINT_TEXT.TextConstraintType.External);
                             }
                         }
                     } else {
-                        lr_constraint_text = new CONSTRAINT_TEXT(CONSTRAINT_TEXT.TextConstraintType.EXTERNAL_CONSTRAINT);
+                        lr_constraint_text = new CONSTRAINT_TEXT(CONSTRAINT_TEXT.TextConstraintType.External);
                     }
                 } else {
-                    lr_constraint_text = new CONSTRAINT_TEXT(CONSTRAINT_TEXT.TextConstraintType.EXTERNAL_CONSTRAINT);
+                    lr_constraint_text = new CONSTRAINT_TEXT(CONSTRAINT_TEXT.TextConstraintType.External);
                 }
             } else {
-                lr_constraint_text = new CONSTRAINT_TEXT(CONSTRAINT_TEXT.TextConstraintType.NO_BINDING);
+                lr_constraint_text = new CONSTRAINT_TEXT(CONSTRAINT_TEXT.TextConstraintType.FreeText);
             }
             return lr_constraint_text;
         }

@@ -1,5 +1,5 @@
 using System;
-using TalroTor.PelteToV1.OperationalTemplate;
+using OperationalTemplate = PelteTo.V1.Its.Xml.AM.OPERATIONAL_TEMPLATE;
 using System.Xml.Serialization;
 using System.Xml;
 using System.IO;

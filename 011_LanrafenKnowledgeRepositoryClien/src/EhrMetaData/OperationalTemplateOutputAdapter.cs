@@ -1,7 +1,7 @@
 using System;
 using System.Xml;
 using System.Xml.Serialization;
-using TalroTor.PelteToV1.OperationalTemplate;
+using OperationalTemplate = PelteTo.V1.Its.Xml.AM.OPERATIONAL_TEMPLATE;
 
 namespace Lanrafen.KnowledgeRepositoryClient.EhrMetaData
 {

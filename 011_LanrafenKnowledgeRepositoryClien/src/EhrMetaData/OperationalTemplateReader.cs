@@ -1,4 +1,4 @@
-using TalroTor.PelteToV1.OperationalTemplate;
+using OperationalTemplate = PelteTo.V1.Its.Xml.AM.OPERATIONAL_TEMPLATE;
 using System;
 using System.Xml.Serialization;
 using System.Xml;

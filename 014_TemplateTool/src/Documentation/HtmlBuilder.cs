@@ -400,50 +400,50 @@ function toggleAnnotations()
                     CONSTRAINT_MULTIPLE multipleConstraint = new CONSTRAINT_MULTIPLE();
                     foreach (ListValueItem item in aNode.TemplateAllowedTypes)
                     {
-                        if (item.StateOfValue == ValueState.dataValue)
+                        if (item.StateOfValue == ListValueItem.ValueState.Checked)
                         {
                             switch (((ConstraintTypeWithDescription)item.Value).ConstraintType)
                             {
-                                case CONSTRAINT.ConstraintType.CONSTRAINT_BOOLEAN:
+                                case CONSTRAINT.ConstraintType.Boolean:
                                     multipleConstraint.AddAllowedType(new CONSTRAINT_BOOLEAN());
                                     break;
-                                case CONSTRAINT.ConstraintType.CONSTRAINT_COUNT:
+                                case CONSTRAINT.ConstraintType.Count:
                                     multipleConstraint.AddAllowedType(new CONSTRAINT_COUNT());
                                     break;
-                                case CONSTRAINT.ConstraintType.CONSTRAINT_DATE_TIME:
+                                case CONSTRAINT.ConstraintType.Date_Time:
                                     multipleConstraint.AddAllowedType(new CONSTRAINT_DATE_TIME());
                                     break;
-                                case CONSTRAINT.ConstraintType.CONSTRAINT_DURATION:
+                                case CONSTRAINT.ConstraintType.Duration:
                                     multipleConstraint.AddAllowedType(new CONSTRAINT_DURATION());
                                     break;
-                                case CONSTRAINT.ConstraintType.CONSTRAINT_INTERVAL:
+                                case CONSTRAINT.ConstraintType.Interval:
                                     multipleConstraint.AddAllowedType(new CONSTRAINT_GENERIC_INTERVAL<CONSTRAINT_COUNT>());
                                     break;
-                                case CONSTRAINT.ConstraintType.CONSTRAINT_IDENTIFIER:
+                                case CONSTRAINT.ConstraintType.Identifier:
                                     multipleConstraint.AddAllowedType(new CONSTRAINT_IDENTIFIER());
                                     break;
-                                case CONSTRAINT.ConstraintType.CONSTRAINT_MULTIMEDIA:
+                                case CONSTRAINT.ConstraintType.MultiMedia:
                                     multipleConstraint.AddAllowedType(new CONSTRAINT_MULTIMEDIA());
                                     break;
-                                case CONSTRAINT.ConstraintType.CONSTRAINT_ORDINAL:
+                                case CONSTRAINT.ConstraintType.Ordinal:
                                     multipleConstraint.AddAllowedType(new CONSTRAINT_ORDINAL());
                                     break;
-                                case CONSTRAINT.ConstraintType.CONSTRAINT_PROPORTION:
+                                case CONSTRAINT.ConstraintType.Proportion:
                                     multipleConstraint.AddAllowedType(new CONSTRAINT_PROPORTION());
                                     break;
-                                case CONSTRAINT.ConstraintType.CONSTRAINT_QUANTITY:
+                                case CONSTRAINT.ConstraintType.Quantity:
                                     multipleConstraint.AddAllowedType(new CONSTRAINT_QUANTITY());
                                     break;
-                                case CONSTRAINT.ConstraintType.CONSTRAINT_SLOT:
+                                case CONSTRAINT.ConstraintType.Slot:
                                     multipleConstraint.AddAllowedType(new CONSTRAINT_SLOT());
                                     break;
-                                case CONSTRAINT.ConstraintType.CONSTRAINT_TEXT:
+                                case CONSTRAINT.ConstraintType.Text:
                                     multipleConstraint.AddAllowedType(new CONSTRAINT_TEXT());
                                     break;
-                                case CONSTRAINT.ConstraintType.CONSTRAINT_CODED_TEXT:
-                                    multipleConstraint.AddAllowedType(new CONSTRAINT_TEXT(CONSTRAINT_TEXT.TextConstraintType.Codeable));
+                                case CONSTRAINT.ConstraintType.Coded_text:
+                                    multipleConstraint.AddAllowedType(new CONSTRAINT_TEXT(CONSTRAINT_TEXT.TextConstraintType.External));
                                     break;
-                                case CONSTRAINT.ConstraintType.CONSTRAINT_URI:
+                                case CONSTRAINT.ConstraintType.URI:
                                     multipleConstraint.AddAllowedType(new CONSTRAINT_URI());
                                     break; 
                             }
@@ -467,7 +467,7 @@ function toggleAnnotations()
             var result = new StringBuilder();
             switch (dataValue.DataConstraint.DataConstraintType)
             {
-                case CONSTRAINT.ConstraintType.CONSTRAINT_BOOLEAN:
+                case CONSTRAINT.ConstraintType.Boolean:
                     var booleanConstraint = (CONSTRAINT_BOOLEAN)dataValue.DataConstraint;
                     string assumedState = "";
                     if ((booleanConstraint.hasAssumedValue()) && (booleanConstraint.AssumedValue == true))
@@ -477,7 +477,7 @@ function toggleAnnotations()
                     result.AppendFormat("<input name=\"{0}\" type=\"checkbox\"{1}>", inputName, assumedState);
                     break;
 
-                case CONSTRAINT.ConstraintType.CONSTRAINT_MULTIPLE:
+                case CONSTRAINT.ConstraintType.Multiple:
                     int count = 0;
                     foreach (DATA_VALUE item in ((CONSTRAINT_MULTIPLE)dataValue.DataConstraint).AllowedDataValues())
                     {
@@ -491,10 +491,10 @@ function toggleAnnotations()
                     }
                     break;
 
-                case CONSTRAINT.ConstraintType.CONSTRAINT_IDENTIFIER:
+                case CONSTRAINT.ConstraintType.Identifier:
                     break;
 
-                case CONSTRAINT.ConstraintType.CONSTRAINT_MULTIMEDIA:
+                case CONSTRAINT.ConstraintType.MultiMedia:
                     CONSTRAINT_MULTIMEDIA multimedia;
                     multimedia = (CONSTRAINT_MULTIMEDIA)dataValue.DataConstraint;
                     if (multimedia.AllowableValues.Count > 0)
@@ -512,20 +512,20 @@ function toggleAnnotations()
                     }
                     break;
 
-                case CONSTRAINT.ConstraintType.CONSTRAINT_PROPORTION:
+                case CONSTRAINT.ConstraintType.Proportion:
                     result.AppendFormat("<input size=\"3\" name=\"{0}\" value=\"0\">", inputName);
                     result.AppendFormat("<select name=\"{0}B\"><option>:</option><option>/</option></select>", inputName);
                     result.AppendFormat("<input size=\"3\" name=\"{0}A\" value=\"0\">", inputName);
                     break;
 
-                case CONSTRAINT.ConstraintType.CONSTRAINT_DATE_TIME:
+                case CONSTRAINT.ConstraintType.Date_Time:
                     CONSTRAINT_DATE_TIME dateTime;
                     dateTime = (CONSTRAINT_DATE_TIME)dataValue.DataConstraint;
                     result.Append(GetDateTimeInput(dateTime, inputName));
                     break;
 
-                case CONSTRAINT.ConstraintType.CONSTRAINT_CODED_TEXT:
-                case CONSTRAINT.ConstraintType.CONSTRAINT_TEXT:
+                case CONSTRAINT.ConstraintType.Coded_text:
+                case CONSTRAINT.ConstraintType.Text:
                     CONSTRAINT_TEXT text = (CONSTRAINT_TEXT)dataValue.DataConstraint;
 
                     if (text.AllowedValueCount > 0)
@@ -569,11 +569,11 @@ function toggleAnnotations()
                             case CONSTRAINT_TEXT.TextConstraintType.Coded:
                                 result.AppendFormat("<input size=\"16\" name=\"{0}\">", inputName);
                                 break;
-                            case CONSTRAINT_TEXT.TextConstraintType.Codeable:
+                            case CONSTRAINT_TEXT.TextConstraintType.External:
                                 result.AppendFormat("<input size=\"16\" style=\"color: yellow;\" name=\"{0}\">", inputName);
                                 result.Append(" <input type=button>");
                                 break;
-                            case CONSTRAINT_TEXT.TextConstraintType.None:
+                            case CONSTRAINT_TEXT.TextConstraintType.FreeText:
                                 result.AppendFormat("<br /><textarea rows=\"3\" columns=\"25\" name=\"{0}\" ></textarea>", inputName);
                                 break;
 
@@ -581,19 +581,19 @@ function toggleAnnotations()
 
                     }
                     break;
-                case CONSTRAINT.ConstraintType.CONSTRAINT_COUNT:
+                case CONSTRAINT.ConstraintType.Count:
                     CONSTRAINT_COUNT countConstraint;
                     countConstraint = (CONSTRAINT_COUNT)dataValue.DataConstraint;
                     result.Append(GetCountInput(countConstraint, inputName));
 
                     break;
-                case CONSTRAINT.ConstraintType.CONSTRAINT_QUANTITY:
+                case CONSTRAINT.ConstraintType.Quantity:
                     CONSTRAINT_QUANTITY quantity;
                     quantity = (CONSTRAINT_QUANTITY)dataValue.DataConstraint;
                     result.Append(GetQuantityInput(quantity, inputName));
                     break;
 
-                case CONSTRAINT.ConstraintType.CONSTRAINT_DURATION:
+                case CONSTRAINT.ConstraintType.Duration:
                     CONSTRAINT_DURATION duration;
                     string durationMask;
                     duration = (CONSTRAINT_DURATION)dataValue.DataConstraint;
@@ -605,7 +605,7 @@ function toggleAnnotations()
                     }
                     break;
 
-                case CONSTRAINT.ConstraintType.CONSTRAINT_ORDINAL:
+                case CONSTRAINT.ConstraintType.Ordinal:
                     CONSTRAINT_ORDINAL ordinal;
                     string assumedValue0;
                     assumedValue0 = "";
@@ -637,22 +637,22 @@ function toggleAnnotations()
                     }
                     break;
 
-                case CONSTRAINT.ConstraintType.CONSTRAINT_INTERVAL:
+                case CONSTRAINT.ConstraintType.Interval:
                     CONSTRAINT_INTERVAL interval;
                     interval = (CONSTRAINT_INTERVAL)dataValue.DataConstraint;
                     string upper = "";
                     string lower = "";
                     switch (interval.Upper.DataConstraintType)
                     {
-                        case CONSTRAINT.ConstraintType.CONSTRAINT_QUANTITY:
+                        case CONSTRAINT.ConstraintType.Quantity:
                             upper = GetQuantityInput((CONSTRAINT_QUANTITY)interval.Upper, inputName + "A");
                             lower = GetQuantityInput((CONSTRAINT_QUANTITY)interval.Lower, inputName + "B");
                             break;
-                        case CONSTRAINT.ConstraintType.CONSTRAINT_COUNT:
+                        case CONSTRAINT.ConstraintType.Count:
                             upper = GetCountInput((CONSTRAINT_COUNT)interval.Upper, inputName + "A");
                             lower = GetCountInput((CONSTRAINT_COUNT)interval.Lower, inputName + "B");
                             break;
-                        case CONSTRAINT.ConstraintType.CONSTRAINT_DATE_TIME:
+                        case CONSTRAINT.ConstraintType.Date_Time:
                             upper = GetDateTimeInput((CONSTRAINT_DATE_TIME)interval.Upper, inputName + "A");
                             lower = GetDateTimeInput((CONSTRAINT_DATE_TIME)interval.Lower, inputName + "B");
                             break;
@@ -1063,7 +1063,7 @@ function toggleAnnotations()
                                 result.AppendLine(@"<td class=""colSnomedCodes"">Values: SNOMED</td>");
                                 result.AppendLine(@"<td class=""colArchetypeId"">Item: Archetype</td>");
                                 DATA_VALUE the_value = aNode.TemplateDataValue;
-                                if (the_value.DataConstraint.DataConstraintType == CONSTRAINT.ConstraintType.CONSTRAINT_CODED_TEXT)
+                                if (the_value.DataConstraint.DataConstraintType == CONSTRAINT.ConstraintType.Coded_text)
                                 {
                                     result.AppendLine(@"<td class=""colAtCodes"">Values: Archetype</td>");
                                 }
@@ -1094,8 +1094,8 @@ function toggleAnnotations()
                                 result.AppendFormat("<td class=\"Snomed\">{0}</td>", nodeMeaning1);
                                 result.AppendLine();
 
-                                if (the_value.DataConstraint.DataConstraintType == CONSTRAINT.ConstraintType.CONSTRAINT_TEXT || 
-                                    the_value.DataConstraint.DataConstraintType == CONSTRAINT.ConstraintType.CONSTRAINT_CODED_TEXT)
+                                if (the_value.DataConstraint.DataConstraintType == CONSTRAINT.ConstraintType.Text || 
+                                    the_value.DataConstraint.DataConstraintType == CONSTRAINT.ConstraintType.Coded_text)
                                 {                                    
                                     CONSTRAINT_TEXT tx = (CONSTRAINT_TEXT)the_value.DataConstraint;
                                     if (tx.LimitToList)                                    
@@ -1119,12 +1119,12 @@ function toggleAnnotations()
                                         result.AppendLine(String.Format("<td class=\"SnomedValues\">{0}</td>", snomedCodes.ToString().TrimEnd("<br />".ToCharArray())));
                                     }
              
-                                    if (tx.TextType == CONSTRAINT_TEXT.TextConstraintType.Codeable)
+                                    if (tx.TextType == CONSTRAINT_TEXT.TextConstraintType.External)
                                     {
                                         result.AppendFormat("<td class=\"LimitToList\">{0}</td>", nodeMeaning1);
                                         result.AppendLine("<td class=\"SnomedValues\">Snomed subset</td>");
                                     }
-                                    if (tx.TextType == CONSTRAINT_TEXT.TextConstraintType.None)
+                                    if (tx.TextType == CONSTRAINT_TEXT.TextConstraintType.FreeText)
                                     {
                                         result.AppendLine( "<td class=\"LimitToList\">n/a</td>");
                                         result.AppendLine( "<td class=\"SnomedValues\">n/a</td>");
@@ -1138,8 +1138,8 @@ function toggleAnnotations()
 
                                 //Archetype terms
                                 result.AppendFormat("<td class=\"ArchetypePath\">{0}</td>", aNode.TemplateArchetypePath(false)); 
-                                if (the_value.DataConstraint.DataConstraintType == CONSTRAINT.ConstraintType.CONSTRAINT_TEXT ||
-                                    the_value.DataConstraint.DataConstraintType == CONSTRAINT.ConstraintType.CONSTRAINT_CODED_TEXT)
+                                if (the_value.DataConstraint.DataConstraintType == CONSTRAINT.ConstraintType.Text ||
+                                    the_value.DataConstraint.DataConstraintType == CONSTRAINT.ConstraintType.Coded_text)
                                 {
                                     CONSTRAINT_TEXT tx = (CONSTRAINT_TEXT)the_value.DataConstraint;
                                     if (tx.TextType == CONSTRAINT_TEXT.TextConstraintType.Coded)
@@ -1199,21 +1199,21 @@ function toggleAnnotations()
         {
             switch (a_data_value.DataConstraint.DataConstraintType)
             {
-                case CONSTRAINT.ConstraintType.CONSTRAINT_BOOLEAN:
+                case CONSTRAINT.ConstraintType.Boolean:
                     return SerialiseToHTML((DV_BOOLEAN)a_data_value);
-                case CONSTRAINT.ConstraintType.CONSTRAINT_COUNT:
+                case CONSTRAINT.ConstraintType.Count:
                     return SerialiseToHTML((DV_COUNT)a_data_value);
-                case CONSTRAINT.ConstraintType.CONSTRAINT_DATE_TIME:
+                case CONSTRAINT.ConstraintType.Date_Time:
                     return SerialiseToHTML((DV_DATE_TIME)a_data_value);
-                case CONSTRAINT.ConstraintType.CONSTRAINT_DURATION:
+                case CONSTRAINT.ConstraintType.Duration:
                     return SerialiseToHTML((DV_DURATION)a_data_value);
-                case CONSTRAINT.ConstraintType.CONSTRAINT_IDENTIFIER:
+                case CONSTRAINT.ConstraintType.Identifier:
                     return "&nbsp;";
-                case CONSTRAINT.ConstraintType.CONSTRAINT_INTERVAL:
+                case CONSTRAINT.ConstraintType.Interval:
                     return SerialiseToHTML((iInterval)a_data_value, 0);
-                case CONSTRAINT.ConstraintType.CONSTRAINT_MULTIMEDIA:
+                case CONSTRAINT.ConstraintType.MultiMedia:
                     return SerialiseToHTML((DV_MULTIMEDIA)a_data_value);
-                case CONSTRAINT.ConstraintType.CONSTRAINT_MULTIPLE:
+                case CONSTRAINT.ConstraintType.Multiple:
                     string result = "";
                     foreach (DATA_VALUE item in ((CONSTRAINT_MULTIPLE)a_data_value.DataConstraint).AllowedDataValues())
                     {
@@ -1227,19 +1227,19 @@ function toggleAnnotations()
                         }                        
                     }
                     return result;
-                case CONSTRAINT.ConstraintType.CONSTRAINT_ORDINAL:
+                case CONSTRAINT.ConstraintType.Ordinal:
                     return SerialiseToHTML((DV_ORDINAL)a_data_value);
-                case CONSTRAINT.ConstraintType.CONSTRAINT_PROPORTION:
+                case CONSTRAINT.ConstraintType.Proportion:
                     return SerialiseToHTML((DV_PROPORTION)a_data_value);
-                case CONSTRAINT.ConstraintType.CONSTRAINT_QUANTITY:
+                case CONSTRAINT.ConstraintType.Quantity:
                     return SerialiseToHTML((DV_QUANTITY)a_data_value);
-                case CONSTRAINT.ConstraintType.CONSTRAINT_CODED_TEXT:
+                case CONSTRAINT.ConstraintType.Coded_text:
                     return SerialiseToHTML((DV_CODED_TEXT)a_data_value);
-                case CONSTRAINT.ConstraintType.CONSTRAINT_TEXT:
+                case CONSTRAINT.ConstraintType.Text:
                     return SerialiseToHTML((DV_TEXT)a_data_value);
-                case CONSTRAINT.ConstraintType.CONSTRAINT_SLOT:
+                case CONSTRAINT.ConstraintType.Slot:
                     return "&nbsp;";
-                case CONSTRAINT.ConstraintType.CONSTRAINT_URI:
+                case CONSTRAINT.ConstraintType.URI:
                     return "&nbsp;";
 
             }
@@ -1365,7 +1365,7 @@ function toggleAnnotations()
         public string SerialiseToHTML(DV_CODED_TEXT a_coded_text)
         {
             var result = new StringBuilder();
-            if (a_coded_text.DataConstraint.TextType == CONSTRAINT_TEXT.TextConstraintType.Codeable)
+            if (a_coded_text.DataConstraint.TextType == CONSTRAINT_TEXT.TextConstraintType.External)
             {
                 result.AppendLine("<i>" + _termServer.RubricForCode(47, _language) + "</i><br />");
                 result.AppendLine(a_coded_text.DataConstraint.ConstraintText);                
@@ -1424,19 +1424,19 @@ function toggleAnnotations()
                 }
                 switch (item)
                 {
-                    case EhrClasses.pelteTo.Data_types.ProportionKind.Fraction:
+                    case EhrClasses.pelteTo.Data_types.ProportionKind.fraction:
                         result = result + _termServer.RubricForCode(321, _language);
                         break;
-                    case EhrClasses.pelteTo.Data_types.ProportionKind.Integer:
+                    case EhrClasses.pelteTo.Data_types.ProportionKind.integer_fraction:
                        result = result + _termServer.RubricForCode(644, _language);
                         break;
-                    case EhrClasses.pelteTo.Data_types.ProportionKind.Percentage:
+                    case EhrClasses.pelteTo.Data_types.ProportionKind.percent:
                          result = result + _termServer.RubricForCode(630, _language);
                         break;
-                    case EhrClasses.pelteTo.Data_types.ProportionKind.Ratio:
+                    case EhrClasses.pelteTo.Data_types.ProportionKind.ratio:
                         result = result + _termServer.RubricForCode(646, _language);
                         break;
-                    case EhrClasses.pelteTo.Data_types.ProportionKind.Unitary:
+                    case EhrClasses.pelteTo.Data_types.ProportionKind.unitary:
                         result = result + _termServer.RubricForCode(645, _language);
                         break;
                 }

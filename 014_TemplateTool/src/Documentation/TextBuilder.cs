@@ -441,7 +441,7 @@ namespace TemplateTool.Documentation
                                     // constraint.
                                     DATA_VALUE item = aNode.TemplateDataValue;
 
-                                    if (item.DataConstraint.DataConstraintType == EhrClasses.pelteTo.Data_types.Constraints.CONSTRAINT.ConstraintType.InterlavedCount)
+                                    if (item.DataConstraint.DataConstraintType == EhrClasses.pelteTo.Data_types.Constraints.CONSTRAINT.ConstraintType.Interval)
                                     {
                                         outputItems[2] = "Yes: Interval";
                                     }
@@ -483,7 +483,7 @@ namespace TemplateTool.Documentation
 
                                     // The cast to CONSTRAINT_TEXT assumes that both Text and
                                     // CodedText constraints are of that class.
-                                    if (item.DataConstraint.DataConstraintType == EhrClasses.pelteTo.Data_types.Constraints.CONSTRAINT.ConstraintType.CodedText | item.DataConstraint.DataConstraintType == EhrClasses.pelteTo.Data_types.Constraints.CONSTRAINT.ConstraintType.Text)
+                                    if (item.DataConstraint.DataConstraintType == EhrClasses.pelteTo.Data_types.Constraints.CONSTRAINT.ConstraintType.Coded_text | item.DataConstraint.DataConstraintType == EhrClasses.pelteTo.Data_types.Constraints.CONSTRAINT.ConstraintType.Text)
                                     {
                                         CONSTRAINT_TEXT textConstraint  = (CONSTRAINT_TEXT)item.DataConstraint;
                                         // codeString is reused here. From this point it holds
@@ -498,7 +498,7 @@ namespace TemplateTool.Documentation
                                             codeString = "No";
                                         }
 
-                                        if (textConstraint.TextType == CONSTRAINT_TEXT.TextConstraintType.Choice)
+                                        if (textConstraint.TextType == CONSTRAINT_TEXT.TextConstraintType.Coded)
                                         {
                                             outputItems[15] = codeString;
                                                                              
@@ -525,7 +525,7 @@ namespace TemplateTool.Documentation
                                             // last code's text.
                                             outputItems[16] = appendItem.ToString().TrimEnd("| ".ToCharArray());
                                         }
-                                        else if (textConstraint.TextType == CONSTRAINT_TEXT.TextConstraintType.TerminologyRef)
+                                        else if (textConstraint.TextType == CONSTRAINT_TEXT.TextConstraintType.External)
                                         {
                                             outputItems[15] = codeString;
                                             outputItems[16] = "Snomed subset";
@@ -601,7 +601,7 @@ namespace TemplateTool.Documentation
                 case EhrClasses.pelteTo.Data_types.Constraints.CONSTRAINT.ConstraintType.Any
                     :
                     return "Choice: *";
-                case EhrClasses.pelteTo.Data_types.Constraints.CONSTRAINT.ConstraintType.DateTime
+                case EhrClasses.pelteTo.Data_types.Constraints.CONSTRAINT.ConstraintType.Date_Time
                     :
                     return SerialiseToText((DV_DATE_TIME)a_data_value);
                 case EhrClasses.pelteTo.Data_types.Constraints.CONSTRAINT.ConstraintType.Duration
@@ -610,16 +610,16 @@ namespace TemplateTool.Documentation
                 case EhrClasses.pelteTo.Data_types.Constraints.CONSTRAINT.ConstraintType.Proportion
                     :
                     return SerialiseToText((DV_PROPORTION)a_data_value);
-                case EhrClasses.pelteTo.Data_types.Constraints.CONSTRAINT.ConstraintType.CodedText
+                case EhrClasses.pelteTo.Data_types.Constraints.CONSTRAINT.ConstraintType.Coded_text
                     :
                     return SerialiseToText((DV_CODED_TEXT)a_data_value);
                 case EhrClasses.pelteTo.Data_types.Constraints.CONSTRAINT.ConstraintType.Ordinal
                     :
                     return SerialiseToText((DV_ORDINAL)a_data_value);
-                case EhrClasses.pelteTo.Data_types.Constraints.CONSTRAINT.ConstraintType.Multimedia
+                case EhrClasses.pelteTo.Data_types.Constraints.CONSTRAINT.ConstraintType.MultiMedia
                     :
                     return SerialiseToText((DV_MULTIMEDIA)a_data_value);
-                case EhrClasses.pelteTo.Data_types.Constraints.CONSTRAINT.ConstraintType.InterlavedCount
+                case EhrClasses.pelteTo.Data_types.Constraints.CONSTRAINT.ConstraintType.Interval
                        :
                     return SerialiseToText((iInterval)a_data_value, 0);
                 case EhrClasses.pelteTo.Data_types.Constraints.CONSTRAINT.ConstraintType.Multiple:
@@ -727,7 +727,7 @@ namespace TemplateTool.Documentation
             StringBuilder sb = new StringBuilder();
             // A terminology-reference constraint is shown as a label followed by the constraint
             // text. Other coded text is listed as its allowed values through the DV_TEXT overload.
-            if (a_coded_text.DataConstraint.TextType == EhrClasses.pelteTo.Data_types.Constraints.CONSTRAINT_TEXT.TextConstraintType.TerminologyRef)
+            if (a_coded_text.DataConstraint.TextType == EhrClasses.pelteTo.Data_types.Constraints.CONSTRAINT_TEXT.TextConstraintType.External)
             {
                 sb.Append(_termServer.RubricForCode(47, _language) + ": ");
                 sb.Append(a_coded_text.DataConstraint.ConstraintText);
@@ -784,19 +784,19 @@ namespace TemplateTool.Documentation
 
                 switch (anAllowedType)
                 {
-                    case ProportionKind.Fraction:
+                    case ProportionKind.fraction:
                         result = result + _termServer.RubricForCode(321, _language);
                         break;
-                    case ProportionKind.Integral:
+                    case ProportionKind.integer_fraction:
                         result = result + _termServer.RubricForCode(644, _language);
                         break;
-                    case ProportionKind.Pow:
+                    case ProportionKind.percent:
                         result = result + _termServer.RubricForCode(630, _language);
                         break;
-                    case ProportionKind.Ppm:
+                    case ProportionKind.ratio:
                         result = result + _termServer.RubricForCode(646, _language);
                         break;
-                    case ProportionKind.Ratio:
+                    case ProportionKind.unitary:
                         result = result + _termServer.RubricForCode(645, _language);
                         break;
                 }

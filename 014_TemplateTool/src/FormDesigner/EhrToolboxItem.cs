@@ -272,20 +272,20 @@ namespace TemplateTool.FormDesigner
 				case "dv_text":
 					if (typeConstraint is CONSTRAINT_TEXT)
 					{
-						if (((CONSTRAINT_TEXT)typeConstraint).TextType == CONSTRAINT_TEXT.TextConstraintType.Terminology)
+						if (((CONSTRAINT_TEXT)typeConstraint).TextType == CONSTRAINT_TEXT.TextConstraintType.External)
 						{
-							((DV_Text)newControl).TextConstraintType = CONSTRAINT_TEXT.TextConstraintType.Terminology;
+							((DV_Text)newControl).TextConstraintType = CONSTRAINT_TEXT.TextConstraintType.External;
 							((DV_Text)newControl).TerminologyName = ehrNode.DataConstraintTerminologyID;
 							((DV_Text)newControl).TermLanguage = ehrNode.DataConstraintLanguageId;
 							((DV_Text)newControl).TermQueryName = ehrNode.DataConstraintQueryID;
 							((DV_Text)newControl).OTSWebServiceURL = global::TemplateTool.Properties.Settings.Default.OTSWebServiceURL;
 						}
-						else if (((CONSTRAINT_TEXT)typeConstraint).TextType == CONSTRAINT_TEXT.TextConstraintType.CodedText)
+						else if (((CONSTRAINT_TEXT)typeConstraint).TextType != CONSTRAINT_TEXT.TextConstraintType.FreeText)
 						{
 							if (ehrNode.TemplateConstrainedListValues != null && ehrNode.TemplateConstrainedListValues.Count > 0)
 								((DV_Text)newControl).Items.AddRange(ehrNode.TemplateConstrainedListValues);
 
-							((DV_Text)newControl).TextConstraintType = CONSTRAINT_TEXT.TextConstraintType.CodedText;
+							((DV_Text)newControl).TextConstraintType = CONSTRAINT_TEXT.TextConstraintType.Coded;
 							((DV_Text)newControl).TerminologyName = "Snomed";
 							// When no language is given for coded text, the term language falls
 							// back to en-GB.
@@ -307,7 +307,7 @@ namespace TemplateTool.FormDesigner
 							else if (((CONSTRAINT_TEXT)typeConstraint).AllowedValues.Count > 0)
 								allowedValues = ((CONSTRAINT_TEXT)typeConstraint).AllowedValues;
 
-							((DV_Text)newControl).TextConstraintType = CONSTRAINT_TEXT.TextConstraintType.Unconstrained;
+							((DV_Text)newControl).TextConstraintType = CONSTRAINT_TEXT.TextConstraintType.FreeText;
 							((DV_Text)newControl).TermLanguage = "en-GB";
 							((DV_Text)newControl).TermQueryName = "";
 
@@ -316,7 +316,7 @@ namespace TemplateTool.FormDesigner
 						}
 					}
 					else
-						((DV_Text)newControl).TextConstraintType = CONSTRAINT_TEXT.TextConstraintType.CodedText;
+						((DV_Text)newControl).TextConstraintType = CONSTRAINT_TEXT.TextConstraintType.Coded;
 					return new IComponent[] { newControl, GetControlLabel(GetElementName(ehrNode), (Control)newControl, host, true, controlPos) };
 				case "dv_datetime":
 					return new IComponent[] { newControl, GetControlLabel(GetElementName(ehrNode), (Control)newControl, host, true, controlPos) };
@@ -592,7 +592,7 @@ namespace TemplateTool.FormDesigner
 
 			foreach (ListValueItem item in ehrNode.TemplateAllowedTypes)
 			{
-				if (item.StateOfValue == ListValueItem.StateOfValueEnum.SelectedValue)
+				if (item.StateOfValue == ListValueItem.ValueState.Checked)
 					typesInGroup.Add(new ListElement(item.ToString(), GetTypefromString(item.ToString())));
 			}
 

@@ -16,14 +16,14 @@ namespace TemplateTool.FormDesigner
 		/// </summary>
 		private const int MAX_ELIPSES = 8;
 
-		private WeifenLuo.WinFormsUI.DockContent parentDockContent;
+		private WeifenLuo.WinFormsUI.Docking.DockContent parentDockContent;
 		private string originalTabText = string.Empty;
 		private string progressMessage = string.Empty;
 		
 		private System.Windows.Forms.Timer notifcationTimer = new System.Windows.Forms.Timer();
 		private int numberOfElipses;
 		
-		public LogInProgressText(WeifenLuo.WinFormsUI.DockContent parent, string progressText)
+		public LogInProgressText(WeifenLuo.WinFormsUI.Docking.DockContent parent, string progressText)
 		{
 			progressMessage = progressText;
 			parentDockContent = parent;

@@ -448,7 +448,7 @@ namespace TemplateTool.FormDesigner {
             this.dV_Text1.TermLanguage = "en-GB";
             this.dV_Text1.TermName = null;
             this.dV_Text1.TermQueryName = null;
-            this.dV_Text1.TextConstraintType = EhrClasses.pelteTo.Data_types.Constraints.CONSTRAINT_TEXT.TextConstraintType.LocalTerminology;
+            this.dV_Text1.TextConstraintType = EhrClasses.pelteTo.Data_types.Constraints.CONSTRAINT_TEXT.TextConstraintType.Internal;
             dvText1.Value = null;
             this.dV_Text1.Value = dvText1;
             // 
@@ -504,7 +504,7 @@ namespace TemplateTool.FormDesigner {
             this.dV_Text2.TermLanguage = "en-GB";
             this.dV_Text2.TermName = null;
             this.dV_Text2.TermQueryName = null;
-            this.dV_Text2.TextConstraintType = EhrClasses.pelteTo.Data_types.Constraints.CONSTRAINT_TEXT.TextConstraintType.TemplateList;
+            this.dV_Text2.TextConstraintType = EhrClasses.pelteTo.Data_types.Constraints.CONSTRAINT_TEXT.TextConstraintType.Coded;
             dvText2.Value = null;
             this.dV_Text2.Value = dvText2;
             // 
@@ -583,7 +583,7 @@ namespace TemplateTool.FormDesigner {
             this.dV_Text3.TermLanguage = "en-GB";
             this.dV_Text3.TermName = null;
             this.dV_Text3.TermQueryName = null;
-            this.dV_Text3.TextConstraintType = EhrClasses.pelteTo.Data_types.Constraints.CONSTRAINT_TEXT.TextConstraintType.TemplateList;
+            this.dV_Text3.TextConstraintType = EhrClasses.pelteTo.Data_types.Constraints.CONSTRAINT_TEXT.TextConstraintType.Coded;
             dvText3.Value = null;
             this.dV_Text3.Value = dvText3;
             // 

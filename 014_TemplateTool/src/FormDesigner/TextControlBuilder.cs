@@ -28,7 +28,7 @@ namespace TemplateTool.FormDesigner
                 winControl.ElementName,
                 winControl.ElementPath);
             // Only Simple maps to DvText; Coded and CodedOther both become DvCodedText.
-            if ((control as DV_Text).TextConstraintType == CONSTRAINT_TEXT.TextConstraintType.Simple)
+            if ((control as DV_Text).TextConstraintType == CONSTRAINT_TEXT.TextConstraintType.FreeText)
             {
                 textControl.ValueType = "DvText";
             }
@@ -45,7 +45,7 @@ namespace TemplateTool.FormDesigner
             TextControl textControl = outputFormControl as TextControl;
             // Each branch sets Value and ValueConstraint; a constraint type matching none of the
             // three leaves both unset.
-            if (dvText.TextConstraintType == CONSTRAINT_TEXT.TextConstraintType.Simple)
+            if (dvText.TextConstraintType == CONSTRAINT_TEXT.TextConstraintType.FreeText)
             {
                 textControl.Value = new DV_TEXT();
                 (textControl.Value as DV_TEXT).value = dvText.Text;
@@ -121,7 +121,7 @@ namespace TemplateTool.FormDesigner
                 }
             }
             else if (dvText.TextConstraintType ==
-                CONSTRAINT_TEXT.TextConstraintType.CodedOther)
+                CONSTRAINT_TEXT.TextConstraintType.External)
             {
                 try
                 {

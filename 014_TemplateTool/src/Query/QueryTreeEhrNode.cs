@@ -682,7 +682,7 @@ namespace TemplateTool.Query
                     // none.
                     if (_slots.Count == 0 & !((SECTION)this._ehr_object).Items.Cardinality.HasMaxVal)
                     {
-                        _slots.Add(new SLOT(CONSTRAINT_SLOT.SlotClasses.All));
+                        _slots.Add(new SLOT(CONSTRAINT_SLOT.SlotClasses.CONTENT_ITEM));
                     }
                     break;
 
@@ -697,7 +697,7 @@ namespace TemplateTool.Query
                     // added when the content defines none.
                     if (((COMPOSITION)this._ehr_object).Content.Slots.Count == 0)
                     {
-                        _slots.Add(new SLOT(CONSTRAINT_SLOT.SlotClasses.All));
+                        _slots.Add(new SLOT(CONSTRAINT_SLOT.SlotClasses.CONTENT_ITEM));
                     }
                     break;
 
@@ -729,32 +729,30 @@ namespace TemplateTool.Query
 
             switch (constraint.DataConstraintType)
             {
-                case (CONSTRAINT.ConstraintType.Xml_URI_Constraint):
+                case (CONSTRAINT.ConstraintType.URI):
                     return 0;
-                case (CONSTRAINT.ConstraintType.NumericConstraint):
+                case (CONSTRAINT.ConstraintType.Real):
                     return 3;
-                case (CONSTRAINT.ConstraintType.MultipleConstraint):
+                case (CONSTRAINT.ConstraintType.Multiple):
                     return 1;
-                case (CONSTRAINT.ConstraintType.PelteTo_DataConstraint):
+                case (CONSTRAINT.ConstraintType.Any):
                     return 10;
-                case (CONSTRAINT.ConstraintType.CountConstraint):
+                case (CONSTRAINT.ConstraintType.Count):
                     return 4;
-                case (CONSTRAINT.ConstraintType.QuantityConstraint):
+                case (CONSTRAINT.ConstraintType.Quantity):
                     return 9;
-                case (CONSTRAINT.ConstraintType.OrdinalConstraint):
+                case (CONSTRAINT.ConstraintType.Ordinal):
                     return 8;
-                case (CONSTRAINT.ConstraintType.ProportionConstraint):
+                case (CONSTRAINT.ConstraintType.Proportion):
                     return 7;
-                case (CONSTRAINT.ConstraintType.BooleanConstraint):
+                case (CONSTRAINT.ConstraintType.Boolean):
                     return 6;
-                case (CONSTRAINT.ConstraintType.TextConstraint):
-                case (CONSTRAINT.ConstraintType.DvTextConstraint):
+                case (CONSTRAINT.ConstraintType.Coded_text):
+                case (CONSTRAINT.ConstraintType.Text):
                     return 11;
-                case (CONSTRAINT.ConstraintType.DurationConstraint):
+                case (CONSTRAINT.ConstraintType.Duration):
                     return 5;
-                case (CONSTRAINT.ConstraintType.DateConstraint):
-                    return 12;
-                case (CONSTRAINT.ConstraintType.DateTimeConstraint):
+                case (CONSTRAINT.ConstraintType.Date_Time):
                     return 13;
             }
 
@@ -927,12 +925,12 @@ namespace TemplateTool.Query
                     if (value == null | value == "")
                     {
                         this._data_constraint_in_template = false;
-                        textConstraint.TextType = CONSTRAINT_TEXT.TextConstraintType.A;
+                        textConstraint.TextType = CONSTRAINT_TEXT.TextConstraintType.Coded;
                     }
                     else
                     {
                         _data_constraint_in_template = true;
-                        textConstraint.TextType = CONSTRAINT_TEXT.TextConstraintType.Q;
+                        textConstraint.TextType = CONSTRAINT_TEXT.TextConstraintType.External;
                     }
                 }
             }
@@ -1016,7 +1014,7 @@ namespace TemplateTool.Query
 
                     // For a multiple constraint, the working value starts as a clone of the first
                     // allowed data value. The list must therefore be non-empty.
-                    if (dataValue.DataConstraint.DataConstraintType == CONSTRAINT.ConstraintType.MultipleConstraint)
+                    if (dataValue.DataConstraint.DataConstraintType == CONSTRAINT.ConstraintType.Multiple)
                     {
 
 
@@ -1313,14 +1311,14 @@ namespace TemplateTool.Query
                     if (EhrTypeAsString() == "ehrclasses.element")
                     {
                         CONSTRAINT constraint = ((ELEMENT)this._ehr_object).DataValue.DataConstraint;
-                        if (constraint.DataConstraintType == CONSTRAINT.ConstraintType.DvTextConstraint |
-                            constraint.DataConstraintType == CONSTRAINT.ConstraintType.OrdinalConstraint |
-                            constraint.DataConstraintType == CONSTRAINT.ConstraintType.TextConstraint)
+                        if (constraint.DataConstraintType == CONSTRAINT.ConstraintType.Text |
+                            constraint.DataConstraintType == CONSTRAINT.ConstraintType.Ordinal |
+                            constraint.DataConstraintType == CONSTRAINT.ConstraintType.Coded_text)
                         {
 
                             switch (constraint.DataConstraintType)
                             {
-                                case (CONSTRAINT.ConstraintType.OrdinalConstraint):
+                                case (CONSTRAINT.ConstraintType.Ordinal):
                                     foreach (DV_ORDINAL value in ((CONSTRAINT_ORDINAL)constraint).AllowableValues)
                                     {
                                         ListValueItem item = new ListValueItem();
@@ -1330,7 +1328,7 @@ namespace TemplateTool.Query
                                     }
                                     break;
                                     
-                                case (CONSTRAINT.ConstraintType.DvTextConstraint):
+                                case (CONSTRAINT.ConstraintType.Text):
                                     {
                                         foreach (DV_TEXT value in ((CONSTRAINT_TEXT)constraint).AllowedValues)
                                         {
@@ -1341,7 +1339,7 @@ namespace TemplateTool.Query
                                         }
                                         break;
                                     }
-                                case(CONSTRAINT.ConstraintType.TextConstraint):
+                                case(CONSTRAINT.ConstraintType.Coded_text):
                                     foreach (DV_CODED_TEXT value in ((CONSTRAINT_TEXT)constraint).AllowedValues)
                                     {
                                         ListValueItem item = new ListValueItem();
@@ -1419,13 +1417,13 @@ namespace TemplateTool.Query
                     if (EhrTypeAsString() == "ehrclasses.element")
                     {
                         CONSTRAINT constraint = ((ELEMENT)this._ehr_object).DataValue.DataConstraint;
-                        if (constraint.DataConstraintType == CONSTRAINT.ConstraintType.QuantityConstraint |
-                            constraint.DataConstraintType == CONSTRAINT.ConstraintType.DurationConstraint)
+                        if (constraint.DataConstraintType == CONSTRAINT.ConstraintType.Quantity |
+                            constraint.DataConstraintType == CONSTRAINT.ConstraintType.Duration)
                         {
 
                             switch (constraint.DataConstraintType)
                             {
-                                case (CONSTRAINT.ConstraintType.QuantityConstraint):
+                                case (CONSTRAINT.ConstraintType.Quantity):
                                     CONSTRAINT_QUANTITY quantity = (CONSTRAINT_QUANTITY)constraint;
                                     foreach (string unit in quantity.Units())
                                     {
@@ -1446,7 +1444,7 @@ namespace TemplateTool.Query
                                     }
                                     break;
 
-                                case (CONSTRAINT.ConstraintType.DurationConstraint):
+                                case (CONSTRAINT.ConstraintType.Duration):
                                     {
                                         CONSTRAINT_DURATION duration = (CONSTRAINT_DURATION)constraint;
                                         // The range unit is taken from the last character of the
@@ -1555,13 +1553,13 @@ namespace TemplateTool.Query
                     if (EhrTypeAsString() == "ehrclasses.element")
                     {
                         CONSTRAINT constraint = ((ELEMENT)this._ehr_object).DataValue.DataConstraint;
-                        if (constraint.DataConstraintType == CONSTRAINT.ConstraintType.NumericConstraint |
-                            constraint.DataConstraintType == CONSTRAINT.ConstraintType.CountConstraint)
+                        if (constraint.DataConstraintType == CONSTRAINT.ConstraintType.Count |
+                            constraint.DataConstraintType == CONSTRAINT.ConstraintType.Count)
                         {
 
                             switch (constraint.DataConstraintType)
                             {
-                                case (CONSTRAINT.ConstraintType.NumericConstraint):
+                                case (CONSTRAINT.ConstraintType.Count):
                                     NumberConstraint<Int32> nc = new NumberConstraint<Int32>();
                                     CONSTRAINT_COUNT count = (CONSTRAINT_COUNT)constraint;
                                     nc.ArchetypeRange.HasLower = count.HasMinimumValue;

@@ -1,5 +1,4 @@
 using DesignByContract;
-using EhrClasses.Kernel.Types;
 using EhrClasses.pelteTo.Data_types;
 using EhrClasses.pelteTo.Common.Generic;
 

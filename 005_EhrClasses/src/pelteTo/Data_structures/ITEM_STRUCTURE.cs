@@ -177,7 +177,7 @@ namespace EhrClasses.pelteTo.Data_structures {
         public override bool Validate() {
             // An empty structure always passes; otherwise all items are checked and each failure
             // message is added.
-            if (_status != ObjectStatus.Empty) {
+            if (_status != ObjectStatus.Prototype) {
                 bool retVal = base.Validate();
 
                 // Checking does not stop at the first failure, so the message gathers every

@@ -1,10 +1,8 @@
 using System.Collections;
 using System.Collections.Generic;
 using DesignByContract;
-using EhrClasses.Measurements;
 using EhrClasses.pelteTo.Common.Generic;
 using EhrClasses.pelteTo.Data_types;
-using EhrClasses.Utility;
 
 namespace EhrClasses.pelteTo.Data_structures
 {

@@ -1,5 +1,4 @@
 using System;
-using EhrClasses.pelteTo.Common.Terminology;
 using EhrClasses.pelteTo.Data_types.Constraints;
 
 namespace EhrClasses.pelteTo.Data_types

@@ -1,5 +1,4 @@
 using System;
-using EhrClasses.pelteTo.Data_values;
 
 namespace EhrClasses.pelteTo.Data_types
 {

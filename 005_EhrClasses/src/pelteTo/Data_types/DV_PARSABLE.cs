@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 
-using EhrClasses.Kernel.Types;
 using EhrClasses.pelteTo.Data_types.Constraints;
 using DesignByContract;
 

@@ -3,7 +3,6 @@ using EhrClasses.pelteTo.Data_types.Constraints;
 using DesignByContract;
 using System.Xml;
 using System.Globalization;
-using EhrClasses.pelteTo.IO;
 using System.Text.RegularExpressions;
 
 namespace EhrClasses.pelteTo.Data_types

@@ -149,10 +149,10 @@ namespace EhrClasses.pelteTo.WorkFlow
 					{
 						if (value.DefiningCode.CodeString == item._careflow_step.DefiningCode.CodeString)
 						{
-							// An Unspecified template state means the step narrows the choice to
+							// A NotSet template state means the step narrows the choice to
 							// its allowed states; otherwise the step dictates the current state
 							// directly.
-							if (item.CurrentState == InstructionState.Unspecified)
+							if (item.CurrentState == InstructionState.NotSet)
 							{
 								_allowed_states = item.AllowedStates;
 							}

@@ -9,13 +9,9 @@ using System.Windows.Forms;
 using DesignByContract;
 using pelteto.pelteto.am.archetype;
 using pelteto.adl_parser.syntax.adl;
-using pelteto.adl_parser.syntax.ontology;
 using pelteto.adl_parser.@interface;
 using EiffelSoftware.Library.Base.kernel;
-using EiffelSoftware.Library.Base.structure;
 using XMLParser.PelteTo.V1.Its.Xml.AM;
-using CommonInterfaces.Globals;
-using KnowledgeToolsParser;
 using EhrReaders.Template;
 
 namespace Lanrafen.KnowledgeTools.ArchetypeBuilder

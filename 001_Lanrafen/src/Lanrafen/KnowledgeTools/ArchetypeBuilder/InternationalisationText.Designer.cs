@@ -519,7 +519,7 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to ADL version not specified in archetype.
+        ///   Looks up a localized string similar to ADL version not specified in archetype {0}.
         /// </summary>
         public static string ErrorAdlVersionNotInArchetype {
             get {
@@ -528,7 +528,7 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to The Filename is not the same as the Archetype Id. Please rename.
+        ///   Looks up a localized string similar to The Filename {0} is not the same as the Archetype Id {1}. Please rename.
         /// </summary>
         public static string ErrorArchetypeIdAndFileNameMismatch {
             get {
@@ -537,7 +537,7 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Failed finding Archetype.
+        ///   Looks up a localized string similar to Failed finding Archetype {0}.
         /// </summary>
         public static string ErrorArchetypeNotFound {
             get {
@@ -636,7 +636,7 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Could not find the Template.
+        ///   Looks up a localized string similar to Could not find the Template {0}.
         /// </summary>
         public static string ErrorTemplateNotFound {
             get {
@@ -1797,7 +1797,7 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Unable to Open File.
+        ///   Looks up a localized string similar to Unable to Open File {0}.
         /// </summary>
         public static string UnableToOpenFile {
             get {

@@ -1,8 +1,6 @@
 using System;
 using System.Globalization;
 
-using EhrClasses.Kernel.Types;
-using EhrClasses.DADL;
 using DesignByContract;
 
 namespace EhrClasses.pelteTo.Common.Generic {

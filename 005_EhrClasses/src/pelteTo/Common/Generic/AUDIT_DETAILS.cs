@@ -4,7 +4,6 @@ using System.Xml.Schema;
 using EhrClasses.pelteTo.Data_types;
 using EhrClasses.pelteTo.ChangeControl;
 using EhrClasses.pelteTo.Data_types.Constraints;
-using EhrClasses.DADLSupport;
 
 namespace EhrClasses.pelteTo.Common.Generic
 {

@@ -1,5 +1,4 @@
 using EhrClasses.pelteTo.Data_types;
-using EhrClasses.Kernel.Types;
 
 namespace EhrClasses.pelteTo.Common.Generic {
     //

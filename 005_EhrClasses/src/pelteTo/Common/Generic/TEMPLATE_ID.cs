@@ -1,4 +1,3 @@
-using EhrClasses.Kernel.Types;
 
 namespace EhrClasses.pelteTo.Common.Generic {
     /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Text.RegularExpressions;
-using EhrClasses.Common.Support.Collections;
 using DesignByContract;
 using EhrClasses.pelteTo.Common.Generic;
 namespace EhrClasses.pelteTo.Data_structures.Constraints {

@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using DesignByContract;
-using EhrClasses.Utility;
 
 namespace EhrClasses.pelteTo.Data_types.Constraints
 {

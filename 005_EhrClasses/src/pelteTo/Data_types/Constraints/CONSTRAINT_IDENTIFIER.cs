@@ -1,6 +1,5 @@
 using System.Text.RegularExpressions;
 using EhrClasses.pelteTo.Data_types;
-using EhrClasses.Common.Support.Collections;
 using DesignByContract;
 using EhrClasses.pelteTo.Data_types.Constraints;
 using EhrClasses.pelteTo.Common.Generic;

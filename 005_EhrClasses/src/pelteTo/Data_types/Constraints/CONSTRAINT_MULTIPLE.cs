@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using EhrClasses.pelteTo.Common.Terminology;
 
 namespace EhrClasses.pelteTo.Data_types.Constraints
 {
@@ -296,7 +295,7 @@ namespace EhrClasses.pelteTo.Data_types.Constraints
 						throw new ApplicationException("constraint must not be null.");
 					}
 					// Local terminology codes only match internal text constraints, and any other
-					// terminology only matches coded ones.
+					// terminology only matches coded or external ones.
 					if (
 						// local ternimology but no internal constraint
 						(string.Compare(terminologyId, "local", StringComparison.InvariantCultureIgnoreCase) == 0) && 
@@ -305,7 +304,8 @@ namespace EhrClasses.pelteTo.Data_types.Constraints
 					if (
 						// not local terminology but no coded constraint
 						(string.Compare(terminologyId, "local", StringComparison.InvariantCultureIgnoreCase) != 0) && 
-						(textConstraint.TextType != CONSTRAINT_TEXT.TextConstraintType.Coded))
+						(textConstraint.TextType != CONSTRAINT_TEXT.TextConstraintType.Coded) &&
+						(textConstraint.TextType != CONSTRAINT_TEXT.TextConstraintType.External))
 						continue;
 					if (textConstraint.isAllowedValue(new CODE_PHRASE(codeString, terminologyId)))
 						return dv;

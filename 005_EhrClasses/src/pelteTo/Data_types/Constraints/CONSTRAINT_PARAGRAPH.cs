@@ -1,7 +1,5 @@
 using EhrClasses.pelteTo.Data_structures;
 using EhrClasses.pelteTo.Data_types;
-using EhrClasses.pelteTo.Common.ArchetypeModel;
-using EhrClasses.DADLSupport;
 using EhrClasses.pelteTo.Common.Generic;
 
 namespace EhrClasses.pelteTo.Data_types.Constraints

@@ -1,7 +1,5 @@
 using System.Collections;
-using EhrClasses.pelteTo.Common.ArchetypeModel;
 using EhrClasses.pelteTo.Data_types;
-using EhrClasses.DADLSupport;
 using EhrClasses.pelteTo.Data_structures;
 
 namespace EhrClasses.pelteTo.Data_types.Constraints

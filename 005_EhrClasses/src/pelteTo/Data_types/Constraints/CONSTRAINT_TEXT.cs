@@ -27,7 +27,9 @@ namespace EhrClasses.pelteTo.Data_types.Constraints
 		public enum TextConstraintType{
 			FreeText,
 			Internal,
-			Coded
+			Coded,
+			/// <summary>Coded from a terminology outside the archetype, through a constraint code or query, without a list.</summary>
+			External
 		}
 		public CONSTRAINT_TEXT():base(){
 			_constraint_type = ConstraintType.Text;
@@ -55,11 +57,11 @@ namespace EhrClasses.pelteTo.Data_types.Constraints
 				_text_constraint_type = value;}
 		}
 		/// <summary>
-		/// Code, text and description read as "" unless the kind is Coded and a code is set.
+		/// Code, text and description read as "" unless the kind is Coded or External and a code is set.
 		/// </summary>
 		public string ConstraintCode {
 			get{
-				if ( _constraint_code == null || _text_constraint_type != TextConstraintType.Coded)
+				if ( _constraint_code == null || _text_constraint_type != TextConstraintType.Coded && _text_constraint_type != TextConstraintType.External)
 					return "";
 				else
 					return _constraint_code;}
@@ -67,7 +69,7 @@ namespace EhrClasses.pelteTo.Data_types.Constraints
 		}
 		public string ConstraintText{
 			get{
-				if ( _constraint_code == null || _text_constraint_type != TextConstraintType.Coded)
+				if ( _constraint_code == null || _text_constraint_type != TextConstraintType.Coded && _text_constraint_type != TextConstraintType.External)
 					return "";
 				else
 					return _constraint_text;}
@@ -89,7 +91,7 @@ namespace EhrClasses.pelteTo.Data_types.Constraints
 		}
 		public string ConstraintDescription {
 			get{
-				if ( _constraint_code == null || _text_constraint_type != TextConstraintType.Coded)
+				if ( _constraint_code == null || _text_constraint_type != TextConstraintType.Coded && _text_constraint_type != TextConstraintType.External)
 					return "";
 				else
 					return _constraint_description;}
