@@ -1163,9 +1163,10 @@ namespace EhrReaders
 
             // Only the first child block, the history itself, is read. Its attributes then fill
             // the HISTORY.
-            if ((the_block = a_block.ReadBlock()) != null)
+            ParsedBlock the_history_block;
+            if ((the_history_block = a_block.ReadBlock()) != null)
             {
-	            while ((the_block = the_block.ReadBlock()) != null)
+	            while ((the_block = the_history_block.ReadBlock()) != null)
 	            {
 	                switch (the_block.Token.ToLower(CultureInfo.InvariantCulture))
 	                {

@@ -4,13 +4,11 @@ using EhrClasses;
 using EhrClasses.pelteTo;
 using EhrClasses.pelteTo.Data_types;
 using EhrClasses.pelteTo.Data_structures;
-//using EhrClasses.Problem_domain;
 using DesignByContract;
 using System.Globalization;
 using EhrClasses.pelteTo.Common.Generic;
 using EhrReaders.Exceptions;
 using EhrClasses.pelteTo.Data_types.Constraints;
-//using EhrClasses.OpenDataApplication;
 
 namespace EhrReaders
 {

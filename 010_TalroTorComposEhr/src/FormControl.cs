@@ -77,6 +77,8 @@ namespace TalroTor.ComposEhr
                     EXACTLY_ONE_instance.upper = 1;
                     EXACTLY_ONE_instance.lower_included = true;
                     EXACTLY_ONE_instance.upper_included = true;
+                    EXACTLY_ONE_instance.lowerSpecified = EXACTLY_ONE_instance.upperSpecified = true;
+                    EXACTLY_ONE_instance.lower_includedSpecified = EXACTLY_ONE_instance.upper_includedSpecified = true;
                 }
                 return EXACTLY_ONE_instance;
             }
@@ -156,8 +158,8 @@ namespace TalroTor.ComposEhr
         }
 
         /// <summary>
-        /// Font is saved as "name/size/style". An unparsable string leaves the current font in
-        /// place, while a style name that parses but is unknown yields a null Font.
+        /// Font is saved as "name/size/style". An unparsable string or an unknown style name
+        /// leaves the current font in place.
         /// </summary>
         [XmlElement("Font")]
         public string FontString

@@ -172,8 +172,8 @@ namespace TalroTor.ComposEhr
             Single fontSize = System.Convert.ToSingle(fontAttributes[1]);
 
             Font retFont = null;
-            // Only single styles match. A combined style such as "Bold, Italic" reaches the
-            // default branch and null is returned.
+            // A combined style such as "Bold, Italic" reaches the default branch and is parsed
+            // as a FontStyle flag list.
             switch (fontAttributes[2])
             {
                 case "Bold":
@@ -192,6 +192,7 @@ namespace TalroTor.ComposEhr
                     retFont = new Font(fontName, fontSize, FontStyle.Underline);
                     break;
                 default:
+                    retFont = new Font(fontName, fontSize, (FontStyle)Enum.Parse(typeof(FontStyle), fontAttributes[2]));
                     break;
             }
             return retFont;

@@ -241,8 +241,8 @@ namespace TemplateTool
             }
             else if (txtInput.Text != string.Empty)
             {
-                // Each CRLF-separated line becomes its own Added item; empty lines are dropped.
-                string[] tempStr = txtInput.Text.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+                // Each line (CRLF or LF ended) becomes its own Added item; empty lines are dropped.
+                string[] tempStr = txtInput.Text.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
 
                 foreach (string s in tempStr)
                 {
@@ -322,9 +322,8 @@ namespace TemplateTool
                         else
                         {
                             string rawData = reader.ReadToEnd();
-                            // Only '\r' ends the first line, so a file with bare '\n' line ends is
-                            // tested as one line.
-                            int lineEnd = rawData.IndexOf('\r');
+                            // Either '\r' or '\n' ends the first line.
+                            int lineEnd = rawData.IndexOfAny(new char[] { '\r', '\n' });
                             string firstLine = lineEnd >= 0 ? rawData.Substring(0, lineEnd) : rawData;
                             if (DV_CODED_TEXT.ValidStringFormat(firstLine.Trim()))
                             {
@@ -333,7 +332,7 @@ namespace TemplateTool
                                 chkCoded.Checked = true;
                                 // Unlike the branch above, a line that fails here ends the load
                                 // through the outer catch, keeping the items already added.
-                                string[] lines = rawData.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+                                string[] lines = rawData.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
                                 foreach (string s in lines)
                                 {
                                     DV_CODED_TEXT ct = new DV_CODED_TEXT();
@@ -558,7 +557,7 @@ namespace TemplateTool
             }
             catch (Exception ex)
             {
-                MessageBox.Show(string.Format(InternationalisationText.ErrorLoading, "Lanrafen Terminology Service", ex.InnerException.Message));
+                MessageBox.Show(string.Format(InternationalisationText.ErrorLoading, "Lanrafen Terminology Service", (ex.InnerException ?? ex).Message));
             }
             finally
             {

@@ -44,8 +44,9 @@ namespace TemplateTool
                     archetypedMinOccurs = match.Groups["a_min"].Value;
                     archetypedMaxOccurs = match.Groups["a_max"].Value;
 
-                    // "*" means unbounded, and the Max field is then left as it was (0 on a new
-                    // instance). Any other non-integer max makes Convert.ToInt32 throw a
+                    // "*" means unbounded: the template Max is then left as it was (0 on a new
+                    // instance), and the archetyped Max, the cap on the template maximum, becomes
+                    // int.MaxValue. Any other non-integer max makes Convert.ToInt32 throw a
                     // FormatException.
                     if (templateMaxOccurs != "*")
                     {
@@ -55,6 +56,10 @@ namespace TemplateTool
                     if (archetypedMaxOccurs != "*")
                     {
                         archetypedMax = Convert.ToInt32(archetypedMaxOccurs);
+                    }
+                    else
+                    {
+                        archetypedMax = int.MaxValue;
                     }
                 }
             }

@@ -36,8 +36,8 @@ namespace TemplateTool
 
             TabControl tabs = new TabControl();
             tabs.Dock = DockStyle.Fill;
-            tabs.TabPages.Add(Page(InternationalisationText.ArchetypeRepository, archetypeExplorer));
-            tabs.TabPages.Add(Page(InternationalisationText.TemplateREpository, templateExplorer));
+            tabs.TabPages.Add(Page("Archetypes", archetypeExplorer));
+            tabs.TabPages.Add(Page("Templates", templateExplorer));
             TabPage search = Page("Search", searchExplorer);
             search.Controls.Add(searchBox);
             tabs.TabPages.Add(search);

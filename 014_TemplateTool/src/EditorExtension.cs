@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Security.AccessControl;
-using Terminology;
 using System.Text.RegularExpressions;
 using EhrReaders.Template;
 

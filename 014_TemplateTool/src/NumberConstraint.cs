@@ -67,27 +67,15 @@ namespace TemplateTool
         }
 
         /// <summary>
-        /// The checks run in order, so later ones override earlier ones. Any template bound equal
-        /// to the archetype's bound yields false, and a template precision always yields true.
+        /// A template bound counts when it differs from the archetype's bound, and a template
+        /// precision always counts. Archetype 0..200 with template 0..150 gives true.
         /// </summary>
         public override bool HasTemplateConstraint()
         {
-            bool hasConstraint = true;
-            if (!_templateInterval.HasLower && !_templateInterval.HasUpper)
-                hasConstraint = false;
-            if (_templateInterval.HasLower && _templateInterval.HasUpper)
-                hasConstraint = true;
+            bool lowerChanged = _templateInterval.HasLower && !(_archetypeInterval.HasLower && _templateInterval.Lower.Equals(_archetypeInterval.Lower));
+            bool upperChanged = _templateInterval.HasUpper && !(_archetypeInterval.HasUpper && _templateInterval.Upper.Equals(_archetypeInterval.Upper));
 
-            if (_templateInterval.HasLower && (_archetypeInterval.HasLower && _templateInterval.Lower.Equals(_archetypeInterval.Lower)))
-                hasConstraint = false;
-
-            if (_templateInterval.HasUpper && (_archetypeInterval.HasUpper && _templateInterval.Upper.Equals(_archetypeInterval.Upper)))
-                hasConstraint = false;
-
-            if (templatePrecision > -1)
-                hasConstraint = true;
-
-            return hasConstraint;
+            return lowerChanged || upperChanged || templatePrecision > -1;
         }
 
         /// <summary>

@@ -6,11 +6,6 @@ using System.Windows.Forms.Design;
 
 using DesignByContract;
 
-using LanroLin;
-
-using ArchetypeBuilder;
-using EhrClasses.Constraints;
-
 namespace TemplateTool
 {
 	/// <summary>

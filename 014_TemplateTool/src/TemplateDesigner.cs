@@ -193,6 +193,7 @@ namespace TemplateTool
             this.dockPanel.Dock = DockStyle.Fill;
             this.dockPanel.DocumentStyle = DocumentStyle.DockingWindow;
             this.dockPanel.Theme = new DockTheme();
+            DockTheme.TrackActiveContent(this.dockPanel);
             this.dockPanel.Name = "dockPanel";
             // 
             // menuStrip

@@ -20,15 +20,22 @@ using EhrClasses.pelteTo.Data_structures.Constraints;
 
 using EhrReaders;
 using EhrReaders.Template;
+using ELEMENT = EhrClasses.ELEMENT;
+using CLUSTER = EhrClasses.CLUSTER;
+using SECTION = EhrClasses.SECTION;
+using ACTION = EhrClasses.pelteTo.ACTION;
+using EVENT_CONTEXT = EhrClasses.pelteTo.EVENT_CONTEXT;
+using COMPOSITION = EhrClasses.COMPOSITION;
+using ITEM = EhrClasses.ITEM;
+using ITEM_STRUCTURE = EhrClasses.pelteTo.Data_structures.ITEM_STRUCTURE;
 
-using TalroTor.PelteToV1.Support.Identification;
 
 using TemplateDesigner;
 using TemplateTool.Internationalisation;
 
 using pelteToTerminologySupport;
 
-using CodePhrase = TalroTor.PelteToV1.DataTypes.Text.CodePhrase;
+using CodePhrase = EhrClasses.pelteTo.Data_types.CODE_PHRASE;
 
 namespace TemplateTool
 {
@@ -2120,7 +2127,7 @@ namespace TemplateTool
                         { 
                             lvi = new ListValueItem();
                             string rubric = PelteToTerminologyAccess.RubricForCode(code.CodeString, CultureInfo.CurrentCulture.TwoLetterISOLanguageName);
-                            lvi.Value = new DV_CODED_TEXT(rubric, code.CodeString, code.TerminologyId.Value, "");
+                            lvi.Value = new DV_CODED_TEXT(rubric, code.CodeString, code.TerminologyID.Value, "");
                             _listNullFlavours.Add(lvi);
                         }
                     }
@@ -2137,6 +2144,14 @@ namespace TemplateTool
 
         public List<ListValueItem> DataSubjects
         {
+            get
+            {
+                if (_listSubjects == null)
+                {
+                    _listSubjects = new List<ListValueItem>();
+                }
+                return _listSubjects;
+            }
             set
             {
                 _listSubjects = value;
@@ -2558,7 +2573,7 @@ namespace TemplateTool
                     {
                         ListValueItem lvi = new ListValueItem();
                         string rubric = PelteToTerminologyAccess.RubricForCode(code.CodeString, CultureInfo.CurrentCulture.TwoLetterISOLanguageName);
-                        lvi.Value = new DV_CODED_TEXT(rubric, code.CodeString, code.TerminologyId.Value, "");
+                        lvi.Value = new DV_CODED_TEXT(rubric, code.CodeString, code.TerminologyID.Value, "");
                         lvi.StateOfValue = ListValueItem.ValueState.UnChecked;
                         _eventMathAggregations.Add(lvi);
                     }

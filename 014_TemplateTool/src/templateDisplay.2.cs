@@ -3,26 +3,11 @@ using System.Data;
 using System.Windows.Forms;
 using DesignByContract;
 using System.Security.Cryptography;
-using KnowledgeTools.Common;
 using System.ComponentModel.Design;
-using TalroTor.ComposEhr.WinControls;
-using TalroTor.ComposEhr.WinControls.Datatypes;
-using TalroTor.ComposEhr.WinControls.ContentManagement;
-using TalroTor.ComposEhr.WinControls.Services;
 using System.Diagnostics;
-using TalroTor.FormDefinitionModel;
-using TemplateTool.wizards;
 using TemplateTool.Documentation;
-using TalroTor.ComposEhr.WinControls.Commands;
-using TalroTor.ComposEhr.WinControls.Configuration;
-using TalroTor.ComposEhr.WinControls.DataTypes;
-using TalroTor.ComposEhr.WinControls.Templates;
-using TalroTor.ComposEhr.WinControls.Validation;
 using EhrClasses;
 using EhrClasses.pelteTo.Common.Generic;
-using TalroTor.ComposEhr.WinControls.Services.Communication;
-using TalroTor.Common;
-using TalroTor.ComposEhr.WinControls.TerminologyService;
 
 namespace TemplateTool
 {

@@ -6,11 +6,15 @@ using System.Linq;
 using System.Windows.Forms;
 
 using EhrClasses;
-using EhrClasses.EhrBank;
 
 using EhrReaders.Template;
+using COMPOSITION = EhrReaders.Template.COMPOSITION;
+using CLUSTER = EhrReaders.Template.CLUSTER;
+using SECTION = EhrReaders.Template.SECTION;
+using ENTRY = EhrReaders.Template.ENTRY;
+using ITEM_STRUCTURE = EhrReaders.Template.ITEM_STRUCTURE;
+using ITEM = EhrReaders.Template.ITEM;
 
-using Lanrafen.CommonTypes;
 
 using EhrClasses.pelteTo.Data_structures.Constraints;
 using EhrClasses.pelteTo.Common;
@@ -22,7 +26,6 @@ using DesignByContract;
 using TemplateTool;
 
 using EhrClasses.pelteTo.Data_types.Constraints;
-using EhrClasses.pelteTo.Data_types.Others;
 
 namespace TemplateTool
 {

@@ -7,14 +7,9 @@ using System.Text;
 using System.Windows.Forms;
 using System.Xml;
 
-using EhrReaders.Types;
 using EhrReaders.Template;
-using TalroTor.EhrBank.QueryObjectModel;
-using EhrBankTypes = TalroTor.EhrBank.QueryObjectModel;
 using EhrClasses;
-using TalroTor.Logging;
 using TemplateTool.Documentation;
-using TalroTor.Common;
 using TemplateTool.TableViewMapping;
 
 
@@ -52,11 +47,6 @@ namespace TemplateTool
         }
         #endregion Class Variables
 
-        #region Instance Variables
-
-        public delegate void BeginDragHandler(object sender, ItemDragEventArgs e);
-
-        #endregion Instance Variables
 
         #region Eventhandlers
 

@@ -10,24 +10,12 @@ using DesignByContract;
 using EhrClasses;
 using EhrClasses.pelteTo.Common.Generic;
 using EhrClasses.pelteTo.Common;
-using EhrClasses.pelteTo.Composition;
 using EhrClasses.pelteTo.Data_structures;
 using EhrClasses.pelteTo.Data_structures.Constraints;
 using EhrClasses.pelteTo.Data_types;
-using EhrClasses.pelteTo.Data_types.Basic;
 using EhrClasses.pelteTo.Data_types.Constraints;
-using EhrClasses.pelteTo.Data_types.Encapsulated;
-using EhrClasses.pelteTo.Data_types.Quantity;
-using EhrClasses.pelteTo.Data_types.Quantity.DateTime;
-using EhrClasses.pelteTo.Data_types.Text;
-using EhrClasses.pelteTo.DemographicModel;
-using EhrClasses.pelteTo.Ehr;
-using EhrClasses.pelteTo.PelteToProfile;
-using EhrClasses.pelteTo.Support;
 
 using Lanrafen.KnowledgeTools.ArchetypeBuilder;
-using Lanrafen.KnowledgeTools.ArchetypeBuilder.FormDefinitionModel.MimeTec;
-using pelteto_version;
 
 namespace TemplateTool
 {

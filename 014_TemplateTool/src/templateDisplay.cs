@@ -8,25 +8,14 @@ using System.Collections.Generic;
 using EhrClasses;
 using EhrClasses.pelteTo.Data_structures;
 using EhrClasses.pelteTo.Data_structures.Constraints;
-using TemplateTool.Database;
-using EhrReaders.Extensions.VirtualEhr;
-using EhrReaders.Extensions;
-using TalroTor.Common.IO;
 using EhrClasses.pelteTo.Common.Generic;
 using EhrClasses.pelteTo.Data_types;
 using EhrClasses.pelteTo.Data_types.Constraints;
 using TemplateTool.Internationalisation;
 using TemplateTool.Documentation;
 using Lanrafen.KnowledgeTools.ArchetypeBuilder;
-using EhrClasses.pelteTo.Common.TerminologyAccess;
-using TalroTor.EhrBank.QueryObjectModel;
-using pelteToTermAccess;
-using EhrReaders.Extensions.LocalRepository;
 using System.Linq;
-using EhrClasses.Extensions;
-using ArtefactBuilders.TemplateUtils;
-using FormDefinitionModel;
-using ArtefactBuilders.Extended.NamingExtensions;
+using COMPOSITION = EhrClasses.COMPOSITION;
 namespace TemplateTool
 {
 	public partial class templateDisplay : System.Windows.Forms.UserControl

@@ -100,7 +100,7 @@ namespace pelteto.adl_parser.@interface
 						text += line + "\n";
 				}
 			}
-			return text == null ? null : new dADL_Reader(new StringReader(text), section).RootObject;
+			return text == null ? null : new dADL_Reader(new StringReader(text), section, -1).RootObject;
 		}
 	}
 }

@@ -20,11 +20,6 @@ namespace XMLParser.PelteTo.V1.Its.Xml.AM
 			ARCHETYPE result = new ARCHETYPE();
 			result.archetype_id = new ARCHETYPE_ID();
 			result.archetype_id.value = adl.Reader.ArchetypeID.Value;
-			if (adl.Reader.ParentArchetypeID != null)
-			{
-				result.parent_archetype_id = new ARCHETYPE_ID();
-				result.parent_archetype_id.value = adl.Reader.ParentArchetypeID.Value;
-			}
 			result.concept = adl.Reader.ConceptCode;
 			if (adl.Language != null && adl.Language.HasAttribute("original_language"))
 				result.original_language = CodePhrase(Value(adl.Language, "original_language"));
@@ -51,7 +46,7 @@ namespace XMLParser.PelteTo.V1.Its.Xml.AM
 
 		/// <summary>
 		/// The canonical form the digest is taken of: a copy of the archetype without its description. The description
-		/// is authoring metadata and holds the digest itself (other_details "MD5-CAM-1.0.1"); id, parent id, concept,
+		/// is authoring metadata and holds the digest itself (other_details "MD5-CAM-1.0.1"); id, concept,
 		/// original language, definition and ontology stay, in the order the builder gives them.
 		/// </summary>
 		public static ARCHETYPE CanonicalArchetype(ARCHETYPE archetype)

@@ -173,6 +173,7 @@ namespace XMLParser.PelteTo.V1.Its.Xml.AM
 					items.Add(item);
 				}
 				cQuantity.list = items.ToArray();
+				cQuantity.occurrences = Once();
 				children.Add(cQuantity);
 				return;
 			}
@@ -189,6 +190,7 @@ namespace XMLParser.PelteTo.V1.Its.Xml.AM
 					list.Add(new DV_ORDINAL { value = ordinal.Value, symbol = symbol });
 				}
 				cOrdinal.list = list.ToArray();
+				cOrdinal.occurrences = Once();
 				children.Add(cOrdinal);
 				return;
 			}
@@ -233,6 +235,7 @@ namespace XMLParser.PelteTo.V1.Its.Xml.AM
 				C_BOOLEAN item = new C_BOOLEAN { true_valid = boolean.IsAllowedValue(true), false_valid = boolean.IsAllowedValue(false) };
 				dataValue.attributes = new C_ATTRIBUTE[] { Attribute("value", Primitive(item)) };
 			}
+			dataValue.occurrences = Once();
 			children.Add(dataValue);
 		}
 
@@ -248,6 +251,7 @@ namespace XMLParser.PelteTo.V1.Its.Xml.AM
 		{
 			C_SINGLE_ATTRIBUTE attribute = new C_SINGLE_ATTRIBUTE();
 			attribute.rm_attribute_name = name;
+			child.occurrences = Once();
 			attribute.children = new C_OBJECT[] { child };
 			return attribute;
 		}
@@ -258,6 +262,15 @@ namespace XMLParser.PelteTo.V1.Its.Xml.AM
 			result.rm_type_name = item.GetType().Name.Substring(2);
 			result.item = item;
 			return result;
+		}
+
+		/// <summary>
+		/// The occurrences of a node the ADL gives none for: exactly one.
+		/// </summary>
+		private static IntervalOfInteger Once()
+		{
+			return new IntervalOfInteger { lower = 1, lowerSpecified = true, lower_included = true, lower_includedSpecified = true,
+				upper = 1, upperSpecified = true, upper_included = true, upper_includedSpecified = true };
 		}
 
 		private static IntervalOfInteger Interval(Occurrences occurrences)

@@ -1,11 +1,9 @@
-using Lanrafen.KnowledgeRepository.ArtefactBuilders.ArchetypeBuilder;
 using PelteTo.V1.Its.Xml.AM;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Xml;
-using PelteTo.V1.Its.Xml.RM;
 using Check = DesignByContract.Check;
 
 namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using DesignByContract;
-using EhrReaders.ODBuilder;
 using EhrReaders.Template;
 using PelteTo.V1.Its.Xml.AM;
 

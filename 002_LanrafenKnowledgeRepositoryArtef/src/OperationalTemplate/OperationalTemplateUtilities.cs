@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
-using TalroTor.Common.Util;
 using TalroTor.PelteToV1;
-using TalroTor.PelteToV1.Support.Query;
 using PelteTo.V1.Its.Xml.AM;
 using PelteTo.V1.Its.Xml.QM;
 using EhrOt = EhrReaders.Template;

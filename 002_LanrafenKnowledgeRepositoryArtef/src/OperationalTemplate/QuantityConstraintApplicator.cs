@@ -198,7 +198,8 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
 				}
 				else if (includedUnits.Count > 0)
 				{
-					itemList.AddRange(quantityItems);
+					// Units the list has already are replaced below, not added a second time.
+					itemList.AddRange(quantityItems.FindAll(q => !itemList.Exists(existing => existing.units == q.units)));
 				}
 				// An existing item with a matching unit is replaced by the new one. The new item
 				// inherits the old precision only when it has none of its own.

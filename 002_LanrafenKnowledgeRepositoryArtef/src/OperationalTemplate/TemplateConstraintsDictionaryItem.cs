@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Xml;
-using Lanrafen.PelteToV1.Support;
 using DesignByContract;
 using PelteTo.V1.Its.Xml.AM;
 

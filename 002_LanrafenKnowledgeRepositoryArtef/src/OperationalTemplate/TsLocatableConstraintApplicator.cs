@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using PelteTo.V1.Its.Xml.AM;
-using Lanrafen.PelteToV1.Support;
 using DesignByContract;
 
 

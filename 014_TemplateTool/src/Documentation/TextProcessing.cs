@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Text;
-using EhrReaders.Archetype;
-using EhrReaders.FormDefinition;
 using EhrXmlTemplate = EhrReaders.Template;
-using EhrReaders.XmlMessage;
 using EhrReaders;
 
 namespace TemplateTool.Documentation

@@ -142,6 +142,7 @@ namespace TemplateTool.Export
 
             // set up the xslt args
             XsltArgumentList args = new XsltArgumentList();
+            args.AddParam(TemplateArtefactBuilder.FORMAT_XML_PARAM, String.Empty, Properties.Settings.Default.WriteFormattedXml);
 
             CultureInfo currentCulture = Thread.CurrentThread.CurrentCulture;
             string xsltTransformName = String.Empty;

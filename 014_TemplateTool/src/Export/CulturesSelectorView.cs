@@ -82,7 +82,8 @@ namespace TemplateTool.Export
 
         private void inputTextBox_TextChanged(object sender, EventArgs e)
         {
-            SearchTextChanged(sender, e);
+            if (SearchTextChanged != null)
+                SearchTextChanged(sender, e);
         }
         #endregion
 

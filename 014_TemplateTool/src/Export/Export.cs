@@ -3,10 +3,7 @@ using System.Globalization;
 using System.ComponentModel;
 using System.Collections.Specialized;
 using EhrReaders.Template;
-using EhrReaders.PelteToV2.Archetypes;
 using TemplateTool.Properties;
-using EasyControls.CustomControls;
-using DesignByContractLibrary;
 
 namespace TemplateTool.Export
 {

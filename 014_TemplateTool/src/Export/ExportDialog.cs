@@ -10,8 +10,6 @@ namespace TemplateTool.Export
   using System.Windows.Forms;
   using Lanrafen.KnowledgeRepository.ArtefactBuilders;
   using Lanrafen.KnowledgeTools.Common.PathHelper;
-  using Lanrafen.SA.FormDefinitionModel;
-  using Lanrafen.SA.FormDefinitionModel.Exports;
   using System.Xml;
   using DesignByContract;
 
@@ -274,6 +272,7 @@ namespace TemplateTool.Export
       Check.Require(!string.IsNullOrEmpty(fileName), "fileName must not be null or empty.");
       Check.Require(fileExtension != null, "exportFileExtension must not be null.");
 
+      this.Text = dialogTitle;
       this.LocationSuggestions = locationSuggestions;
       this.paramGrid.SelectedObject = settingsObject;
       this.fileExtension = fileExtension;

@@ -52,8 +52,9 @@ namespace TemplateTool.Export
 
         private void matchListbox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // The event carries the raw selected item, which is null when nothing is selected.
-            SelectedMatchChanged(this, new MultiEventArgs(matchListbox.SelectedItem));
+            // Raised only for a selected item: MultiEventArgs refuses null.
+            if (SelectedMatchChanged != null && matchListbox.SelectedItem != null)
+                SelectedMatchChanged(this, new MultiEventArgs(matchListbox.SelectedItem));
         }
 
         private void matchListbox_MouseDoubleClick(object sender, MouseEventArgs e)
@@ -67,7 +68,8 @@ namespace TemplateTool.Export
         {
             // Nothing moves here. A subscriber decides, and is expected to call IncludeItem to
             // change the lists.
-            ItemToBeIncluded(this, new MultiEventArgs(matchListbox.SelectedItem));
+            if (ItemToBeIncluded != null && matchListbox.SelectedItem != null)
+                ItemToBeIncluded(this, new MultiEventArgs(matchListbox.SelectedItem));
         }
 
         private void chosenListBox_MouseDoubleClick(object sender, MouseEventArgs e)
@@ -77,7 +79,8 @@ namespace TemplateTool.Export
 
         private void removeButton_Click(object sender, EventArgs e)
         {
-            ItemToBeExcluded(this, new MultiEventArgs(chosenListBox.SelectedItem));
+            if (ItemToBeExcluded != null && chosenListBox.SelectedItem != null)
+                ItemToBeExcluded(this, new MultiEventArgs(chosenListBox.SelectedItem));
         }
 
         /// <summary>

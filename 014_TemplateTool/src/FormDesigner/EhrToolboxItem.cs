@@ -152,7 +152,7 @@ namespace TemplateTool.FormDesigner
 			return maxWidth + 18;
 		}
 
-		private Type GetControlTypeFromEhrNode(TreeEhrNode ehrNode)
+		internal static Type GetControlTypeFromEhrNode(TreeEhrNode ehrNode)
 		{
 			EhrClasses.ELEMENT element = ehrNode.EhrObject as EhrClasses.ELEMENT;
 			string name = "";
@@ -162,7 +162,7 @@ namespace TemplateTool.FormDesigner
 			return GetTypefromString(name.ToLowerInvariant());
 		}
 
-		private System.Type GetTypefromString(string typeText)
+		private static System.Type GetTypefromString(string typeText)
 		{
 			switch (typeText.ToLower())
 			{

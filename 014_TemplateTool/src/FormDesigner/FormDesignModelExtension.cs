@@ -1,13 +1,6 @@
 using System;
 using System.Data;
-using OfbTemplateModel;
-using FormalismDataTableFactory;
-using EhrReading;
-
-using TDGLib.TemplateDesigner;
-using TDGLib.Query;
 using PelteTo.V1.Its.Xml;
-using RmIm;
 
 namespace TemplateTool.FormDesigner{
     internal class LogInResult{

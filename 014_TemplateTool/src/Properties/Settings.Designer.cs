@@ -379,7 +379,7 @@ namespace TemplateTool.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Lanrafen.KnowledgeRepository.ArtefactBuilders.Transforms.csv-summary.xsl")]
         public string CsvSummaryTransformName {
             get {
                 return ((string)(this["CsvSummaryTransformName"]));

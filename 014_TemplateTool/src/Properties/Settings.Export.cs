@@ -1,12 +1,11 @@
 //------------------------------------------------------------------------------
-// Export settings of the Template Designer (user scope): the XSLT each export uses; TemplateToolSettings shows them
-// in the Options grid. Defaults are in the attributes; app.config holds no copy.
+// Export settings of the Template Designer (user scope): the XSLT each export uses.
+// Defaults are in the attributes; app.config holds no copy.
 //------------------------------------------------------------------------------
 
 namespace TemplateTool.Properties {
     
     
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase {
         
         [global::System.Configuration.UserScopedSettingAttribute()]

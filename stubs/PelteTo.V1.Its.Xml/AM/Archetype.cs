@@ -84,7 +84,6 @@ namespace PelteTo.V1.Its.Xml.AM
         public RESOURCE_DESCRIPTION description;
         public ARCHETYPE_ID archetype_id;
         public string concept;
-        public ARCHETYPE_ID parent_archetype_id;
         public C_COMPLEX_OBJECT definition;
         public ARCHETYPE_ONTOLOGY ontology;
     }
@@ -104,6 +103,7 @@ namespace PelteTo.V1.Its.Xml.AM
     {
         public CODE_PHRASE language;
         public RESOURCE_DESCRIPTION description;
+        public HIER_OBJECT_ID uid;
         public TEMPLATE_ID template_id;
         public string concept;
         public C_ARCHETYPE_ROOT definition;

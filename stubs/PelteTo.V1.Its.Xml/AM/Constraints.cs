@@ -194,7 +194,6 @@ namespace PelteTo.V1.Its.Xml.AM
     [Serializable, XmlType(Namespace = Ns.V1)]
     public class ASSERTION
     {
-        public string tag;
         public EXPR_ITEM expression;
     }
 

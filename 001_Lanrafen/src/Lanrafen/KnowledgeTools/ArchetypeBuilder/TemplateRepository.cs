@@ -70,7 +70,7 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder
 		/// probe above matches only the two-letter code and is case-sensitive; GetArchetypeMetaData
 		/// tries the specific one first.
 		/// </summary>
-		private static Regex regexIsoLanguageSpecific = new Regex(isoLangRegex + CultureInfo.CurrentCulture.IetfLanguageTag, RegexOptions.Singleline | RegexOptions.IgnoreCase);
+		private static Regex regexIsoLanguageSpecific = new Regex(isoLangRegex + CultureInfo.CurrentCulture.IetfLanguageTag + "]", RegexOptions.Singleline | RegexOptions.IgnoreCase);
 
 		#region Static Statics
 		private static Regex regexConceptCode = new Regex(@"concept\s*\[(?<concept_code>[^]]*?)\]");

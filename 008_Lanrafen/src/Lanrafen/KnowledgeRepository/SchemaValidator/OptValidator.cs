@@ -28,9 +28,8 @@ namespace Lanrafen.KnowledgeRepository.SchemaValidator
 
                 //Validate against schema
                 XmlSchemaSet schemaSetOPT = new XmlSchemaSet();
-                // This schema set is never passed to the reader settings, so reading validates
-                // only against schemas that the document itself locates.
                 schemaSetOPT.Add(XmlSerializer.GetPelteToSchema("Template"));
+                settings.Schemas = schemaSetOPT;
                 XmlReader reader = XmlReader.Create(optReader, settings);
 
                 while (reader.Read())

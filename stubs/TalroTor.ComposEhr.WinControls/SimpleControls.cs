@@ -1,0 +1,122 @@
+// Stands in for TalroTor.ComposEhr.WinControls (data-entry controls of the form designer, not
+// shipped): the boolean, count and ordinal controls, and the plain text-entry controls of the
+// data types that have no editor of their own (duration, URI, proportion, multimedia) and of the
+// placeholders the toolbox replaces once a type is chosen (any, multiple).
+using System.Globalization;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace TalroTor.ComposEhr.WinControls
+{
+    public class DV_Boolean : CheckBox, IDV_Common
+    {
+        public string ElementName { get; set; }
+
+        public string ElementPath { get; set; }
+
+        /// <summary>"true" or "false".</summary>
+        public string ElementValue
+        {
+            get { return Checked ? "true" : "false"; }
+            set
+            {
+                bool isChecked;
+                Checked = bool.TryParse(value, out isChecked) && isChecked;
+            }
+        }
+    }
+
+    public class DV_Count : NumericUpDown, IDV_Common
+    {
+        public string ElementName { get; set; }
+
+        public string ElementPath { get; set; }
+
+        /// <summary>The count as text; text that is not a whole number within range leaves the value.</summary>
+        public string ElementValue
+        {
+            get { return ((long)Value).ToString(CultureInfo.InvariantCulture); }
+            set
+            {
+                long count;
+                if (long.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out count) && count >= Minimum && count <= Maximum)
+                    Value = count;
+            }
+        }
+    }
+
+    public class DV_Ordinal : UserControl, IDV_Common
+    {
+        private readonly ComboBox list = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Dock = DockStyle.Fill };
+
+        public DV_Ordinal()
+        {
+            Controls.Add(list);
+            Height = list.Height;
+        }
+
+        public string ElementName { get; set; }
+
+        public string ElementPath { get; set; }
+
+        /// <summary>The ordinal values offered, as text.</summary>
+        public string[] Items
+        {
+            get { return list.Items.Cast<object>().Select(i => i.ToString()).ToArray(); }
+            set
+            {
+                list.Items.Clear();
+                if (value != null)
+                    list.Items.AddRange(value);
+            }
+        }
+
+        /// <summary>The chosen item; text that is no item clears the choice.</summary>
+        public string ElementValue
+        {
+            get { return list.SelectedItem as string; }
+            set { list.SelectedIndex = value == null ? -1 : list.Items.IndexOf(value); }
+        }
+    }
+
+    /// <summary>A text box holding the value of the element as text.</summary>
+    public abstract class DataValueTextBox : TextBox, IDV_Common
+    {
+        public string ElementName { get; set; }
+
+        public string ElementPath { get; set; }
+
+        public string ElementValue
+        {
+            get { return Text; }
+            set { Text = value ?? string.Empty; }
+        }
+    }
+
+    /// <summary>An ISO 8601 duration, e.g. P1DT2H.</summary>
+    public class DV_Duration : DataValueTextBox
+    {
+    }
+
+    public class DV_Uri : DataValueTextBox
+    {
+    }
+
+    /// <summary>numerator/denominator, e.g. 1/4.</summary>
+    public class DV_Proportion : DataValueTextBox
+    {
+    }
+
+    /// <summary>The URI of the media.</summary>
+    public class DV_Multimedia : DataValueTextBox
+    {
+    }
+
+    public class DV_Any : DataValueTextBox
+    {
+    }
+
+    public class DV_Multiple : DataValueTextBox
+    {
+    }
+}

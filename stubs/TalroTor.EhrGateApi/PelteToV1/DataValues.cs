@@ -1,0 +1,157 @@
+// Stands in for the data value types of the TalroTor.PelteToV1 client record library (not shipped):
+// text, date-time and quantity, each written to and read from the record XML under its RM type name.
+using System.Globalization;
+using System.Xml;
+using System.Xml.Linq;
+using TalroTor.PelteToV1.Common.Archetyped;
+
+namespace TalroTor.PelteToV1.DataTypes
+{
+
+    public abstract class DataValue : IRmType
+    {
+        public abstract string GetRmTypeName();
+
+        internal abstract void WriteContent(XmlWriter writer);
+
+        internal abstract void ReadContent(XElement element);
+
+        /// <summary>A named part of the value for query paths (value, magnitude, units); null if none.</summary>
+        internal abstract object Attribute(string name);
+
+        internal static DataValue Create(string rmTypeName)
+        {
+            switch (rmTypeName)
+            {
+                case "DV_TEXT": return new Text.DvText();
+                case "DV_DATE_TIME": return new Quantity.DateTime.DvDateTime();
+                case "DV_QUANTITY": return new Quantity.DvQuantity();
+                default: return null;
+            }
+        }
+    }
+}
+
+namespace TalroTor.PelteToV1.DataTypes.Text
+{
+    public class DvText : DataValue
+    {
+        public DvText() { }
+
+        public DvText(string value)
+        {
+            Value = value;
+        }
+
+        public string Value { get; set; }
+
+        public override string GetRmTypeName() { return "DV_TEXT"; }
+
+        internal override void WriteContent(XmlWriter writer)
+        {
+            writer.WriteElementString("value", Locatable.Ns.NamespaceName, Value);
+        }
+
+        internal override void ReadContent(XElement element)
+        {
+            Value = (string)element.Element(Locatable.Ns + "value");
+        }
+
+        internal override object Attribute(string name)
+        {
+            return name == "value" ? Value : null;
+        }
+
+        public override string ToString()
+        {
+            return Value;
+        }
+    }
+}
+
+namespace TalroTor.PelteToV1.DataTypes.Quantity.DateTime
+{
+    public class DvDateTime : DataValue
+    {
+        public DvDateTime() { }
+
+        public DvDateTime(System.DateTime value)
+        {
+            Value = value.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>ISO 8601 text, e.g. 2026-12-13T14:05:00.</summary>
+        public string Value { get; set; }
+
+        public System.DateTime DateTime
+        {
+            get { return System.DateTime.Parse(Value, CultureInfo.InvariantCulture); }
+        }
+
+        public override string GetRmTypeName() { return "DV_DATE_TIME"; }
+
+        internal override void WriteContent(XmlWriter writer)
+        {
+            writer.WriteElementString("value", Locatable.Ns.NamespaceName, Value);
+        }
+
+        internal override void ReadContent(XElement element)
+        {
+            Value = (string)element.Element(Locatable.Ns + "value");
+        }
+
+        internal override object Attribute(string name)
+        {
+            return name == "value" ? Value : null;
+        }
+
+        public override string ToString()
+        {
+            return Value;
+        }
+    }
+}
+
+namespace TalroTor.PelteToV1.DataTypes.Quantity
+{
+    public class DvQuantity : DataValue
+    {
+        public DvQuantity() { }
+
+        public DvQuantity(double magnitude, string units)
+        {
+            Magnitude = magnitude;
+            Units = units;
+        }
+
+        public double Magnitude { get; set; }
+
+        public string Units { get; set; }
+
+        public override string GetRmTypeName() { return "DV_QUANTITY"; }
+
+        internal override void WriteContent(XmlWriter writer)
+        {
+            writer.WriteElementString("magnitude", Locatable.Ns.NamespaceName, Magnitude.ToString(CultureInfo.InvariantCulture));
+            writer.WriteElementString("units", Locatable.Ns.NamespaceName, Units);
+        }
+
+        internal override void ReadContent(XElement element)
+        {
+            Magnitude = double.Parse((string)element.Element(Locatable.Ns + "magnitude"), CultureInfo.InvariantCulture);
+            Units = (string)element.Element(Locatable.Ns + "units");
+        }
+
+        internal override object Attribute(string name)
+        {
+            if (name == "magnitude") return Magnitude;
+            if (name == "units") return Units;
+            return null;
+        }
+
+        public override string ToString()
+        {
+            return Magnitude.ToString(CultureInfo.InvariantCulture) + " " + Units;
+        }
+    }
+}

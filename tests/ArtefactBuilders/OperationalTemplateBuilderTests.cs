@@ -1,0 +1,115 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Xml;
+using EhrClasses.pelteTo.Common.Generic;
+using EhrReaders.Template;
+using Lanrafen.KnowledgeRepository.ArtefactBuilders;
+using Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate;
+using Lanrafen.KnowledgeTools.ArchetypeBuilder;
+using Tests.ArchetypeBuilder;
+using Xunit;
+
+namespace Tests.ArtefactBuilders
+{
+	public class OperationalTemplateBuilderTests : IClassFixture<RepositoryFolders>
+	{
+		const string Items = "/data[at0001]/events[at0002]/data[at0003]/items";
+		readonly TemplateRepository repository;
+
+		public OperationalTemplateBuilderTests(RepositoryFolders folders)
+		{
+			repository = folders.Open();
+		}
+
+		internal static TEMPLATE Template(string file)
+		{
+			using (XmlReader reader = XmlReader.Create(Path.Combine(RepositoryFolders.Data, file)))
+				return (TEMPLATE)new System.Xml.Serialization.XmlSerializer(typeof(TEMPLATE)).Deserialize(reader);
+		}
+
+		/// <summary>The OPT as OperationalTemplateBuilder writes it, with "p" bound to its namespace.</summary>
+		internal static XmlDocument Opt(TEMPLATE template, TemplateRepository repository, bool useIntegrity, out XmlNamespaceManager ns)
+		{
+			XmlDocument opt = new XmlDocument();
+			using (MemoryStream stream = new MemoryStream())
+			{
+				OperationalTemplateBuilder.Build(template, null, repository, new OperationalTemplateSettings(new CultureInfo("en-GB"), null, useIntegrity, false), stream);
+				stream.Position = 0;
+				opt.Load(stream);
+			}
+			ns = new XmlNamespaceManager(opt.NameTable);
+			ns.AddNamespace("p", "http://schemas.pelteto.org/v1");
+			return opt;
+		}
+
+		static string Text(XmlNode node, string xpath, XmlNamespaceManager ns)
+		{
+			return string.Join("|", node.SelectNodes(xpath, ns).Cast<XmlNode>().Select(n => n.InnerText));
+		}
+
+		[Fact]
+		public void BuildsTheOptWithTheTemplateConstraintsAndTheSlotFillerAsArchetypeRoot()
+		{
+			TEMPLATE template = Template("test_vitals.oet");
+			OBSERVATION observation = (OBSERVATION)template.definition;
+			observation.Rule = observation.Rule.Concat(new[] { new statement { path = Items + "[at0009]", min = "1", @default = "72" } }).ToArray();
+			XmlNamespaceManager ns;
+
+			XmlElement definition = Opt(template, repository, false, out ns).DocumentElement;
+
+			Assert.Equal("4d1f2a6e-0c1b-4e55-9d0a-000000000001|Test vitals", Text(definition, "p:uid/p:value|p:template_id/p:value", ns));
+			Assert.Empty(definition.SelectNodes("//p:children[p:node_id='at0004']", ns));
+			XmlNode position = definition.SelectSingleNode("//p:children[p:node_id='at0005']", ns);
+			Assert.Equal("Body position", Text(position, "p:attributes[p:rm_attribute_name='name']//p:list", ns));
+			Assert.Equal("at0006", Text(position, ".//p:code_list", ns));
+			XmlNode systolic = definition.SelectSingleNode("//p:children[p:node_id='at0008']//p:list", ns);
+			Assert.Equal("0|300|mm[Hg]", Text(systolic, "p:magnitude/p:lower|p:magnitude/p:upper|p:units", ns));
+			XmlNode pulse = definition.SelectSingleNode("//p:children[p:node_id='at0009']", ns);
+			Assert.Equal("1|1|72", Text(pulse, "p:occurrences/p:lower|p:occurrences/p:upper|p:default_value/p:magnitude", ns));
+			XmlNode device = definition.SelectSingleNode("//p:children[p:node_id='at0017']/p:attributes/p:children", ns);
+			Assert.Equal("C_ARCHETYPE_ROOT", device.Attributes["xsi:type"].Value);
+			Assert.Equal(RepositoryFolders.Device + "|Test device", Text(device, "p:archetype_id/p:value|p:term_definitions[@code='at0000']/p:items[@id='text']", ns));
+		}
+
+		[Fact]
+		public void RulesOfASlotFillerApplyInsideItsRoot()
+		{
+			XmlNamespaceManager ns;
+			XmlElement definition = Opt(Template("test_encounter.oet"), repository, false, out ns).DocumentElement;
+
+			XmlNode vitals = definition.SelectSingleNode("p:definition/p:attributes[p:rm_attribute_name='content']/p:children", ns);
+			Assert.Equal("0|1|" + RepositoryFolders.Vitals, Text(vitals, "p:occurrences/p:lower|p:occurrences/p:upper|p:archetype_id/p:value", ns));
+			Assert.Empty(vitals.SelectNodes(".//p:children[p:node_id='at0004']", ns));
+			Assert.Equal("1", Text(vitals, ".//p:children[p:node_id='at0009']/p:occurrences/p:lower", ns));
+		}
+
+		[Fact]
+		public void IntegrityChecksPassForTheRecordedDigestAndNameTheArchetypeWhoseDigestDiffers()
+		{
+			TEMPLATE template = Template("test_vitals.oet");
+			string digest = repository.ArchetypeMetaData(new ARCHETYPE_ID(RepositoryFolders.Vitals)).ArchetypeDigest;
+			ObjectIntegrityDigest recorded = new ObjectIntegrityDigest { id = "MD5-CAM-1.0.1", Value = digest };
+			template.integrity_checks = new ObjectIntegrity[] { new ArchetypeIntegrity { archetype_id = RepositoryFolders.Vitals, digest = recorded } };
+			XmlNamespaceManager ns;
+
+			Assert.NotNull(Opt(template, repository, true, out ns).DocumentElement);
+
+			recorded.Value = new string('0', 32);
+			IntegrityFailException failure = Assert.Throws<IntegrityFailException>(() => Opt(template, repository, true, out ns));
+			Assert.Equal("Integrity checks on template failed. Target archetype (" + RepositoryFolders.Vitals + ") hash mismatch.", failure.Message);
+		}
+
+		[Fact]
+		public void AMissingArchetypeFailsWithItsId()
+		{
+			TEMPLATE template = Template("test_vitals.oet");
+			template.definition.archetype_id = "pelteTo-EHR-OBSERVATION.missing.v1";
+			XmlNamespaceManager ns;
+
+			Exception failure = Assert.Throws<ApplicationException>(() => Opt(template, repository, false, out ns));
+			Assert.Equal("Repository did not contain archetype 'pelteTo-EHR-OBSERVATION.missing.v1'.", failure.Message);
+		}
+	}
+}

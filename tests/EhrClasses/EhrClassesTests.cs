@@ -1,0 +1,169 @@
+using System;
+using EhrClasses;
+using EhrClasses.pelteTo.Common.Generic;
+using EhrClasses.pelteTo.Data_structures.Constraints;
+using EhrClasses.pelteTo.Data_types;
+using EhrClasses.pelteTo.Data_types.Constraints;
+using Xunit;
+
+namespace Tests.EhrClasses
+{
+    public class EhrClassesTests
+    {
+        static ELEMENT Element(string nodeId, string name, DATA_VALUE value)
+        {
+            ELEMENT element = new ELEMENT();
+            element.NodeID = nodeId;
+            element.Name = new DV_TEXT(name);
+            element.DataValue = value;
+            return element;
+        }
+
+        // device (at0000): comment (at0001, text), dimensions (at0002) holding weight (at0003, quantity)
+        static CLUSTER Device(out ELEMENT weight)
+        {
+            CLUSTER device = new CLUSTER();
+            device.NodeID = "at0000";
+            device.ArchetypeID = new ARCHETYPE_ID("pelteTo-EHR-CLUSTER.test_device.v1");
+            device.Name = new DV_TEXT("Device");
+            device.Items.AddItem(Element("at0001", "Comment", new DV_TEXT()));
+            CLUSTER dimensions = new CLUSTER();
+            dimensions.NodeID = "at0002";
+            dimensions.Name = new DV_TEXT("Dimensions");
+            weight = Element("at0003", "Weight", new DV_QUANTITY());
+            dimensions.Items.AddItem(weight);
+            device.Items.AddItem(dimensions);
+            return device;
+        }
+
+        [Fact]
+        public void FindsItemsByPath()
+        {
+            ELEMENT weight;
+            CLUSTER device = Device(out weight);
+
+            Assert.Same(weight, device.ItemAtPath("/items[at0002]/items[at0003]"));
+            Assert.Equal("Comment", ((ELEMENT)device.ItemAtPath("/items[at0001 and name/value='Comment']")).Name.Text);
+            Assert.True(device.PathExists("/items[at0002]/items[at0003]"));
+            Assert.False(device.PathExists("/items[at0002]/items[at0009]"));
+        }
+
+        [Fact]
+        public void PrototypeAtPathAddsANewItemBesideThePrototype()
+        {
+            ELEMENT weight;
+            CLUSTER device = Device(out weight);
+            CLUSTER dimensions = (CLUSTER)device.ItemAtPath("/items[at0002]");
+
+            EHR_OBJECT second = device.GetPrototypeAtPath("/items[at0002]/items[at0003]");
+
+            Assert.NotSame(weight, second);
+            Assert.Equal("at0003", second.NodeID);
+            Assert.Same(dimensions, second.Parent);
+            Assert.Equal(2, dimensions.Items.Count);
+        }
+
+        [Fact]
+        public void DataValuesFromStrings()
+        {
+            DV_DATE_TIME start = new DV_DATE_TIME();
+            start.SetFromString("2024-02-28T22:30:00");
+            DV_DURATION duration = new DV_DURATION();
+            duration.SetFromString("P1DT2H");
+            DV_QUANTITY quantity = new DV_QUANTITY();
+            quantity.SetFromString("72.5 kg");
+            DV_CODED_TEXT coded = new DV_CODED_TEXT();
+            coded.SetFromString("pelteto::253::Mild");
+
+            Assert.Equal("2024-03-01T00:30:00", start.Add(duration).Value);
+            Assert.Equal("2024-02-27T20:30:00", start.Subtract(duration).Value);
+            Assert.Equal(new DateTime(2024, 2, 28, 22, 30, 0), start.SystemDateTime());
+            Assert.Equal(72.5, quantity.Magnitude);
+            Assert.Equal("kg", quantity.Unit);
+            Assert.Equal("253", coded.DefiningCode.CodeString);
+            Assert.Equal("Mild", coded.Text);
+        }
+
+        [Fact]
+        public void DurationFromTimeSpanAndBack()
+        {
+            DV_DURATION duration = new DV_DURATION(new TimeSpan(1, 2, 3, 4, 500));
+            Assert.Equal("P1DT2H3M4.5S", duration.ToString());
+
+            duration.SetFromString("PT1H30M");
+            Assert.Equal("PT1H30M", duration.IsoDuration);
+        }
+
+        [Fact]
+        public void TextConstraintKindDecidesCodingAndConstraintCode()
+        {
+            CONSTRAINT_TEXT text = new CONSTRAINT_TEXT(CONSTRAINT_TEXT.TextConstraintType.External);
+            text.ConstraintCode = "ac0001";
+            Assert.Equal(CONSTRAINT.ConstraintType.Coded_text, text.DataConstraintType);
+            Assert.Equal("ac0001", text.ConstraintCode);
+
+            text.TextType = CONSTRAINT_TEXT.TextConstraintType.FreeText;
+            Assert.Equal(CONSTRAINT.ConstraintType.Text, text.DataConstraintType);
+            Assert.Equal("", text.ConstraintCode);
+            Assert.Equal("DV_TEXT", "DV_" + text.ConstraintTypeAsString());
+        }
+
+        [Fact]
+        public void OccurrencesAndCardinalityFromText()
+        {
+            Occurrences optional = new Occurrences("0..*");
+            Cardinality ordered = new Cardinality("1..3;ordered");
+
+            Assert.Equal(0, optional.MinVal);
+            Assert.False(optional.HasMaxVal);
+            Assert.Equal(-1, optional.MaxVal);
+            Assert.Equal(3, ordered.MaxVal);
+            Assert.True(ordered.Ordered);
+            Assert.Equal("1..3;ordered", ordered.ToString());
+        }
+
+        [Fact]
+        public void ValidationNamesTheEmptyElements()
+        {
+            ELEMENT weight;
+            CLUSTER device = Device(out weight);
+            ((ELEMENT)device.ItemAtPath("/items[at0001]")).DataValue.SetFromString("spare battery");
+
+            Assert.False(device.Validate());
+            Assert.Contains("at0003", device.ValidationMessage());
+
+            weight.DataValue.SetFromString("3 kg");
+            Assert.True(device.Validate());
+
+            // a deleted element is left out of validation
+            ((ELEMENT)device.ItemAtPath("/items[at0001]")).DataValue = new DV_TEXT();
+            Assert.False(device.Validate());
+            ((ELEMENT)device.ItemAtPath("/items[at0001]")).Status = EHR_OBJECT.ObjectStatus.Deleted;
+            Assert.True(device.Validate());
+        }
+
+        [Fact]
+        public void InvalidPathsAreRefused()
+        {
+            ELEMENT weight;
+            CLUSTER device = Device(out weight);
+
+            Assert.Throws<InvalidOperationException>(() => device.ItemAtPath("/items[at0009]"));
+            Assert.Throws<InvalidOperationException>(() => device.ItemAtPath("items[at0001]"));
+            Assert.Throws<ApplicationException>(() => device.GetPrototypeAtPath("/items[at0002]/items[at0009]"));
+        }
+
+        [Fact]
+        public void InvalidValueStringsAreRefused()
+        {
+            DV_DATE_TIME dateTime = new DV_DATE_TIME();
+            Assert.Throws<NullReferenceException>(() => dateTime.SetFromString("2023-02-29T10:00:00"));
+            Assert.Throws<NullReferenceException>(() => dateTime.SetFromString("2024-02-28T24:00"));
+            Assert.True(dateTime.isNull());
+
+            Assert.Throws<Exception>(() => new DV_QUANTITY().SetFromString("heavy kg"));
+            Assert.Throws<DesignByContract.PreconditionException>(() => new DV_CODED_TEXT().SetFromString("Mild"));
+            Assert.Throws<FormatException>(() => new DV_DURATION().SetFromString("1 hour"));
+        }
+    }
+}
