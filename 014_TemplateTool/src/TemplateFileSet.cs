@@ -93,7 +93,7 @@ namespace TemplateTool
                     // template's id is skipped.
                     if (!this.templates.Contains(embeddedTemplateData))
                     {
-                        string templatePath = Program.templateDesigner.windowsManager.Repository.GetTemplatePathByUniqueId(templateUniqueId);
+                        string templatePath = this.repository.GetTemplatePathByUniqueId(templateUniqueId);
                         // Ids with no path in the repository, or whose file is missing, are
                         // silently left out of the bundle.
                         if (!string.IsNullOrEmpty(templatePath) && File.Exists(templatePath))
@@ -120,7 +120,7 @@ namespace TemplateTool
 
                     if (!this.archetypeFilePaths.ContainsKey(archetypeId))
                     {
-                        string archetypePath = Program.templateDesigner.windowsManager.Repository.GetArchetypePath(archetypeId);
+                        string archetypePath = this.repository.GetArchetypePath(archetypeId);
 
                         // Archetypes that cannot be resolved to an existing file are skipped
                         // without an error.

@@ -251,8 +251,7 @@ namespace TemplateTool
 
         
         /// <summary>
-        /// Builds the pane for a type and wires its events to this manager. QueryDesign leaves
-        /// retWindow null, so the cast after the switch then fails on it; every other listed type
+        /// Builds the pane for a type and wires its events to this manager; every listed type
         /// ends with IsDirtyChanged hooked and WindowsManager set.
         /// </summary>
         private DockContent CreateWindow(dockedFormType windowType)
@@ -331,6 +330,7 @@ namespace TemplateTool
                     break;
 
                 case dockedFormType.QueryDesign:
+                    retWindow = new DockedQueryDesign();
                     break;
 
 

@@ -794,7 +794,7 @@ namespace TemplateTool
                 }
                 else
                 {
-                    DocumentErrors.AddError(string.Format(InternationalisationText.ErrorLoading, string.Format("{0} ({1})", an_archetype_id, ""), e.Message));
+                    DocumentErrors.AddError(string.Format(InternationalisationText.ErrorLoading, string.Format("{0} ({1})", an_archetype_id, ""), e.Message)+"DBG"+e);
 
                 }
             }

@@ -36,7 +36,7 @@ namespace TalroTor.EhrGateApi
             }
         }
 
-        public static void AddUser(string userName, string password)
+        static void AddUser(string userName, string password)
         {
             lock (Sync)
                 passwords[userName] = password;

@@ -111,10 +111,13 @@ namespace TerminologyServer
         }
 
         // The terms of a terminology's query (all its queries when none is named) in one language
-        // whose text contains the search string; columns TermId and TermName.
+        // whose text contains the search string; columns TermId and TermName. The terminology name is
+        // matched in any case ("Snomed" is snomed) and a term's language also answers for its regional
+        // forms ("en" for "en-GB"), as the form designer sends them.
         DataSet Terms(string terminologyName, string queryName, string language, string searchString)
         {
-            XElement terminology = data.Elements("terminology").FirstOrDefault(t => (string)t.Attribute("name") == terminologyName);
+            XElement terminology = data.Elements("terminology")
+                .FirstOrDefault(t => string.Equals((string)t.Attribute("name"), terminologyName, StringComparison.OrdinalIgnoreCase));
             if (terminology == null)
                 throw new ArgumentException("Unknown terminology " + terminologyName);
             DataSet result = new DataSet("Terms");
@@ -124,7 +127,8 @@ namespace TerminologyServer
             var terms = terminology.Elements("query")
                 .Where(q => queryName.Length == 0 || (string)q.Attribute("name") == queryName)
                 .Elements("term")
-                .Where(t => language.Length == 0 || (string)t.Attribute("language") == language)
+                .Where(t => language.Length == 0 || language.Equals((string)t.Attribute("language"), StringComparison.OrdinalIgnoreCase)
+                    || language.StartsWith((string)t.Attribute("language") + "-", StringComparison.OrdinalIgnoreCase))
                 .Where(t => t.Value.IndexOf(searchString, StringComparison.OrdinalIgnoreCase) >= 0);
             foreach (XElement term in terms)
                 table.Rows.Add((string)term.Attribute("id"), term.Value);

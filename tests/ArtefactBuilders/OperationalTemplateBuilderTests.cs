@@ -7,6 +7,7 @@ using EhrClasses.pelteTo.Common.Generic;
 using EhrReaders.Template;
 using Lanrafen.KnowledgeRepository.ArtefactBuilders;
 using Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate;
+using Lanrafen.KnowledgeRepositoryClient.EhrMetaData;
 using Lanrafen.KnowledgeTools.ArchetypeBuilder;
 using Tests.ArchetypeBuilder;
 using Xunit;
@@ -59,11 +60,12 @@ namespace Tests.ArtefactBuilders
 
 			XmlElement definition = Opt(template, repository, false, out ns).DocumentElement;
 
-			Assert.Equal("4d1f2a6e-0c1b-4e55-9d0a-000000000001|Test vitals", Text(definition, "p:uid/p:value|p:template_id/p:value", ns));
+			Assert.Equal("4d1f2a6e-0c1b-4e55-9d0a-000000000001|Test vitals", Text(definition, "p:template_id/p:value|p:concept", ns));
 			Assert.Empty(definition.SelectNodes("//p:children[p:node_id='at0004']", ns));
 			XmlNode position = definition.SelectSingleNode("//p:children[p:node_id='at0005']", ns);
 			Assert.Equal("Body position", Text(position, "p:attributes[p:rm_attribute_name='name']//p:list", ns));
 			Assert.Equal("at0006", Text(position, ".//p:code_list", ns));
+			Assert.Equal("terminology:SNOMED-CT?subset=methods", Text(definition, "//p:children[p:node_id='at0016']//p:referenceSetUri", ns));
 			XmlNode systolic = definition.SelectSingleNode("//p:children[p:node_id='at0008']//p:list", ns);
 			Assert.Equal("0|300|mm[Hg]", Text(systolic, "p:magnitude/p:lower|p:magnitude/p:upper|p:units", ns));
 			XmlNode pulse = definition.SelectSingleNode("//p:children[p:node_id='at0009']", ns);
@@ -83,6 +85,25 @@ namespace Tests.ArtefactBuilders
 			Assert.Equal("0|1|" + RepositoryFolders.Vitals, Text(vitals, "p:occurrences/p:lower|p:occurrences/p:upper|p:archetype_id/p:value", ns));
 			Assert.Empty(vitals.SelectNodes(".//p:children[p:node_id='at0004']", ns));
 			Assert.Equal("1", Text(vitals, ".//p:children[p:node_id='at0009']/p:occurrences/p:lower", ns));
+		}
+
+		[Fact]
+		public void TheRepositoryClientReadsTheOptsIdNameAndRootArchetype()
+		{
+			XmlNamespaceManager ns;
+			string path = Path.GetTempFileName();
+			try
+			{
+				Opt(Template("test_vitals.oet"), repository, false, out ns).Save(path);
+				TemplateMetaData metaData = (TemplateMetaData)new OperationalTemplateMetaDataBuilder().Build(path, null);
+
+				Assert.Equal("4d1f2a6e-0c1b-4e55-9d0a-000000000001|Test vitals|" + RepositoryFolders.Vitals,
+					string.Join("|", metaData.Id, metaData.Name, metaData.RootArchetypeId));
+			}
+			finally
+			{
+				File.Delete(path);
+			}
 		}
 
 		[Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -178,6 +179,7 @@ namespace Tests.Editors
                 }
                 using (MetadataForm form = new MetadataForm("Clinic"))
                 {
+                    Assert.Equal("Clinic", form.MetaDataSetName);
                     Assert.Equal("MetaDataSet:Clinic", Assert.Single(form.Properties)[1]);
                 }
             }

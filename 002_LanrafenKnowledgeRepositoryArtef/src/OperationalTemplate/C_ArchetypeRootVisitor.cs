@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using PelteTo.V1.Its.Xml.AM;
 using DesignByContract;

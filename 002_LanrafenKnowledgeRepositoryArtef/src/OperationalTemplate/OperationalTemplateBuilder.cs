@@ -250,7 +250,7 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
 			opt.uid = new HIER_OBJECT_ID();
 			opt.uid.value = template.id;
 			opt.template_id = new TEMPLATE_ID();
-			opt.template_id.value = template.name;
+			opt.template_id.value = template.id;
 			opt.concept = template.name;
 			opt.definition = root;
 			opt.annotations = annotations.Count > 0 ? annotations.ToArray() : null;

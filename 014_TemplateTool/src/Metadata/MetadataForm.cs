@@ -52,6 +52,10 @@ namespace TemplateTool.Metadata
         public MetadataForm(string metaDataSet)
         {
             InitializeComponent();
+            // Mono binds a BindingSource set up between BeginInit and EndInit to its parent's list
+            // instead of the relation; naming the relation again binds the nodes of the current set.
+            bindingSourceNodes.DataMember = string.Empty;
+            bindingSourceNodes.DataMember = "FK_MetaDataSet_Nodes";
             if (File.Exists(MetaDataFilenamePath))
             {
                 // file exists so get contents
@@ -103,6 +107,10 @@ namespace TemplateTool.Metadata
         public MetadataForm()
         {
             InitializeComponent();
+            // Mono binds a BindingSource set up between BeginInit and EndInit to its parent's list
+            // instead of the relation; naming the relation again binds the nodes of the current set.
+            bindingSourceNodes.DataMember = string.Empty;
+            bindingSourceNodes.DataMember = "FK_MetaDataSet_Nodes";
             if (File.Exists(MetaDataFilenamePath))
             {
                 // file exists so get contents

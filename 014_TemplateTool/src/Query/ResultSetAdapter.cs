@@ -12,7 +12,6 @@ using System.IO;
 using System.Xml.XPath;
 using System.Reflection;
 using TalroTor.PelteToV1.DataStructures.ItemStructure.Representation;
-using TalroTor.PelteToV1.Common.Support.Basic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using TalroTor.Logging;

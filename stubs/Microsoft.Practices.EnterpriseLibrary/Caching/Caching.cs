@@ -12,9 +12,9 @@ using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 
 namespace Microsoft.Practices.EnterpriseLibrary.Caching
 {
-    public enum CacheItemPriority { None, Low, Normal, High, NotRemovable }
+    public enum CacheItemPriority { Normal, NotRemovable }
 
-    public enum CacheItemRemovedReason { Expired, Removed, Scavenged, Unknown }
+    public enum CacheItemRemovedReason { Expired }
 
     public interface ICacheItemExpiration
     {

@@ -61,8 +61,6 @@ namespace TalroTor.PelteToV1.Common.Archetyped
 
         internal readonly List<Child> Children = new List<Child>();
 
-        public Locatable() : this("LOCATABLE") { }
-
         public Locatable(string rmTypeName)
         {
             this.rmTypeName = rmTypeName;
