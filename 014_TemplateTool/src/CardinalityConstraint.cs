@@ -16,10 +16,12 @@ namespace TemplateTool
 
         public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object value, Type destinationType)
         {
-            if (destinationType == typeof(string) && context != null && context.Instance is npCustomTypeDescriptor)
+            if (destinationType == typeof(string) && context != null)
             {
-                NodeProperties node = ((npCustomTypeDescriptor)context.Instance).GetPropertyOwner(null) as NodeProperties;
-                Match m = templateRange.Match(node.RealConstraint ?? string.Empty);
+                // Mono's grid hands the property owner as the instance, .NET's the descriptor.
+                NodeProperties node = context.Instance is npCustomTypeDescriptor
+                    ? ((npCustomTypeDescriptor)context.Instance).GetPropertyOwner(null) as NodeProperties : context.Instance as NodeProperties;
+                Match m = templateRange.Match(node == null ? string.Empty : node.RealConstraint ?? string.Empty);
                 if (m.Success)
                     return m.Groups["n"].Value;
             }

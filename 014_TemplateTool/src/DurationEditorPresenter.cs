@@ -31,7 +31,6 @@ namespace TemplateTool
                 int[] amounts = Parse(value as string);
                 TableLayoutPanel view = new TableLayoutPanel();
                 view.ColumnCount = 2;
-                view.AutoSize = true;
                 NumericUpDown[] boxes = new NumericUpDown[parts.Length];
                 for (int i = 0; i < parts.Length; i++)
                 {
@@ -43,6 +42,7 @@ namespace TemplateTool
                     view.Controls.Add(label, 0, i);
                     view.Controls.Add(boxes[i], 1, i);
                 }
+                view.Size = view.PreferredSize;
                 svc.DropDownControl(view);
                 for (int i = 0; i < parts.Length; i++)
                     amounts[i] = (int)boxes[i].Value;

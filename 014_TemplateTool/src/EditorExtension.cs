@@ -1042,10 +1042,10 @@ namespace TemplateTool
             IWindowsFormsEditorService svc = provider.GetService(typeof(IWindowsFormsEditorService)) as IWindowsFormsEditorService;
             if (svc != null)
             {
-                // Expects the grid object to be an npCustomTypeDescriptor that wraps
-                // NodeProperties.
+                // The grid hands the npCustomTypeDescriptor that wraps NodeProperties (.NET) or,
+                // under Mono, the NodeProperties itself.
                 npCustomTypeDescriptor desc = context.Instance as npCustomTypeDescriptor;
-                NodeProperties node = desc.GetPropertyOwner(null) as NodeProperties;
+                NodeProperties node = desc == null ? context.Instance as NodeProperties : desc.GetPropertyOwner(null) as NodeProperties;
                 PropertyConstraint editControl;
 
                 // isDefault is true when the node still carries the archetype meaning as its name.

@@ -28,7 +28,7 @@ namespace TemplateTool
 	{
 		private const string sampleRepositoryName="Sample";
 		private const string sampleRepositoryDescription = "A repository containing sample archetypes and templates";
-		private const string samplesSubpath="My Clinical Models\\Sample Set";
+		private static readonly string samplesSubpath=System.IO.Path.Combine("My Clinical Models", "Sample Set");
 		private bool configurationHasChanged = false;
 
 		private Configuration configuration;

@@ -25,7 +25,8 @@ namespace TemplateTool
             IWindowsFormsEditorService svc = provider.GetService(typeof(IWindowsFormsEditorService)) as IWindowsFormsEditorService;
             if (svc != null)
             {
-                NodeProperties node = ((npCustomTypeDescriptor)context.Instance).GetPropertyOwner(null) as NodeProperties;
+                // Mono's grid hands the property owner as the instance, .NET's the descriptor.
+                NodeProperties node = context.Instance as NodeProperties ?? ((npCustomTypeDescriptor)context.Instance).GetPropertyOwner(null) as NodeProperties;
                 bool isName = context.PropertyDescriptor.Name == "NameTerminologyValueSet";
                 TermBindingDialog dialog = new TermBindingDialog();
                 dialog.TerminologyID = isName ? node.NameTerminologyID : node.TerminologyID;

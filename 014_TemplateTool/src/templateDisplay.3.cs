@@ -115,7 +115,7 @@ namespace TemplateTool
                         {
                             newValue = new EhrClasses.pelteTo.Data_types.DV_CODED_TEXT();
 
-                            if (newValue.ValidStringFormat(newValueStr))
+                            if (EhrClasses.pelteTo.Data_types.DV_CODED_TEXT.ValidStringFormat(newValueStr))
                             {
                                 newValue.SetFromString(newValueStr);
                             }

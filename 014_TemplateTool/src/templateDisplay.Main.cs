@@ -175,6 +175,8 @@ namespace TemplateTool
                     _loading = false;
                 }
                 IsDirty = _dirtyAfterLoad;
+                // Selecting the name shows the loaded template's metadata in the property pane.
+                tvTemplate.SelectedNode = tvTemplate.Nodes[0];
             }
         }
 

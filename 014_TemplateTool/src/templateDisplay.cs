@@ -91,7 +91,8 @@ namespace TemplateTool
                 // A negative insertAt means append to the end; 0 or more inserts at that position.
                 if (insertAt > -1)
                 {
-                    a_node_collection.Insert(insertAt, newNode);
+                    // A position past the end appends (as TreeNodeCollection.Insert does on .NET; Mono throws).
+                    a_node_collection.Insert(Math.Min(insertAt, a_node_collection.Count), newNode);
                 }
                 else
                 {
@@ -794,7 +795,7 @@ namespace TemplateTool
                 }
                 else
                 {
-                    DocumentErrors.AddError(string.Format(InternationalisationText.ErrorLoading, string.Format("{0} ({1})", an_archetype_id, ""), e.Message)+"DBG"+e);
+                    DocumentErrors.AddError(string.Format(InternationalisationText.ErrorLoading, string.Format("{0} ({1})", an_archetype_id, ""), e.Message));
 
                 }
             }

@@ -7,12 +7,12 @@ namespace Lanrafen.KnowledgeTools.Common.PathHelper
 {
     public static class PathHelper
     {
-        /// <summary>The path made absolute against the current directory; an empty path stays empty.</summary>
+        /// <summary>The path made absolute against the execution folder (the settings' relative paths are "from execution folder"); an empty path stays empty.</summary>
         public static string AbsolutePath(string path)
         {
             if (string.IsNullOrEmpty(path))
                 return path;
-            return Path.GetFullPath(path);
+            return Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, path));
         }
 
         /// <summary>The absolute path as a file URI (file:///...); an empty path stays empty.</summary>

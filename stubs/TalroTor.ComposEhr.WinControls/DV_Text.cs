@@ -102,7 +102,7 @@ namespace TalroTor.ComposEhr.WinControls
             }
         }
 
-        public string TerminologyName { get; set; }
+        public string TerminologyName { get; set; } = string.Empty;
 
         public string TermLanguage { get; set; }
 

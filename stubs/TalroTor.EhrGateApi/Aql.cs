@@ -5,7 +5,6 @@
 // with op one of = != > < >= <= and $name replaced by the query's parameter values.
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;

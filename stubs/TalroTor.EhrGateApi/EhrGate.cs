@@ -8,7 +8,6 @@ using System.ComponentModel;
 using System.Linq;
 using TalroTor.EhrGateApi.EhrContext;
 using TalroTor.PelteToV1.Common.Archetyped;
-using Version = TalroTor.PelteToV1.Common.ChangeControl.Version;
 using TalroTor.PelteToV1.Common.Generic;
 using TalroTor.PelteToV1.Composition;
 using TalroTor.PelteToV1.Support.Identification;

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Linq;
 using TalroTor.EhrGateApi.EhrContext;
-using TalroTor.PelteToV1.Common.Archetyped;
 using Version = TalroTor.PelteToV1.Common.ChangeControl.Version;
 using TalroTor.PelteToV1.Composition;
 using TalroTor.PelteToV1.Support.Identification;

@@ -2,6 +2,7 @@
 // shipped): ehrGateConfiguration names the default EHR client and the server it uses;
 // ehrServerConfiguration lists the EHR servers with their web service URL.
 using System.Configuration;
+using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 
 namespace TalroTor.EhrGateApi
 {
@@ -15,44 +16,19 @@ namespace TalroTor.EhrGateApi
         }
 
         [ConfigurationProperty("ehrClientProviders")]
-        public EhrClientCollection EhrClientProviders
+        public NamedElementCollection<EhrClientData> EhrClientProviders
         {
-            get { return (EhrClientCollection)this["ehrClientProviders"]; }
+            get { return (NamedElementCollection<EhrClientData>)this["ehrClientProviders"]; }
         }
     }
 
-    public class EhrClientData : ConfigurationElement
+    public class EhrClientData : NamedConfigurationElement
     {
-        [ConfigurationProperty("name", IsRequired = true, IsKey = true)]
-        public string Name
-        {
-            get { return (string)this["name"]; }
-            set { this["name"] = value; }
-        }
-
         [ConfigurationProperty("ehrServer", IsRequired = true)]
         public string EhrServer
         {
             get { return (string)this["ehrServer"]; }
             set { this["ehrServer"] = value; }
-        }
-    }
-
-    public class EhrClientCollection : ConfigurationElementCollection
-    {
-        public EhrClientData Get(string name)
-        {
-            return (EhrClientData)BaseGet(name);
-        }
-
-        protected override ConfigurationElement CreateNewElement()
-        {
-            return new EhrClientData();
-        }
-
-        protected override object GetElementKey(ConfigurationElement element)
-        {
-            return ((EhrClientData)element).Name;
         }
     }
 }
@@ -64,27 +40,9 @@ namespace TalroTor.EhrBank
     public class EhrServerSettings : ConfigurationSection
     {
         [ConfigurationProperty("ehrServerProviders")]
-        public EhrServerCollection EhrServerProviders
+        public NamedElementCollection<EhrServiceClientData> EhrServerProviders
         {
-            get { return (EhrServerCollection)this["ehrServerProviders"]; }
-        }
-    }
-
-    public class EhrServerCollection : ConfigurationElementCollection
-    {
-        public ConfigurationElement Get(string name)
-        {
-            return BaseGet(name);
-        }
-
-        protected override ConfigurationElement CreateNewElement()
-        {
-            return new EhrServiceClientData();
-        }
-
-        protected override object GetElementKey(ConfigurationElement element)
-        {
-            return ((EhrServiceClientData)element).Name;
+            get { return (NamedElementCollection<EhrServiceClientData>)this["ehrServerProviders"]; }
         }
     }
 }
@@ -92,15 +50,8 @@ namespace TalroTor.EhrBank
 namespace TalroTor.EhrBank.WsClient
 {
     /// <summary>An EHR server reached over its web service.</summary>
-    public class EhrServiceClientData : ConfigurationElement
+    public class EhrServiceClientData : NamedConfigurationElement
     {
-        [ConfigurationProperty("name", IsRequired = true, IsKey = true)]
-        public string Name
-        {
-            get { return (string)this["name"]; }
-            set { this["name"] = value; }
-        }
-
         [ConfigurationProperty("webServiceUrl")]
         public string WebServiceUrl
         {

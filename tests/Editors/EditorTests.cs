@@ -171,12 +171,11 @@ namespace Tests.Editors
             sets.WriteXml(path);
             try
             {
-                using (MetadataForm form = new MetadataForm())
-                {
-                    Assert.Equal("Research", form.MetaDataSetName);
-                    Assert.Equal(new[] { "MetaDataSet:Research|study details", "author|study team" },
-                        form.Properties.Select(r => r[1] + "|" + r[2]));
-                }
+                global::EhrReaders.Template.TEMPLATE template = new global::EhrReaders.Template.TEMPLATE();
+                TemplateMetaData details = new TemplateMetaData(template, null);
+                Assert.Equal(new[] { "MetaDataSet:Research|study details", "author|study team" },
+                    details.OtherDetails.Select(d => d.key + "|" + d.value));
+
                 using (MetadataForm form = new MetadataForm("Clinic"))
                 {
                     Assert.Equal("Clinic", form.MetaDataSetName);
@@ -187,6 +186,37 @@ namespace Tests.Editors
             {
                 File.Delete(path);
             }
+        }
+
+        class GridContext : ITypeDescriptorContext
+        {
+            public object Instance { get; set; }
+            public IContainer Container { get { return null; } }
+            public PropertyDescriptor PropertyDescriptor { get { return null; } }
+            public void OnComponentChanged() { }
+            public bool OnComponentChanging() { return true; }
+            public object GetService(Type serviceType) { return null; }
+        }
+
+        [Fact]
+        public void OtherDetailsAreEditedAsKeysAndValues()
+        {
+            global::EhrReaders.Template.TEMPLATE template = new global::EhrReaders.Template.TEMPLATE();
+            template.id = "t1";
+            template.description = new global::EhrReaders.Template.RESOURCE_DESCRIPTION();
+            template.description.other_details = new[] { new global::EhrReaders.Template.dictionaryItem { key = "author", value = "me" } };
+            TemplateMetaData details = new TemplateMetaData(template, null);
+            EditorService svc = new EditorService();
+            svc.DropDown = c =>
+            {
+                DataGridView grid = c.Controls.OfType<DataGridView>().First();
+                grid.Rows[0].Cells[1].Value = "study team";
+                grid.Rows.Add("reviewed", "yes");
+            };
+            global::EhrReaders.Template.dictionaryItem[] edited = (global::EhrReaders.Template.dictionaryItem[])new DictionaryStringsEditor()
+                .EditValue(new GridContext { Instance = details }, svc, details.OtherDetails);
+
+            Assert.Equal(new[] { "author=study team", "reviewed=yes" }, edited.Select(d => d.key + "=" + d.value));
         }
     }
 }

@@ -160,8 +160,10 @@ namespace TemplateTool.Export
                     // Add the data object component namespace 
                     args.AddParam("ComponentNamespace", "", Properties.Settings.Default.TdoComponentNamespace);
 
-                    // Add the XML keywords element which is used to qualify the element attributes.
-                    args.AddParam("keywords-xml-document-path", "", PathHelper.AbsolutePath(Properties.Settings.Default.TdoKeywordsFile));
+                    // Add the XML keywords element which is used to qualify the element attributes. The
+                    // transform reads it with document(), so it is passed as a file URI: a bare rooted path
+                    // is no URI off Windows.
+                    args.AddParam("keywords-xml-document-path", "", PathHelper.AbsoluteUri(Properties.Settings.Default.TdoKeywordsFile));
                     
                     xsltTransformName = Properties.Settings.Default.TdoExportXslTransform.XslTransformName;
                     break;

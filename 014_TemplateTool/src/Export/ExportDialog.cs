@@ -20,6 +20,11 @@ namespace TemplateTool.Export
     string xslTransformDisplayName;
     bool isFile;
 
+    // for the settings' XML serializer
+    public XslTransformInfo()
+    {
+    }
+
     public XslTransformInfo(string xslTransformName, string xslTransformDisplayName, bool isFile)
     {
       this.xslTransformName = xslTransformName;
@@ -42,6 +47,7 @@ namespace TemplateTool.Export
     public bool IsFile
     {
       get { return this.isFile; }
+      set { this.isFile = value; }
     }
 
     public override string ToString()

@@ -187,8 +187,8 @@ namespace TemplateTool.FormDesigner
 			{
 				foreach (DockedTemplateDisplay display in WindowsManager.FindWindow(dockedFormType.TemplateDisplay))
 				{
-					TreeEhrNode root = display.TemplateDisplay.tvTemplate.Nodes.Count > 0 ? display.TemplateDisplay.tvTemplate.Nodes[0] as TreeEhrNode : null;
-					if (root != null && !string.IsNullOrEmpty(root.TemplateId)) { templateId = root.TemplateId; break; }
+					templateId = display.TemplateDisplay.Template.id;
+					break;
 				}
 			}
 			using (Form ask = new Form())

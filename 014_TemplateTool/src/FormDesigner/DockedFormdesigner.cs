@@ -146,12 +146,8 @@ namespace TemplateTool.FormDesigner
 				root.Width = Math.Max(root.Width, child.Right + 10);
 				root.Height = Math.Max(root.Height, child.Bottom + 10);
 			}
-			if (string.IsNullOrEmpty(templateId))
-			{
-				TreeNode top = ehrNode;
-				while (top.Parent != null) { top = top.Parent; }
-				templateId = ((TreeEhrNode)top).TemplateId;
-			}
+			templateDisplay display = ehrNode.TreeView == null ? null : ehrNode.TreeView.Parent as templateDisplay;
+			if (string.IsNullOrEmpty(templateId) && display != null) { templateId = display.Template.id; }
 			SetDirty(true);
 		}
 

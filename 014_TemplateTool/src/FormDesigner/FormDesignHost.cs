@@ -81,7 +81,28 @@ namespace TemplateTool.FormDesigner
 			component.Dispose();
 		}
 
-		public IDesigner GetDesigner(IComponent component) { return null; }
+		/// <summary>
+		/// The toolbox item initialises every new component through its designer; the designed
+		/// controls need nothing beyond their own defaults.
+		/// </summary>
+		public IDesigner GetDesigner(IComponent component)
+		{
+			ComponentInitializer designer = new ComponentInitializer();
+			designer.Initialize(component);
+			return designer;
+		}
+
+		private class ComponentInitializer : IDesigner, IComponentInitializer
+		{
+			private IComponent component;
+			public IComponent Component { get { return component; } }
+			public DesignerVerbCollection Verbs { get { return new DesignerVerbCollection(); } }
+			public void DoDefaultAction() { }
+			public void Initialize(IComponent component) { this.component = component; }
+			public void InitializeExistingComponent(IDictionary defaultValues) { }
+			public void InitializeNewComponent(IDictionary defaultValues) { }
+			public void Dispose() { }
+		}
 
 		public Type GetType(string typeName)
 		{
@@ -150,12 +171,13 @@ namespace TemplateTool.FormDesigner
 
 		/// <summary>
 		/// The value of a property to write, or null when it keeps its default, is hidden from
-		/// serialization or has no plain code form.
+		/// serialization or has no plain code form. Visible is left out: it reads false on the
+		/// surface while the pane is hidden.
 		/// </summary>
 		private static CodeExpression PropertyValue(IComponent component, PropertyDescriptor property)
 		{
 			if (property.IsReadOnly || property.SerializationVisibility != DesignerSerializationVisibility.Visible
-				|| property.Name == "Name" || property.Name == "Parent")
+				|| property.Name == "Name" || property.Name == "Parent" || property.Name == "Visible")
 				return null;
 			object value;
 			try

@@ -57,10 +57,11 @@ namespace TemplateTool.FormDesigner
 			string fullname = string.Empty;
       foreach (Type type in types)
 			{
-				// Only the short type name is compared, ignoring case. So
-				// "System.Windows.Forms.Button" and "system.windows.forms.button" both resolve to
-				// Button.
-				fullname = "system.windows.forms." + type.Name.ToLower();
+				// The full name is compared, ignoring case. So "System.Windows.Forms.Button" and
+				// "system.windows.forms.button" both resolve to Button, and a type of another
+				// namespace or a nested type of the same short name (VisualStyleElement.Button.GroupBox)
+				// does not.
+				fullname = type.FullName.ToLower();
 				if (fullname == name.ToLower())
 				{
 					// The cache key is the name exactly as given, so each casing gets its own

@@ -52,10 +52,7 @@ namespace TemplateTool.Metadata
         public MetadataForm(string metaDataSet)
         {
             InitializeComponent();
-            // Mono binds a BindingSource set up between BeginInit and EndInit to its parent's list
-            // instead of the relation; naming the relation again binds the nodes of the current set.
-            bindingSourceNodes.DataMember = string.Empty;
-            bindingSourceNodes.DataMember = "FK_MetaDataSet_Nodes";
+            BindNodesOfCurrentSet();
             if (File.Exists(MetaDataFilenamePath))
             {
                 // file exists so get contents
@@ -107,10 +104,7 @@ namespace TemplateTool.Metadata
         public MetadataForm()
         {
             InitializeComponent();
-            // Mono binds a BindingSource set up between BeginInit and EndInit to its parent's list
-            // instead of the relation; naming the relation again binds the nodes of the current set.
-            bindingSourceNodes.DataMember = string.Empty;
-            bindingSourceNodes.DataMember = "FK_MetaDataSet_Nodes";
+            BindNodesOfCurrentSet();
             if (File.Exists(MetaDataFilenamePath))
             {
                 // file exists so get contents
@@ -143,6 +137,25 @@ namespace TemplateTool.Metadata
 
             // listen for changes to nodes
             this.templateMetadataDS.Tables["Nodes"].RowChanged += new DataRowChangeEventHandler(NodesForm_RowChanged);
+        }
+
+        /// <summary>
+        /// Under Mono the grid can't follow the relation FK_MetaDataSet_Nodes (it shows the sets, or
+        /// fails on a set with no nodes), so it shows the Nodes table filtered on the current set's
+        /// ID, which new node rows also get.
+        /// </summary>
+        private void BindNodesOfCurrentSet()
+        {
+            bindingSourceNodes.DataSource = null;
+            bindingSourceNodes.DataMember = "Nodes";
+            bindingSourceNodes.DataSource = templateMetadataDS;
+            bindingSourceMetaData.CurrentChanged += delegate
+            {
+                DataRowView set = bindingSourceMetaData.Current as DataRowView;
+                object id = set == null ? -1 : set["ID"];
+                templateMetadataDS.Tables["Nodes"].Columns["ID"].DefaultValue = id;
+                bindingSourceNodes.Filter = string.Format("ID = {0}", id);
+            };
         }
 
         private void MetadataForm_ColumnChanging(object sender, DataColumnChangeEventArgs e)

@@ -94,7 +94,8 @@ namespace TemplateTool.Query
 		}
 
 		/// <summary>
-		/// Shows the nodes of the active template display, or else of the first one open.
+		/// Shows the nodes of the active template display, or else of the first one open: the
+		/// root of its definition, which follows the metadata node.
 		/// </summary>
 		private void LoadActiveTemplate()
 		{
@@ -104,23 +105,23 @@ namespace TemplateTool.Query
 				List<WeifenLuo.WinFormsUI.Docking.DockContent> displays = WindowsManager.FindWindow(dockedFormType.TemplateDisplay);
 				display = displays.Count > 0 ? (DockedTemplateDisplay)displays[0] : null;
 			}
-			if (display == null || display.TemplateDisplay.tvTemplate.Nodes.Count == 0)
+			if (display == null || display.TemplateDisplay.tvTemplate.Nodes.Count < 2)
 			{
 				MessageBox.Show("Open a template first.", InternationalisationText.TalroRa);
 				return;
 			}
-			LoadTemplate((TreeEhrNode)display.TemplateDisplay.tvTemplate.Nodes[0]);
+			LoadTemplate((TreeEhrNode)display.TemplateDisplay.tvTemplate.Nodes[1], display.TemplateDisplay.Template.id);
 		}
 
 		/// <summary>
 		/// The root gets the identifier "c"; each archetype below it an identifier of its own
 		/// (the first letter of its class and a number), so its nodes' paths start at it.
 		/// </summary>
-		internal void LoadTemplate(TreeEhrNode templateRoot)
+		internal void LoadTemplate(TreeEhrNode templateRoot, string templateId)
 		{
 			criteria.Clear();
 			queryTree.Nodes.Clear();
-			templateId = templateRoot.TemplateId;
+			this.templateId = templateId;
 			int archetypeCount = 0;
 			QueryTreeEhrNode root = new QueryTreeEhrNode(templateRoot.EhrObject, "c");
 			queryTree.Nodes.Add(root);
