@@ -17,8 +17,9 @@ namespace TemplateTool
         /// </summary>
         public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object value, Type destType)
         {
-            // A null or empty array shows the NotSet text whatever destType is asked for.
-            if (value != null && ((Array)value).Length > 0)
+            // A null value or an empty array shows the NotSet text whatever destType is asked for;
+            // a value that is no array (a node's default value string) goes to the base converter.
+            if (value is Array ? ((Array)value).Length > 0 : value != null)
             {
                 int nValue = 0;
                 

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
 using TemplateTool.Documentation;
@@ -10,12 +11,17 @@ namespace TemplateTool
     public class DockedHTMLViewer : TemplateToolWindow
     {
         private WebBrowser browser;
+        private templateDisplay template;
 
         public DockedHTMLViewer()
         {
             browser = new WebBrowser();
             browser.Dock = DockStyle.Fill;
             Controls.Add(browser);
+            ToolStrip views = new ToolStrip();
+            views.Items.Add("Tree", null, delegate { ShowHtml(false); });
+            views.Items.Add("Table", null, delegate { ShowHtml(true); });
+            Controls.Add(views);
             Text = InternationalisationText.ViewHTMLTree;
         }
 
@@ -29,11 +35,21 @@ namespace TemplateTool
             DockedTemplateDisplay display = dockPanel.ActiveContent as DockedTemplateDisplay;
             if (display != null)
             {
-                templateDisplay template = display.TemplateDisplay;
-                browser.DocumentText = new HtmlBuilder(template.tvTemplate, template.Template, null, null, true).ClickableHtml();
+                template = display.TemplateDisplay;
+                ShowHtml(false);
                 TabText = string.Format("{0}: {1}", InternationalisationText.ViewHTMLTree, display.TabText);
             }
             Show(dockPanel, DockState.Document);
+        }
+
+        /// <summary>The clickable tree or the tabular HTML of the template (the table needs the terminology).</summary>
+        private void ShowHtml(bool tabular)
+        {
+            if (template == null)
+                return;
+            HtmlBuilder builder = new HtmlBuilder(template.tvTemplate, template.Template, new Dictionary<string, EhrReaders.Bindings>(),
+                new pelteToTerminologySupport.pelteToTerminologyService(), true);
+            browser.DocumentText = tabular ? builder.TabularHtml() : builder.ClickableHtml();
         }
     }
 }

@@ -36,27 +36,29 @@ namespace TemplateTool
             {
                 string id;
                 string queryID;
+                // Mono's grid hands the NodeProperties itself, .NET's the npCustomTypeDescriptor.
+                NodeProperties node = context.Instance as NodeProperties ?? (NodeProperties)((npCustomTypeDescriptor)context.Instance).GetPropertyOwner(null);
 
                 // The property name picks which query id and terminology id pair is shown. Any
                 // other property using this converter displays an empty string.
                 switch (context.PropertyDescriptor.Name)
                 {
                     case "NameTerminologyValueSet":
-                        queryID = ((NodeProperties)((npCustomTypeDescriptor)context.Instance).GetPropertyOwner(null)).NameTerminologyValueSet;
-                        id = ((NodeProperties)((npCustomTypeDescriptor)context.Instance).GetPropertyOwner(null)).NameTerminologyID;
+                        queryID = node.NameTerminologyValueSet;
+                        id = node.NameTerminologyID;
                         break;
 
                     case "TerminologyValueSet":
-                        queryID = ((NodeProperties)((npCustomTypeDescriptor)context.Instance).GetPropertyOwner(null)).TerminologyValueSet;
-                        id = ((NodeProperties)((npCustomTypeDescriptor)context.Instance).GetPropertyOwner(null)).TerminologyID;
+                        queryID = node.TerminologyValueSet;
+                        id = node.TerminologyID;
                         break;
 
                     // For a binding such as "ct/v1?subset=pain+scale", this case returns "ct(v1)
                     // pain scale". If the text does not match, it falls through to the plain
                     // "query (id)" form below.
                     case "TerminologyConstraintBinding":   // display only. Root value set constraint from archetype. Not changeable.
-                        queryID = ((NodeProperties)((npCustomTypeDescriptor)context.Instance).GetPropertyOwner(null)).TerminologyValueSet;
-                        id = ((NodeProperties)((npCustomTypeDescriptor)context.Instance).GetPropertyOwner(null)).TerminologyID;
+                        queryID = node.TerminologyValueSet;
+                        id = node.TerminologyID;
 
                         Match match = this.matchConstraintBindingSyntax.Match(queryID);
                         if (match.Success)

@@ -220,6 +220,7 @@ namespace TemplateTool
                 MenuItem(InternationalisationText.MappingInputPath, viewToolStripMenuItem_Click, Keys.None, dockedFormType.MapInput),
                 MenuItem("Form Designer", viewToolStripMenuItem_Click, Keys.None, dockedFormType.FormDesign),
                 MenuItem("EHR Gate", viewToolStripMenuItem_Click, Keys.None, dockedFormType.EhrGate),
+                MenuItem("Query Design", viewToolStripMenuItem_Click, Keys.None, dockedFormType.QueryDesign),
                 MenuItem("Query Results", viewToolStripMenuItem_Click, Keys.None, dockedFormType.QueryResults)});
             this.exportToolStripMenuItem = new ToolStripMenuItem("&Export");
             this.exportToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] {

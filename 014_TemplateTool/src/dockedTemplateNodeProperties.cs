@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
 
@@ -38,6 +39,15 @@ namespace TemplateTool
             {
                 templateDisplay display = ((DockedTemplateDisplay)node.TreeView.FindForm()).TemplateDisplay;
                 propertyGrid.SelectedObject = new TemplateMetaData(display.Template, node);
+            }
+            else if (node.IsSlot())
+            {
+                // A slot has no record object: the pane shows only its include and exclude rules.
+                NodeProperties properties = new NodeProperties();
+                properties.Include = node.Slots.SelectMany(s => s.Constraint.Include).ToArray();
+                properties.Exclude = node.Slots.SelectMany(s => s.Constraint.Exclude).ToArray();
+                propertyGrid.SelectedObject = new npCustomTypeDescriptor(properties,
+                    TypeDescriptor.GetProperties(properties, new Attribute[] { new CategoryAttribute("Slot") }));
             }
             else
             {

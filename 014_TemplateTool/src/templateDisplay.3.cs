@@ -106,12 +106,10 @@ namespace TemplateTool
                     foreach (string newValueStr in textConstraint.includedValues) // included values. Add to list
                     {
                         EhrClasses.pelteTo.Data_types.DATA_VALUE newValue = null;
-                        // The value is parsed as coded text when the element is a coded-text
-                        // constraint or the string already has coded format. If the string then
-                        // fails to parse, newValue stays an empty DV_CODED_TEXT and is still
-                        // added.
-                        if (((EhrClasses.ELEMENT)node.EhrObject).DataValue.DataConstraint.DataConstraintType == CONSTRAINT.ConstraintType.Coded_text
-                            || EhrClasses.pelteTo.Data_types.DV_CODED_TEXT.ValidStringFormat(newValueStr))
+                        // The value is parsed as coded text when the string has coded format
+                        // ("local::at0006", "SNOMED-CT::1234::Foo"); any other text, also one
+                        // added to a coded list, is plain text.
+                        if (EhrClasses.pelteTo.Data_types.DV_CODED_TEXT.ValidStringFormat(newValueStr))
                         {
                             newValue = new EhrClasses.pelteTo.Data_types.DV_CODED_TEXT();
 

@@ -649,7 +649,8 @@ namespace TemplateTool
                         foreach (ListValueItem item in a_node.TemplateListValues)
                         {
                             // In the coded-text case, unchecked items are not listed as excluded,
-                            // and added items are written as their text rather than their code.
+                            // and added items are written as their text rather than their code;
+                            // so is a plain text value added to a coded list.
                             if (item.StateOfValue == ListValueItem.ValueState.UnChecked && !valueIsDvCodedText)
                             {
                                 DV_CODED_TEXT ct = (DV_CODED_TEXT)item.Value;
@@ -657,10 +658,10 @@ namespace TemplateTool
                             }
                             else if (item.StateOfValue == ListValueItem.ValueState.Added)
                             {
-                                DV_CODED_TEXT ct = (DV_CODED_TEXT)item.Value;
-                                if (valueIsDvCodedText)
+                                DV_CODED_TEXT ct = item.Value as DV_CODED_TEXT;
+                                if (valueIsDvCodedText || ct == null)
                                 {
-                                    includedValues.Add(((DV_TEXT)ct).ToText());
+                                    includedValues.Add(((DV_TEXT)item.Value).ToText());
                                 }
                                 else
                                 {

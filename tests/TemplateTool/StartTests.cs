@@ -16,6 +16,7 @@ namespace Tests.Start
     public class StartTests : IDisposable
     {
         readonly MainWindow window;
+        readonly MainWindow previousWindow = Program.templateDesigner;
         readonly DockPanel panel;
         readonly string repository = Path.Combine(Path.GetTempPath(), "StartTests_" + Guid.NewGuid().ToString("N"));
         readonly string saved;
@@ -47,6 +48,7 @@ namespace Tests.Start
                 window.Close();
             }
             guard.Stop();
+            Program.templateDesigner = previousWindow;
             Directory.Delete(repository, true);
             Assert.Empty(unexpected);
             Assert.Empty(answers);

@@ -58,6 +58,18 @@ namespace TemplateTool.FormDesigner
 			get { return dockedFormType.FormDesign; }
 		}
 
+		/// <summary>
+		/// Opens beside the template display, in a document pane below it, so that its nodes can
+		/// be dragged across.
+		/// </summary>
+		public override void ShowDefault(WeifenLuo.WinFormsUI.Docking.DockPanel dockPanel)
+		{
+			if (dockPanel.ActiveDocumentPane != null)
+				Show(dockPanel.ActiveDocumentPane, WeifenLuo.WinFormsUI.Docking.DockAlignment.Bottom, 0.5);
+			else
+				base.ShowDefault(dockPanel);
+		}
+
 		public override bool SingleInstanceOnly
 		{
 			get { return false; }
@@ -73,9 +85,12 @@ namespace TemplateTool.FormDesigner
 			get { return isDirty; }
 		}
 
+		/// <summary>
+		/// The file the generated source was saved to; until then the designed class's name.
+		/// </summary>
 		public override string FileName
 		{
-			get { return fileName; }
+			get { return IsNew ? FormDesignHost.RootName : fileName; }
 		}
 
 		/// <summary>
@@ -252,7 +267,10 @@ namespace TemplateTool.FormDesigner
 				dialog.InitialDirectory = Properties.Settings.Default.FormDefinitionModelExportPath;
 				dialog.FileName = FormDesignHost.RootName + ".xml";
 				if (dialog.ShowDialog() != DialogResult.OK) { return; }
-				BuildFormDefinition().Serialize().Save(dialog.FileName);
+				XmlWriterSettings settings = new XmlWriterSettings();
+				settings.Indent = true;
+				using (XmlWriter writer = XmlWriter.Create(dialog.FileName, settings))
+					BuildFormDefinition().Serialize(writer);
 			}
 		}
 	}
