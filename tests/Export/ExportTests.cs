@@ -164,6 +164,23 @@ namespace Tests.Export
 		}
 
 		[Fact]
+		public void TheLanguageListsMoveItemsAndIgnoreAClickWithNothingChosen()
+		{
+			MultiFromList list = new MultiFromList();
+			list.SetIncludedDataSource(new List<string>());
+			list.SetExcludedDataSource(new List<string> { "en-GB", "de" });
+			MultiFromListController controller = new MultiFromListController(list);
+			// "<<" with no chosen language, as the button calls it
+			typeof(MultiFromList).GetMethod("removeButton_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+				.Invoke(list, new object[] { null, EventArgs.Empty });
+			controller.IncludeItem("de");
+			Assert.Equal(new[] { "de" }, controller.SelectedStrings);
+			Assert.Equal(new[] { "en-GB" }, list.ExcludedDataSource);
+			Assert.Equal("{ de }", new CultureListConverter().ConvertTo(null, null,
+				CulturesSelectorPresenter.GetCultureListFromStringList(new StringCollection { "de" }), typeof(string)));
+		}
+
+		[Fact]
 		public void TheHtmlAndTextDocumentsShowTheTemplate()
 		{
 			string tree = new HtmlBuilder(display.tvTemplate, display.Template, null, null, true).ClickableHtml();

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
-using EhrClasses;
 using TalroTor.EhrBank.QueryObjectModel;
 using TalroTor.EhrGateApi;
 using TemplateTool.FormDesigner;
