@@ -744,7 +744,7 @@ namespace TemplateTool {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Template Export Failed.
+        ///   Looks up a localized string similar to Template Export Failed: {0}.
         /// </summary>
         public static string ExportFailed {
             get {
@@ -834,7 +834,7 @@ namespace TemplateTool {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to OFM Export Failed.
+        ///   Looks up a localized string similar to OFM Export Failed: {0}.
         /// </summary>
         public static string ExportOFMFailed {
             get {
@@ -843,7 +843,7 @@ namespace TemplateTool {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to OPT Export Failed.
+        ///   Looks up a localized string similar to OPT Export Failed: {0}.
         /// </summary>
         public static string ExportOPTFailed {
             get {
@@ -852,7 +852,7 @@ namespace TemplateTool {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to TDO Validation Failed.
+        ///   Looks up a localized string similar to TDO Validation Failed: {0}.
         /// </summary>
         public static string ExportTdoFailed {
             get {
@@ -861,7 +861,7 @@ namespace TemplateTool {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to TDS Export Failed.
+        ///   Looks up a localized string similar to TDS Export Failed: {0}.
         /// </summary>
         public static string ExportTDSFailed {
             get {

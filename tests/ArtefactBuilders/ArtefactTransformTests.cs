@@ -60,7 +60,7 @@ namespace Tests.ArtefactBuilders
 		}
 
 		[Theory]
-		[InlineData("tdo-csharp.xsl", "public class Test_vitalsType")]
+		[InlineData("tdo-csharp-default.xsl", "public class Test_vitalsType")]
 		[InlineData("tdo-java.xsl", "public static class Test_vitalsType")]
 		[InlineData("csv-items-default.xsl", "\"Systolic\",/data[at0001]/events[at0002]/data[at0003]/items[at0008],ELEMENT,DV_QUANTITY,1..1,")]
 		[InlineData("csv-summary.xsl", "\"Tests\"")]

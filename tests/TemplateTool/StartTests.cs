@@ -148,6 +148,10 @@ namespace Tests.Start
             DockedTemplateDisplay display = Assert.Single(Panes<DockedTemplateDisplay>());
             Assert.Equal(template, display.FileName);
             Assert.Equal("test_vitals", display.TabText);
+            TreeView tree = display.TemplateDisplay.tvTemplate;
+            tree.SelectedNode = tree.Nodes[tree.Nodes.Count - 1];
+            Pump();
+            Assert.False(window.Controls.OfType<ToolStrip>().First(t => !(t is MenuStrip) && !(t is StatusStrip)).Items["saveToolStripButton"].Enabled);
 
             Answer("Save", saved);
             Answer("OK");
