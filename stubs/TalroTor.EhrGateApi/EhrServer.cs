@@ -22,10 +22,14 @@ namespace TalroTor.EhrGateApi
         internal static readonly List<EhrRecord> Ehrs = new List<EhrRecord>();
         internal static readonly Dictionary<string, string> RegisteredQueries = new Dictionary<string, string>();
 
-        /// <summary>The users are read from the appSettings key "ehrServerUsers" ("name=password;name2=password2").</summary>
+        /// <summary>The users are read from the appSettings key "ehrServerUsers" ("name=password;name2=password2")
+        /// of the application's configuration file, opened as a file: once a SOAP client has run, Mono's web
+        /// configuration stands in for ConfigurationManager.AppSettings, which then comes back empty.</summary>
         static EhrServer()
         {
-            string users = ConfigurationManager.AppSettings["ehrServerUsers"];
+            ExeConfigurationFileMap file = new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
+            KeyValueConfigurationElement setting = ConfigurationManager.OpenMappedExeConfiguration(file, ConfigurationUserLevel.None).AppSettings.Settings["ehrServerUsers"];
+            string users = setting == null ? null : setting.Value;
             if (string.IsNullOrEmpty(users))
                 return;
             foreach (string user in users.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
