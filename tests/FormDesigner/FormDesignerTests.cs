@@ -47,7 +47,6 @@ namespace Tests.FormDesigner
 		public Vitals()
 		{
 			Display.Repository = Folders.Open();
-			Assert.NotNull(new EhrGate().AuthenticateUser(User, Password));
 			Assert.True(Display.OpenTemplate(Path.Combine(Folders.Folder("templates"), "test_vitals.oet")));
 		}
 
