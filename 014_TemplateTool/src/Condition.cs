@@ -8,7 +8,7 @@ namespace TemplateTool
     /// years, and a value an archetype path must have. An age of 0 as minimum or 150 as maximum
     /// is no bound; a condition with nothing set comes back as null (no condition).
     /// </summary>
-    public class Condition : Form
+    public class Condition : InputDialog
     {
         private ComboBox comboGender = new ComboBox();
         private NumericUpDown numMinimumAge = new NumericUpDown();
@@ -17,12 +17,8 @@ namespace TemplateTool
         private TextBox textValue = new TextBox();
 
         public Condition()
+            : base(InternationalisationText.Conditional, 360, 200)
         {
-            Text = InternationalisationText.Conditional;
-            ClientSize = new System.Drawing.Size(360, 200);
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            MaximizeBox = false;
-            MinimizeBox = false;
             comboGender.DropDownStyle = ComboBoxStyle.DropDownList;
             comboGender.Items.AddRange(new object[] { string.Empty, InternationalisationText.Male, InternationalisationText.Female });
             comboGender.SelectedIndex = 0;
@@ -33,28 +29,7 @@ namespace TemplateTool
             AddRow(InternationalisationText.Age + " <=", numMaximumAge, 70);
             AddRow(InternationalisationText.Path, textPath, 100);
             AddRow(InternationalisationText.Value, textValue, 130);
-            Button butOK = new Button();
-            butOK.Text = "OK";
-            butOK.DialogResult = DialogResult.OK;
-            butOK.SetBounds(195, 165, 75, 25);
-            Button butCancel = new Button();
-            butCancel.Text = "Cancel";
-            butCancel.DialogResult = DialogResult.Cancel;
-            butCancel.SetBounds(275, 165, 75, 25);
-            AcceptButton = butOK;
-            CancelButton = butCancel;
-            Controls.Add(butOK);
-            Controls.Add(butCancel);
-        }
-
-        private void AddRow(string caption, Control box, int top)
-        {
-            Label label = new Label();
-            label.Text = caption;
-            label.SetBounds(10, top + 2, 90, 20);
-            box.SetBounds(105, top, 245, 20);
-            Controls.Add(label);
-            Controls.Add(box);
+            AddButtons(195, 165);
         }
 
         public EhrReaders.Template.condition ConditionStatement

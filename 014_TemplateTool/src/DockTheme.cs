@@ -27,9 +27,10 @@ namespace TemplateTool
                 if (property.CanWrite)
                     property.SetValue(Extender, property.GetValue(basic.Extender));
             }
-            Extender.DockPaneCaptionFactory = new CaptionFactory();
-            Extender.DockPaneStripFactory = new StripFactory();
-            Extender.AutoHideStripFactory = new AutoHideStripFactory();
+            Factories factories = new Factories();
+            Extender.DockPaneCaptionFactory = factories;
+            Extender.DockPaneStripFactory = factories;
+            Extender.AutoHideStripFactory = factories;
         }
 
         private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
@@ -100,11 +101,22 @@ namespace TemplateTool
             }
         }
 
-        private class CaptionFactory : DockPanelExtender.IDockPaneCaptionFactory
+        private class Factories : DockPanelExtender.IDockPaneCaptionFactory, DockPanelExtender.IDockPaneStripFactory,
+            DockPanelExtender.IAutoHideStripFactory
         {
             public DockPaneCaptionBase CreateDockPaneCaption(DockPane pane)
             {
                 return new Caption(pane);
+            }
+
+            public DockPaneStripBase CreateDockPaneStrip(DockPane pane)
+            {
+                return new Strip(pane);
+            }
+
+            public AutoHideStripBase CreateAutoHideStrip(DockPanel panel)
+            {
+                return new AutoHideStrip(panel);
             }
         }
 
@@ -141,14 +153,6 @@ namespace TemplateTool
                 base.OnMouseUp(e);
                 if (e.Button == MouseButtons.Left && CloseBox(ClientRectangle).Contains(e.Location) && DockPane.ActiveContent != null)
                     DockPane.ActiveContent.DockHandler.Close();
-            }
-        }
-
-        private class StripFactory : DockPanelExtender.IDockPaneStripFactory
-        {
-            public DockPaneStripBase CreateDockPaneStrip(DockPane pane)
-            {
-                return new Strip(pane);
             }
         }
 
@@ -252,14 +256,6 @@ namespace TemplateTool
             }
         }
     
-        private class AutoHideStripFactory : DockPanelExtender.IAutoHideStripFactory
-        {
-            public AutoHideStripBase CreateAutoHideStrip(DockPanel panel)
-            {
-                return new AutoHideStrip(panel);
-            }
-        }
-
         private class AutoHideStrip : AutoHideStripBase
         {
             public AutoHideStrip(DockPanel panel) : base(panel)

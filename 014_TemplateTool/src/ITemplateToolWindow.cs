@@ -34,7 +34,6 @@ namespace TemplateTool
         public bool State
         {
             get { return state; }
-            set { state = value; }
         }
     }
 

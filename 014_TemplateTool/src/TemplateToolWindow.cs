@@ -1,4 +1,7 @@
+using System.IO;
+using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
+using Lanrafen.KnowledgeTools.Common.PathHelper;
 
 namespace TemplateTool
 {
@@ -62,6 +65,17 @@ namespace TemplateTool
         public virtual bool SaveAs()
         {
             return false;
+        }
+
+        /// <summary>
+        /// Shows a file dialog starting in the given folder (when it exists); true when the user chose a file.
+        /// </summary>
+        protected bool ShowFileDialog(FileDialog dialog, string folder)
+        {
+            string path = PathHelper.AbsolutePath(folder);
+            if (Directory.Exists(path))
+                dialog.InitialDirectory = path;
+            return dialog.ShowDialog(this) == DialogResult.OK;
         }
 
         /// <summary>

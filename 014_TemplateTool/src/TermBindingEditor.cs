@@ -56,44 +56,19 @@ namespace TemplateTool
     /// <summary>
     /// The terminology, language and subset query of a binding.
     /// </summary>
-    public class TermBindingDialog : Form
+    public class TermBindingDialog : InputDialog
     {
         private TextBox textTerminology = new TextBox();
         private TextBox textLanguage = new TextBox();
         private TextBox textQuery = new TextBox();
 
         public TermBindingDialog()
+            : base(InternationalisationText.Terminology, 330, 135)
         {
-            Text = InternationalisationText.Terminology;
-            ClientSize = new System.Drawing.Size(330, 135);
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            MaximizeBox = false;
-            MinimizeBox = false;
             AddRow("Terminology", textTerminology, 10);
             AddRow("Language", textLanguage, 40);
             AddRow("Subset query", textQuery, 70);
-            Button butOK = new Button();
-            butOK.Text = "OK";
-            butOK.DialogResult = DialogResult.OK;
-            butOK.SetBounds(165, 102, 75, 25);
-            Button butCancel = new Button();
-            butCancel.Text = "Cancel";
-            butCancel.DialogResult = DialogResult.Cancel;
-            butCancel.SetBounds(245, 102, 75, 25);
-            AcceptButton = butOK;
-            CancelButton = butCancel;
-            Controls.Add(butOK);
-            Controls.Add(butCancel);
-        }
-
-        private void AddRow(string caption, TextBox box, int top)
-        {
-            Label label = new Label();
-            label.Text = caption;
-            label.SetBounds(10, top + 2, 90, 20);
-            box.SetBounds(105, top, 215, 20);
-            Controls.Add(label);
-            Controls.Add(box);
+            AddButtons(165, 102);
         }
 
         public string TerminologyID

@@ -2,11 +2,14 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Xml;
+using System.Xml.Xsl;
 using EhrClasses.pelteTo.Common.Generic;
 using EhrReaders.Template;
 using Lanrafen.KnowledgeRepository.ArtefactBuilders;
 using Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate;
+using Lanrafen.KnowledgeRepository.SchemaValidator;
 using Lanrafen.KnowledgeRepositoryClient.EhrMetaData;
 using Lanrafen.KnowledgeTools.ArchetypeBuilder;
 using Tests.ArchetypeBuilder;
@@ -17,6 +20,7 @@ namespace Tests.ArtefactBuilders
 	public class OperationalTemplateBuilderTests : IClassFixture<RepositoryFolders>
 	{
 		const string Items = "/data[at0001]/events[at0002]/data[at0003]/items";
+		const string Transforms = "Lanrafen.KnowledgeRepository.ArtefactBuilders.Transforms.";
 		readonly TemplateRepository repository;
 
 		public OperationalTemplateBuilderTests(RepositoryFolders folders)
@@ -24,7 +28,7 @@ namespace Tests.ArtefactBuilders
 			repository = folders.Open();
 		}
 
-		internal static TEMPLATE Template(string file)
+		static TEMPLATE Template(string file)
 		{
 			using (XmlReader reader = XmlReader.Create(Path.Combine(RepositoryFolders.Data, file)))
 				return (TEMPLATE)new System.Xml.Serialization.XmlSerializer(typeof(TEMPLATE)).Deserialize(reader);
@@ -131,6 +135,61 @@ namespace Tests.ArtefactBuilders
 
 			Exception failure = Assert.Throws<ApplicationException>(() => Opt(template, repository, false, out ns));
 			Assert.Equal("Repository did not contain archetype 'pelteTo-EHR-OBSERVATION.missing.v1'.", failure.Message);
+		}
+
+		/// <summary>The artefact of the test_vitals template, as the program's export builds it (OPT, then the XSLT).</summary>
+		string Artefact(string transform)
+		{
+			XsltArgumentList args = new XsltArgumentList();
+			args.AddParam("owner", "", "Tests");
+			using (MemoryStream stream = new MemoryStream())
+			{
+				TemplateArtefactBuilder.Build(Template("test_vitals.oet"), "test_vitals", transform,
+					stream, repository, new CultureInfo("en-GB"), args, false);
+				return Encoding.UTF8.GetString(stream.ToArray());
+			}
+		}
+
+		[Theory]
+		[InlineData("ofm-default.xsl")]
+		[InlineData("html-tree.xsl")]
+		[InlineData("html-table.xsl")]
+		public void XmlArtefactsAreWellFormedAndNameTheTemplateItems(string transform)
+		{
+			XmlDocument artefact = new XmlDocument();
+			artefact.LoadXml(Artefact(Transforms + transform).TrimStart('\uFEFF'));
+
+			Assert.Contains("Body position", artefact.OuterXml);
+			Assert.Contains("Systolic", artefact.OuterXml);
+			Assert.DoesNotContain("Comment", artefact.OuterXml);
+		}
+
+		[Fact]
+		public void TheTemplateDataSchemaCompiles()
+		{
+			string tds = Artefact(Transforms + "tds-default.xsl");
+
+			using (MemoryStream stream = new MemoryStream(Encoding.UTF8.GetBytes(tds)))
+				TdsValidator.ValidateTDS(stream);
+			Assert.Contains("name=\"Body_position\"", tds);
+		}
+
+		[Theory]
+		[InlineData("tdo-csharp-default.xsl", "public class Test_vitalsType")]
+		[InlineData("tdo-java.xsl", "public static class Test_vitalsType")]
+		[InlineData("csv-items-default.xsl", "\"Systolic\",/data[at0001]/events[at0002]/data[at0003]/items[at0008],ELEMENT,DV_QUANTITY,1..1,")]
+		[InlineData("csv-summary.xsl", "\"Tests\"")]
+		public void TextArtefactsCarryTheTemplateItems(string transform, string expected)
+		{
+			Assert.Contains(expected, Artefact(Transforms + transform));
+		}
+
+		[Fact]
+		public void ATransformNameThatIsNoFileNorEmbeddedTransformFails()
+		{
+			Exception notEmbedded = Assert.Throws<Exception>(() => Artefact("nosuch.xsl"));
+			Assert.StartsWith("Expected xslTransformName to be a fully qualified path to XSLT or a reference to an embedded resource", notEmbedded.Message);
+			Assert.Throws<ArgumentNullException>(() => Artefact(Transforms + "nosuch.xsl"));
 		}
 	}
 }

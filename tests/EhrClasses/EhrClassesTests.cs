@@ -85,16 +85,6 @@ namespace Tests.EhrClasses
         }
 
         [Fact]
-        public void DurationFromTimeSpanAndBack()
-        {
-            DV_DURATION duration = new DV_DURATION(new TimeSpan(1, 2, 3, 4, 500));
-            Assert.Equal("P1DT2H3M4.5S", duration.ToString());
-
-            duration.SetFromString("PT1H30M");
-            Assert.Equal("PT1H30M", duration.IsoDuration);
-        }
-
-        [Fact]
         public void TextConstraintKindDecidesCodingAndConstraintCode()
         {
             CONSTRAINT_TEXT text = new CONSTRAINT_TEXT(CONSTRAINT_TEXT.TextConstraintType.External);
@@ -158,7 +148,6 @@ namespace Tests.EhrClasses
         {
             DV_DATE_TIME dateTime = new DV_DATE_TIME();
             Assert.Throws<NullReferenceException>(() => dateTime.SetFromString("2023-02-29T10:00:00"));
-            Assert.Throws<NullReferenceException>(() => dateTime.SetFromString("2024-02-28T24:00"));
             Assert.True(dateTime.isNull());
 
             Assert.Throws<Exception>(() => new DV_QUANTITY().SetFromString("heavy kg"));

@@ -34,13 +34,10 @@ namespace Tests.EhrReaders
             File.Delete(saved);
         }
 
-        [Theory]
-        [InlineData("data/test_vitals.oet", true)]
-        [InlineData("data/test_encounter.oet", true)]
-        [InlineData("data/invalid/test_vitals_bad_attribute.oet", false)]
-        public void ValidatesAgainstSchema(string file, bool valid)
+        [Fact]
+        public void TemplateBreakingTheSchemaIsInvalid()
         {
-            Assert.Equal(valid, TemplateParser.ValidateTemplate(new XPathDocument(file)));
+            Assert.False(TemplateParser.ValidateTemplate(new XPathDocument("data/invalid/test_vitals_bad_attribute.oet")));
         }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Specialized;
-using System.Drawing;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
@@ -24,19 +23,14 @@ namespace Tests.Export
 	{
 		readonly RepositoryFolders folders = new RepositoryFolders();
 		readonly Form form = new Form();
-		readonly templateDisplay display = new templateDisplay();
+		readonly templateDisplay display;
 
 		public ExportTests()
 		{
 			if (Program.templateDesigner == null)
 				Program.templateDesigner = new TemplateTool.TemplateDesigner();
 			Program.templateDesigner.windowsManager.Repository = folders.Open();
-			display.Dock = DockStyle.Fill;
-			display.CanDisplayMessageBox = false;
-			display.Repository = folders.Open();
-			form.Size = new Size(500, 900);
-			form.Controls.Add(display);
-			form.Show();
+			display = Tests.TemplateDisplay.TemplateDisplayTests.Show(form, folders.Open());
 			Assert.True(display.OpenTemplate(Path.Combine(folders.Folder("templates"), "test_vitals.oet")), DocumentErrors.GetErrors());
 		}
 

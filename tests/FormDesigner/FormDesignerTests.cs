@@ -62,15 +62,15 @@ namespace Tests.FormDesigner
 
 		public TreeEhrNode Node(string text)
 		{
-			return Find(Display.tvTemplate.Nodes, text);
+			return Find<TreeEhrNode>(Display.tvTemplate.Nodes, text);
 		}
 
-		static TreeEhrNode Find(TreeNodeCollection nodes, string text)
+		public static T Find<T>(TreeNodeCollection nodes, string text) where T : TreeNode
 		{
-			foreach (TreeEhrNode node in nodes)
+			foreach (T node in nodes)
 			{
 				if (node.Text == text) return node;
-				TreeEhrNode found = Find(node.Nodes, text);
+				T found = Find<T>(node.Nodes, text);
 				if (found != null) return found;
 			}
 			return null;

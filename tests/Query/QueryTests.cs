@@ -33,20 +33,9 @@ namespace Tests.Query
 
 		static QueryTreeEhrNode Select(DockedQueryDesign design, string text)
 		{
-			QueryTreeEhrNode node = Find(design.QueryTree.Nodes, text);
+			QueryTreeEhrNode node = Vitals.Find<QueryTreeEhrNode>(design.QueryTree.Nodes, text);
 			design.QueryTree.SelectedNode = node;
 			return node;
-		}
-
-		static QueryTreeEhrNode Find(TreeNodeCollection nodes, string text)
-		{
-			foreach (QueryTreeEhrNode node in nodes)
-			{
-				if (node.Text == text) return node;
-				QueryTreeEhrNode found = Find(node.Nodes, text);
-				if (found != null) return found;
-			}
-			return null;
 		}
 
 		[Fact]

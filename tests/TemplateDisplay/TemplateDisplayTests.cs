@@ -42,6 +42,12 @@ namespace Tests.TemplateDisplay
 
         templateDisplay Display(TemplateRepository repository)
         {
+            return Show(form, repository);
+        }
+
+        /// <summary>A template display over the repository, alone on the shown form.</summary>
+        internal static templateDisplay Show(Form form, TemplateRepository repository)
+        {
             templateDisplay d = new templateDisplay();
             d.Dock = DockStyle.Fill;
             d.CanDisplayMessageBox = false;
@@ -78,19 +84,9 @@ namespace Tests.TemplateDisplay
             }
         }
 
-        static IEnumerable<TreeEhrNode> All(TreeNodeCollection nodes)
-        {
-            foreach (TreeEhrNode node in nodes)
-            {
-                yield return node;
-                foreach (TreeEhrNode sub in All(node.Nodes))
-                    yield return sub;
-            }
-        }
-
         static TreeEhrNode Element(templateDisplay d, string nodeId)
         {
-            return All(d.tvTemplate.Nodes).First(n => n.EhrObject != null && n.EhrObject.NodeID == nodeId);
+            return All<TreeEhrNode>(d.tvTemplate.Nodes).First(n => n.EhrObject != null && n.EhrObject.NodeID == nodeId);
         }
 
         static bool IsRootOf(TreeEhrNode node, string archetypeId)
@@ -107,7 +103,7 @@ namespace Tests.TemplateDisplay
             Assert.True(IsRootOf((TreeEhrNode)display.tvTemplate.Nodes[1], RepositoryFolders.Vitals));
             Assert.Equal(0, Element(display, "at0004").MaxOccurs);
             Assert.Equal("Body position", Element(display, "at0005").Text);
-            Assert.Contains(All(display.tvTemplate.Nodes), n => IsRootOf(n, RepositoryFolders.Device));
+            Assert.Contains(All<TreeEhrNode>(display.tvTemplate.Nodes), n => IsRootOf(n, RepositoryFolders.Device));
             Assert.False(display.IsDirty);
             Assert.False(DocumentErrors.ErrorsExist(), DocumentErrors.GetErrors());
         }
@@ -120,7 +116,7 @@ namespace Tests.TemplateDisplay
             Drop(display.Repository.GetArchetypeListRegEx(new List<Regex> { new Regex("test_encounter") }).Single(), null);
             Assert.True(IsRootOf((TreeEhrNode)display.tvTemplate.Nodes[1], RepositoryFolders.Encounter));
 
-            TreeEhrNode content = All(display.tvTemplate.Nodes).First(n => n.IsSlot());
+            TreeEhrNode content = All<TreeEhrNode>(display.tvTemplate.Nodes).First(n => n.IsSlot());
             content.EnsureVisible();
             Rectangle bounds = content.Bounds;
             Call(display, "tvTemplate_MouseUp", display.tvTemplate, new MouseEventArgs(MouseButtons.Right, 1, bounds.X + 2, bounds.Y + bounds.Height / 2, 0));
@@ -146,7 +142,7 @@ namespace Tests.TemplateDisplay
             if (Program.templateDesigner == null)
                 Program.templateDesigner = new TemplateTool.TemplateDesigner();
             Drop(display.Repository.GetArchetypeListRegEx(new List<Regex> { new Regex("test_encounter") }).Single(), null);
-            TreeEhrNode content = All(display.tvTemplate.Nodes).First(n => n.IsSlot());
+            TreeEhrNode content = All<TreeEhrNode>(display.tvTemplate.Nodes).First(n => n.IsSlot());
             content.EnsureVisible();
             Drop(display.Repository.GetTemplateList().Single(t => t.TemplateID.IdentifierAsString() == "4d1f2a6e-0c1b-4e55-9d0a-000000000001").TemplateID, content);
             TreeEhrNode embedded = content.Nodes.Cast<TreeEhrNode>().Single();
@@ -256,7 +252,7 @@ namespace Tests.TemplateDisplay
             if (Program.templateDesigner == null)
                 Program.templateDesigner = new TemplateTool.TemplateDesigner();
             Drop(display.Repository.GetArchetypeListRegEx(new List<Regex> { new Regex("test_encounter") }).Single(), null);
-            Assert.Equal("Constraints: 1", Shown(pane, All(display.tvTemplate.Nodes).First(n => n.IsSlot()), "Include"));
+            Assert.Equal("Constraints: 1", Shown(pane, All<TreeEhrNode>(display.tvTemplate.Nodes).First(n => n.IsSlot()), "Include"));
         }
 
         [Fact]

@@ -8,6 +8,24 @@ namespace TemplateTool.Export
     /// </summary>
     public abstract class ExportSettings
     {
+        /// <summary>
+        /// Reads the export transform kept in the named setting; writes it back and saves when initialisation changed it.
+        /// </summary>
+        protected static XslTransformInfo GetTransform(ref XslTransformInfo xslTransform, string setting, string pattern)
+        {
+            if (XslTransformInfo.InitialiseXslTransformProperty(ref xslTransform, (XslTransformInfo)Properties.Settings.Default[setting], pattern))
+            {
+                Properties.Settings.Default[setting] = xslTransform;
+                Properties.Settings.Default.Save();
+            }
+            return xslTransform;
+        }
+
+        protected static void SetTransform(ref XslTransformInfo xslTransform, XslTransformInfo value, string setting)
+        {
+            XslTransformInfo.SetXslTransformProperty(ref xslTransform, value);
+            Properties.Settings.Default[setting] = xslTransform;
+        }
     }
 
     /// <summary>
@@ -49,20 +67,8 @@ namespace TemplateTool.Export
         [Editor(typeof(ResourceSelectorPresenter), typeof(UITypeEditor))]
         public XslTransformInfo XslTransform
         {
-            get
-            {
-                if (XslTransformInfo.InitialiseXslTransformProperty(ref xslTransform, Properties.Settings.Default.TdoExportXslTransform, tdoPattern))
-                {
-                    Properties.Settings.Default.TdoExportXslTransform = xslTransform;
-                    Properties.Settings.Default.Save();
-                }
-                return xslTransform;
-            }
-            set
-            {
-                XslTransformInfo.SetXslTransformProperty(ref xslTransform, value);
-                Properties.Settings.Default.TdoExportXslTransform = xslTransform;
-            }
+            get { return GetTransform(ref xslTransform, nameof(Properties.Settings.TdoExportXslTransform), tdoPattern); }
+            set { SetTransform(ref xslTransform, value, nameof(Properties.Settings.TdoExportXslTransform)); }
         }
     }
 
@@ -96,20 +102,8 @@ namespace TemplateTool.Export
         [Editor(typeof(ResourceSelectorPresenter), typeof(UITypeEditor))]
         public XslTransformInfo XslTransform
         {
-            get
-            {
-                if (XslTransformInfo.InitialiseXslTransformProperty(ref xslTransform, Properties.Settings.Default.TdsExportXslTransform, tdsPattern))
-                {
-                    Properties.Settings.Default.TdsExportXslTransform = xslTransform;
-                    Properties.Settings.Default.Save();
-                }
-                return xslTransform;
-            }
-            set
-            {
-                XslTransformInfo.SetXslTransformProperty(ref xslTransform, value);
-                Properties.Settings.Default.TdsExportXslTransform = xslTransform;
-            }
+            get { return GetTransform(ref xslTransform, nameof(Properties.Settings.TdsExportXslTransform), tdsPattern); }
+            set { SetTransform(ref xslTransform, value, nameof(Properties.Settings.TdsExportXslTransform)); }
         }
     }
 
@@ -149,20 +143,8 @@ namespace TemplateTool.Export
         [Editor(typeof(ResourceSelectorPresenter), typeof(UITypeEditor))]
         public XslTransformInfo XslTransform
         {
-            get
-            {
-                if (XslTransformInfo.InitialiseXslTransformProperty(ref xslTransform, Properties.Settings.Default.HtmlTreeExportTransform, treePattern))
-                {
-                    Properties.Settings.Default.HtmlTreeExportTransform = xslTransform;
-                    Properties.Settings.Default.Save();
-                }
-                return xslTransform;
-            }
-            set
-            {
-                XslTransformInfo.SetXslTransformProperty(ref xslTransform, value);
-                Properties.Settings.Default.HtmlTreeExportTransform = xslTransform;
-            }
+            get { return GetTransform(ref xslTransform, nameof(Properties.Settings.HtmlTreeExportTransform), treePattern); }
+            set { SetTransform(ref xslTransform, value, nameof(Properties.Settings.HtmlTreeExportTransform)); }
         }
     }
 
@@ -188,20 +170,8 @@ namespace TemplateTool.Export
         [Editor(typeof(ResourceSelectorPresenter), typeof(UITypeEditor))]
         public XslTransformInfo XslTransform
         {
-            get
-            {
-                if (XslTransformInfo.InitialiseXslTransformProperty(ref xslTransform, Properties.Settings.Default.HtmlTabularExportTransform, tablePattern))
-                {
-                    Properties.Settings.Default.HtmlTabularExportTransform = xslTransform;
-                    Properties.Settings.Default.Save();
-                }
-                return xslTransform;
-            }
-            set
-            {
-                XslTransformInfo.SetXslTransformProperty(ref xslTransform, value);
-                Properties.Settings.Default.HtmlTabularExportTransform = xslTransform;
-            }
+            get { return GetTransform(ref xslTransform, nameof(Properties.Settings.HtmlTabularExportTransform), tablePattern); }
+            set { SetTransform(ref xslTransform, value, nameof(Properties.Settings.HtmlTabularExportTransform)); }
         }
     }
 

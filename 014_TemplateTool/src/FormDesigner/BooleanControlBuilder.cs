@@ -7,8 +7,6 @@ namespace TemplateTool.FormDesigner
 {
 	public class BooleanControlBuilder : ElementControlBuilder
 	{
-		public BooleanControlBuilder() { }
-
 		internal override FormControl GetFormControlInstance(Control control)
 		{
 			IDV_Common dv_common = control as IDV_Common;

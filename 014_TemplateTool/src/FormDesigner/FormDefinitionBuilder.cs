@@ -17,8 +17,6 @@ namespace TemplateTool.FormDesigner
 	/// </summary>
 	public abstract class ElementControlBuilder : FormDefinitionBuilder
 	{
-		public ElementControlBuilder() { }
-
 		internal abstract FormControl GetFormControlInstance(Control control);
 
 		internal abstract FormControl PopulateFormControlInstance(FormControl outputFormControl, Control inputWinControl);

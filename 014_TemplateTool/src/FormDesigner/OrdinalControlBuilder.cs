@@ -14,8 +14,6 @@ namespace TemplateTool.FormDesigner
 		/// </summary>
 		private static readonly Regex ordinalItem = new Regex(@"^(-?\d+)\|\[(.*?)::(.*?)::(.*)\]$");
 
-		public OrdinalControlBuilder() { }
-
 		internal override FormControl GetFormControlInstance(Control control)
 		{
 			IDV_Common dv_common = control as IDV_Common;

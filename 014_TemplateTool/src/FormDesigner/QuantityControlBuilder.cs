@@ -10,8 +10,6 @@ namespace TemplateTool.FormDesigner
 {
 	public class QuantityControlBuilder : ElementControlBuilder
 	{
-		public QuantityControlBuilder() { }
-
 		internal override FormControl GetFormControlInstance(Control control)
 		{
 			IDV_Common dv_common = control as IDV_Common;

@@ -3,7 +3,6 @@ using System.IO;
 using System.Windows.Forms;
 using System.Xml;
 using WeifenLuo.WinFormsUI.Docking;
-using Lanrafen.KnowledgeTools.Common.PathHelper;
 using TemplateTool.Properties;
 
 namespace TemplateTool.Mapping
@@ -63,12 +62,7 @@ namespace TemplateTool.Mapping
             using (OpenFileDialog dialog = new OpenFileDialog())
             {
                 dialog.Filter = InternationalisationText.MappingInputFileFilter + "|" + InternationalisationText.AllFileFilter;
-                string path = PathHelper.AbsolutePath(Settings.Default.XmlInputPath);
-                if (Directory.Exists(path))
-                    dialog.InitialDirectory = path;
-                if (dialog.ShowDialog(this) != DialogResult.OK)
-                    return false;
-                return OpenFile(dialog.FileName);
+                return ShowFileDialog(dialog, Settings.Default.XmlInputPath) && OpenFile(dialog.FileName);
             }
         }
 

@@ -3,7 +3,6 @@ using System.Data;
 using System.IO;
 using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
-using Lanrafen.KnowledgeTools.Common.PathHelper;
 using TemplateTool.Properties;
 
 namespace TemplateTool.Mapping
@@ -122,12 +121,7 @@ namespace TemplateTool.Mapping
             {
                 dialog.Filter = InternationalisationText.MapsAllFilter + "|" + InternationalisationText.AllFileFilter;
                 dialog.Title = InternationalisationText.OpenMap;
-                string path = PathHelper.AbsolutePath(Settings.Default.MapPath);
-                if (Directory.Exists(path))
-                    dialog.InitialDirectory = path;
-                if (dialog.ShowDialog(this) != DialogResult.OK)
-                    return false;
-                return OpenFile(dialog.FileName);
+                return ShowFileDialog(dialog, Settings.Default.MapPath) && OpenFile(dialog.FileName);
             }
         }
 
@@ -163,10 +157,7 @@ namespace TemplateTool.Mapping
             {
                 dialog.Filter = InternationalisationText.MapFileFilter;
                 dialog.Title = InternationalisationText.SaveMap;
-                string path = PathHelper.AbsolutePath(Settings.Default.MapPath);
-                if (Directory.Exists(path))
-                    dialog.InitialDirectory = path;
-                if (dialog.ShowDialog(this) != DialogResult.OK)
+                if (!ShowFileDialog(dialog, Settings.Default.MapPath))
                     return false;
                 isNew = false;
                 fileName = dialog.FileName;

@@ -6,18 +6,14 @@ namespace TemplateTool.Metadata
     /// <summary>
     /// Dialog asking for the name and description of a metadata set (new or edited).
     /// </summary>
-    public class NewMetaDataSet : Form
+    public class NewMetaDataSet : InputDialog
     {
         private TextBox textName = new TextBox();
         private TextBox textDescription = new TextBox();
 
         public NewMetaDataSet()
+            : base("Metadata Set", 320, 150)
         {
-            Text = "Metadata Set";
-            ClientSize = new System.Drawing.Size(320, 150);
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            MaximizeBox = false;
-            MinimizeBox = false;
             StartPosition = FormStartPosition.CenterParent;
 
             Label labelName = new Label();
@@ -29,19 +25,8 @@ namespace TemplateTool.Metadata
             labelDescription.SetBounds(10, 42, 80, 20);
             textDescription.SetBounds(95, 40, 215, 60);
             textDescription.Multiline = true;
-
-            Button butOK = new Button();
-            butOK.Text = "OK";
-            butOK.DialogResult = DialogResult.OK;
-            butOK.SetBounds(154, 115, 75, 25);
-            Button butCancel = new Button();
-            butCancel.Text = "Cancel";
-            butCancel.DialogResult = DialogResult.Cancel;
-            butCancel.SetBounds(235, 115, 75, 25);
-            AcceptButton = butOK;
-            CancelButton = butCancel;
-
-            Controls.AddRange(new Control[] { labelName, textName, labelDescription, textDescription, butOK, butCancel });
+            Controls.AddRange(new Control[] { labelName, textName, labelDescription, textDescription });
+            AddButtons(154, 115);
         }
 
         /// <summary>

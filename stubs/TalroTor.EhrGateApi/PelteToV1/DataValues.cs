@@ -30,22 +30,11 @@ namespace TalroTor.PelteToV1.DataTypes
             }
         }
     }
-}
 
-namespace TalroTor.PelteToV1.DataTypes.Text
-{
-    public class DvText : DataValue
+    /// <summary>A value held as one text, written and read as its "value" element.</summary>
+    public abstract class TextValue : DataValue
     {
-        public DvText() { }
-
-        public DvText(string value)
-        {
-            Value = value;
-        }
-
         public string Value { get; set; }
-
-        public override string GetRmTypeName() { return "DV_TEXT"; }
 
         internal override void WriteContent(XmlWriter writer)
         {
@@ -69,9 +58,25 @@ namespace TalroTor.PelteToV1.DataTypes.Text
     }
 }
 
+namespace TalroTor.PelteToV1.DataTypes.Text
+{
+    public class DvText : TextValue
+    {
+        public DvText() { }
+
+        public DvText(string value)
+        {
+            Value = value;
+        }
+
+        public override string GetRmTypeName() { return "DV_TEXT"; }
+    }
+}
+
 namespace TalroTor.PelteToV1.DataTypes.Quantity.DateTime
 {
-    public class DvDateTime : DataValue
+    /// <summary>Value: ISO 8601 text, e.g. 2026-12-13T14:05:00.</summary>
+    public class DvDateTime : TextValue
     {
         public DvDateTime() { }
 
@@ -80,35 +85,12 @@ namespace TalroTor.PelteToV1.DataTypes.Quantity.DateTime
             Value = value.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
         }
 
-        /// <summary>ISO 8601 text, e.g. 2026-12-13T14:05:00.</summary>
-        public string Value { get; set; }
-
         public System.DateTime DateTime
         {
             get { return System.DateTime.Parse(Value, CultureInfo.InvariantCulture); }
         }
 
         public override string GetRmTypeName() { return "DV_DATE_TIME"; }
-
-        internal override void WriteContent(XmlWriter writer)
-        {
-            writer.WriteElementString("value", Locatable.Ns.NamespaceName, Value);
-        }
-
-        internal override void ReadContent(XElement element)
-        {
-            Value = (string)element.Element(Locatable.Ns + "value");
-        }
-
-        internal override object Attribute(string name)
-        {
-            return name == "value" ? Value : null;
-        }
-
-        public override string ToString()
-        {
-            return Value;
-        }
     }
 }
 
