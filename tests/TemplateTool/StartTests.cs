@@ -211,5 +211,15 @@ namespace Tests.Start
                 Settings.Default.Save();
             }
         }
+
+        [Fact]
+        public void SavingKeepsTheDefaultsOfUnreadSettings()
+        {
+            var settings = new Settings();
+            settings.MapPath = settings.MapPath;
+            settings.Save();
+            Assert.Equal("TemplateDataObjects", settings.TdoComponentNamespace);
+            Assert.Equal("TemplateDataObjects", new Settings().TdoComponentNamespace);
+        }
     }
 }
