@@ -745,10 +745,9 @@ namespace TemplateTool
                 case ExportType.ExportTdo:
                     settings = new TdoExportSettings();
                     var templateName = Template.name;
-                    // Casting the definition to COMPOSITION throws if the template root is any
-                    // other type. When the composition has its own name, that name is preferred
+                    // When the root is a composition with its own name, that name is preferred
                     // over the template name for the class name.
-                    if (!string.IsNullOrEmpty(((COMPOSITION) Template.definition).name))
+                    if (Template.definition is COMPOSITION && !string.IsNullOrEmpty(((COMPOSITION) Template.definition).name))
                         templateName = ((COMPOSITION) Template.definition).name;
                     exportClassname = generateTDOclassName(templateName, Template.definition.GetType().ToString());
                     exportTitle = "Export Template Data Object";

@@ -158,6 +158,17 @@ namespace Tests.Export
 		}
 
 		[Fact]
+		public void DataObjectsOfATemplateWhoseRootIsNoCompositionExportAsJavaNamedAfterTheFile()
+		{
+			// test_vitals' root is an OBSERVATION; javac wants the public class named as the file and no byte-order mark
+			Settings.Default.TdoExportXslTransform = XslTransformInfo.GetXslResources("tdo*.xsl").Find(t => t.XslTransformDisplayName == "tdo-java.xsl");
+			Assert.Null(Wait(() => display.SaveTemplateArtefact(ExportType.ExportTdo), folders.Root));
+			string path = Path.Combine(folders.Root, "TestVitalsObservation.java");
+			Assert.Equal((byte)'/', File.ReadAllBytes(path)[0]);
+			Assert.Contains("public final class TestVitalsObservation\n", File.ReadAllText(path));
+		}
+
+		[Fact]
 		public void TheLanguageListsMoveItemsAndIgnoreAClickWithNothingChosen()
 		{
 			MultiFromList list = new MultiFromList();

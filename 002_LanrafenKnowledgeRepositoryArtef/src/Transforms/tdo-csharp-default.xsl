@@ -4,7 +4,7 @@
 <xsl:stylesheet version="1.0" xmlns:xsl="http://www.w3.org/1999/XSL/Transform" xmlns:pt="http://schemas.pelteto.org/v1"
     xmlns:xsi="http://www.w3.org/2001/XMLSchema-instance">
   <xsl:include href="opt-common.xsl"/>
-  <xsl:include href="tdo-common.xsl"/>
+  <xsl:include href="common-tdo.xsl"/>
   <xsl:output method="text" encoding="utf-8"/>
 
   <xsl:variable name="outputFileExtension">cs</xsl:variable>

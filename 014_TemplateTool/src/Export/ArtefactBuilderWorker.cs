@@ -164,6 +164,9 @@ namespace TemplateTool.Export
                     // transform reads it with document(), so it is passed as a file URI: a bare rooted path
                     // is no URI off Windows.
                     args.AddParam("keywords-xml-document-path", "", PathHelper.AbsoluteUri(Properties.Settings.Default.TdoKeywordsFile));
+
+                    // A language that wants its top class named as the file (Java) takes the file's name.
+                    args.AddParam("ClassName", "", Path.GetFileNameWithoutExtension(this.settings.ExportFilePath));
                     
                     xsltTransformName = Properties.Settings.Default.TdoExportXslTransform.XslTransformName;
                     break;
@@ -319,7 +322,10 @@ namespace TemplateTool.Export
                                               Program.templateDesigner.windowsManager.Repository, currentCulture, args,
                                               Properties.Settings.Default.UseIntegrityChecks);
                 }
-                
+
+                // The transform starts UTF-8 text with a byte-order mark, which javac rejects.
+                if (Path.GetExtension(this.settings.ExportFilePath) == ".java")
+                    File.WriteAllText(this.settings.ExportFilePath, File.ReadAllText(this.settings.ExportFilePath), new System.Text.UTF8Encoding(false));
             }
         }
 

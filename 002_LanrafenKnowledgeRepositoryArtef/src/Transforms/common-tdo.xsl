@@ -1,6 +1,7 @@
 <?xml version="1.0" encoding="utf-8"?>
 <!-- The class tree of the TDO stylesheets (tdo-csharp-default.xsl, tdo-java.xsl), which give the language's words: list-open,
-     class-open, field-open, value-field-type. Names found in the keywords document (any element's text) get a '_'. -->
+     class-open, field-open, value-field-type. Names found in the keywords document (any element's text) get a '_'.
+     Only included: its name does not start with tdo, so the TDO transform picker (tdo*.xsl) does not list it. -->
 <xsl:stylesheet version="1.0" xmlns:xsl="http://www.w3.org/1999/XSL/Transform" xmlns:pt="http://schemas.pelteto.org/v1"
     xmlns:xsi="http://www.w3.org/2001/XMLSchema-instance">
 
