@@ -1,14 +1,18 @@
 // Stands in for TalroTor.ComposEhr.WinControls (data-entry controls of the form designer, not
 // shipped): the boolean, count and ordinal controls, and the plain text-entry controls of the
 // data types that have no editor of their own (duration, URI, proportion, multimedia) and of the
-// placeholders the toolbox replaces once a type is chosen (any, multiple).
+// placeholders the toolbox replaces once a type is chosen (any, multiple). Boolean, count, ordinal
+// and duration are bound to record values.
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
+using TalroTor.PelteToV1.DataTypes.Basic;
+using TalroTor.PelteToV1.DataTypes.Quantity;
+using TalroTor.PelteToV1.DataTypes.Quantity.DateTime;
 
 namespace TalroTor.ComposEhr.WinControls
 {
-    public class DV_Boolean : CheckBox, IDV_Common
+    public class DV_Boolean : CheckBox, IDV_Common, IDV_Bindable
     {
         public string ElementName { get; set; }
 
@@ -24,9 +28,25 @@ namespace TalroTor.ComposEhr.WinControls
                 Checked = bool.TryParse(value, out isChecked) && isChecked;
             }
         }
+
+        public string EhrType
+        {
+            get { return typeof(DvBoolean).FullName; }
+        }
+
+        /// <summary>A DvBoolean; null unchecks the box.</summary>
+        public object BindingValue
+        {
+            get { return new DvBoolean(Checked); }
+            set
+            {
+                DvBoolean boolean = value as DvBoolean;
+                Checked = boolean != null && boolean.Value;
+            }
+        }
     }
 
-    public class DV_Count : NumericUpDown, IDV_Common
+    public class DV_Count : NumericUpDown, IDV_Common, IDV_Bindable
     {
         public string ElementName { get; set; }
 
@@ -43,9 +63,31 @@ namespace TalroTor.ComposEhr.WinControls
                     Value = count;
             }
         }
+
+        public string EhrType
+        {
+            get { return typeof(DvCount).FullName; }
+        }
+
+        /// <summary>A DvCount; null when the box is blank, and null blanks it.</summary>
+        public object BindingValue
+        {
+            get { return Text.Length == 0 ? null : new DvCount((long)Value); }
+            set
+            {
+                DvCount count = value as DvCount;
+                if (count == null)
+                    Text = string.Empty;
+                else
+                {
+                    ElementValue = count.Magnitude.ToString(CultureInfo.InvariantCulture);
+                    UpdateEditText();
+                }
+            }
+        }
     }
 
-    public class DV_Ordinal : UserControl, IDV_Common
+    public class DV_Ordinal : UserControl, IDV_Common, IDV_Bindable
     {
         private readonly ComboBox list = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Dock = DockStyle.Fill };
 
@@ -77,6 +119,32 @@ namespace TalroTor.ComposEhr.WinControls
             get { return list.SelectedItem as string; }
             set { list.SelectedIndex = value == null ? -1 : list.Items.IndexOf(value); }
         }
+
+        public string EhrType
+        {
+            get { return typeof(DvOrdinal).FullName; }
+        }
+
+        /// <summary>
+        /// A DvOrdinal of the chosen item, e.g. "1|[local::at0014::Severe]" gives 1 and Severe; null
+        /// when none is chosen. A value chooses the item of its rank.
+        /// </summary>
+        public object BindingValue
+        {
+            get
+            {
+                string item = ElementValue;
+                if (item == null)
+                    return null;
+                return new DvOrdinal(int.Parse(item.Substring(0, item.IndexOf('|')), CultureInfo.InvariantCulture),
+                    item.Substring(item.LastIndexOf("::") + 2).TrimEnd(']'));
+            }
+            set
+            {
+                DvOrdinal ordinal = value as DvOrdinal;
+                ElementValue = ordinal == null ? null : Items.FirstOrDefault(i => i.StartsWith(ordinal.Value.ToString(CultureInfo.InvariantCulture) + "|"));
+            }
+        }
     }
 
     /// <summary>A text box holding the value of the element as text.</summary>
@@ -94,8 +162,23 @@ namespace TalroTor.ComposEhr.WinControls
     }
 
     /// <summary>An ISO 8601 duration, e.g. P1DT2H.</summary>
-    public class DV_Duration : DataValueTextBox
+    public class DV_Duration : DataValueTextBox, IDV_Bindable
     {
+        public string EhrType
+        {
+            get { return typeof(DvDuration).FullName; }
+        }
+
+        /// <summary>A DvDuration; null when the text is empty.</summary>
+        public object BindingValue
+        {
+            get { return Text.Length == 0 ? null : new DvDuration(Text); }
+            set
+            {
+                DvDuration duration = value as DvDuration;
+                Text = duration == null ? string.Empty : duration.Value;
+            }
+        }
     }
 
     public class DV_Uri : DataValueTextBox

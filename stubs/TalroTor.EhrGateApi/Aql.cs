@@ -2,7 +2,8 @@
 // latest versions of the compositions it holds:
 //   SELECT id[/path] [AS name], ... FROM [EHR [e][[uid='x']] CONTAINS] [VERSION v[[uid='x']] CONTAINS]
 //   COMPOSITION c[[archetype or template id]] [CONTAINS TYPE x[[node id]] ...] [WHERE id/path op value [AND|OR ...]]
-// with op one of = != > < >= <= and $name replaced by the query's parameter values.
+// with op one of = != > < >= <=; a value may be $name, which takes the query's parameter of that
+// name as the value itself (never read as query text).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -30,6 +31,7 @@ namespace TalroTor.EhrGateApi
             public string RmType;
             public string Id;
             public string Predicate;
+            public string Value;     // the quoted literal or parameter value of the predicate
         }
 
         class Condition
@@ -41,26 +43,22 @@ namespace TalroTor.EhrGateApi
 
         static readonly string[] Operators = { "<=", ">=", "!=", "=", "<", ">" };
         static readonly Regex ClassPattern = new Regex(@"^(\w+)\s*(\w+)?\s*(?:\[(.*)\])?$", RegexOptions.Singleline);
-        static readonly Regex Literal = new Regex(@"=\s*'([^']*)'");
+        static readonly Regex Literal = new Regex(@"=\s*(?:'([^']*)'|\$(\w+))");
+        static readonly Regex Parameter = new Regex(@"^\$(\w+)$");
 
         readonly List<KeyValuePair<string, Operand>> select = new List<KeyValuePair<string, Operand>>();
         readonly List<ClassExpr> from = new List<ClassExpr>();
         readonly List<List<Condition>> where = new List<List<Condition>>();   // OR of ANDs
         IEnumerable<EhrRecord> ehrs;
+        IDictionary<string, string> parameters;
 
         public static Aql Parse(string statement, IDictionary<string, string> parameters)
         {
             if (string.IsNullOrEmpty(statement))
                 throw new ApplicationException("The query has no statement.");
-            statement = Regex.Replace(statement.Trim(), @"\$(\w+)", m =>
-            {
-                string value;
-                if (!parameters.TryGetValue(m.Groups[1].Value, out value))
-                    throw new ApplicationException("Query parameter " + m.Value + " has no value.");
-                return "'" + value + "'";
-            });
+            statement = statement.Trim();
 
-            Aql query = new Aql();
+            Aql query = new Aql { parameters = parameters };
             int fromAt = IndexOfWord(statement, "FROM");
             if (!statement.StartsWith("SELECT ", StringComparison.OrdinalIgnoreCase) || fromAt < 0)
                 throw new ApplicationException("Not a query: " + statement);
@@ -77,17 +75,27 @@ namespace TalroTor.EhrGateApi
                 Match match = ClassPattern.Match(expr);
                 if (!match.Success)
                     throw new ApplicationException("Cannot read the class expression " + expr);
+                Match literal = Literal.Match(match.Groups[3].Value);
                 query.from.Add(new ClassExpr
                 {
                     RmType = match.Groups[1].Value.ToUpperInvariant(),
                     Id = match.Groups[2].Success ? match.Groups[2].Value : null,
-                    Predicate = match.Groups[3].Success ? match.Groups[3].Value : null
+                    Predicate = match.Groups[3].Success ? match.Groups[3].Value : null,
+                    Value = literal.Groups[2].Success ? query.ParameterValue(literal.Groups[2].Value) : literal.Groups[1].Value
                 });
             }
             if (whereAt >= 0)
                 foreach (string alternative in Split(statement.Substring(whereAt + 5), "OR"))
-                    query.where.Add(Split(alternative, "AND").Select(ParseCondition).ToList());
+                    query.where.Add(Split(alternative, "AND").Select(query.ParseCondition).ToList());
             return query;
+        }
+
+        string ParameterValue(string name)
+        {
+            string value;
+            if (!parameters.TryGetValue(name, out value))
+                throw new ApplicationException("Query parameter $" + name + " has no value.");
+            return value;
         }
 
         static Operand ParseOperand(string text)
@@ -101,7 +109,7 @@ namespace TalroTor.EhrGateApi
             };
         }
 
-        static Condition ParseCondition(string text)
+        Condition ParseCondition(string text)
         {
             for (int i = 0, depth = 0; i < text.Length; i++)
             {
@@ -113,12 +121,16 @@ namespace TalroTor.EhrGateApi
                 {
                     string op = Operators.FirstOrDefault(o => string.CompareOrdinal(text, i, o, 0, o.Length) == 0);
                     if (op != null)
+                    {
+                        string value = text.Substring(i + op.Length).Trim();
+                        Match parameter = Parameter.Match(value);
                         return new Condition
                         {
                             Left = ParseOperand(text.Substring(0, i).Trim()),
                             Operator = op,
-                            Value = text.Substring(i + op.Length).Trim().Trim('\'', '"')
+                            Value = parameter.Success ? ParameterValue(parameter.Groups[1].Value) : value.Trim('\'', '"')
                         };
+                    }
                 }
                 if (i < 0) break;
             }
@@ -188,7 +200,7 @@ namespace TalroTor.EhrGateApi
 
         IEnumerable<object> Candidates(ClassExpr expr, object context)
         {
-            string literal = expr.Predicate == null ? null : Literal.Match(expr.Predicate).Groups[1].Value;
+            string literal = expr.Predicate == null ? null : expr.Value;
             EhrRecord ehr = context as EhrRecord;
             IEnumerable<Version> versions = (ehr != null ? new[] { ehr } : ehrs).SelectMany(e => e.Compositions).Select(v => v.Latest);
             switch (expr.RmType)

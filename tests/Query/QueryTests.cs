@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using TalroTor.EhrGateApi;
@@ -51,8 +53,9 @@ namespace Tests.Query
 			Select(design, "Systolic").Checked = true;
 
 			Assert.Equal("SELECT c/data[at0001]/events[at0002]/data[at0003]/items[at0008]/value AS Systolic FROM EHR e CONTAINS COMPOSITION c[" + vitals.TemplateId + "]"
-				+ " WHERE c" + Items + "/items[at0008]/value/magnitude > 5 AND c" + Items + "/items[at0016]/value/value <= 'x'"
-				+ " AND c" + Items + "/items[at0012]/name/value = 'y'", design.QueryStatement());
+				+ " WHERE c" + Items + "/items[at0008]/value/magnitude > $p1 AND c" + Items + "/items[at0016]/value/value <= $p2"
+				+ " AND c" + Items + "/items[at0012]/name/value = $p3", design.QueryStatement());
+			Assert.Equal(new Dictionary<string, string> { { "p1", "5" }, { "p2", "x" }, { "p3", "y" } }, design.QueryParameters);
 		}
 
 		[Fact]
@@ -67,13 +70,13 @@ namespace Tests.Query
 			Assert.Equal(query, design.QueryStatement());
 		}
 
-		static void Commit(EhrGate gate, string templateId, double systolic)
+		static void Commit(EhrGate gate, string templateId, double systolic, string method = "cuff")
 		{
 			gate.CreateContribution();
 			ICompositionBuilder builder = gate.CreateComposition(templateId);
 			builder.SetComposition(templateId, "test");
 			builder.SetAttribute(Items + "/items[at0008]", new DvQuantity(systolic, "mm[Hg]"));
-			builder.SetAttribute(Items + "/items[at0016]", new DvText("cuff"));
+			builder.SetAttribute(Items + "/items[at0016]", new DvText(method));
 			gate.CommitContribution(new TalroTor.PelteToV1.Common.Generic.PartyIdentified("test"), "", null);
 		}
 
@@ -96,6 +99,45 @@ namespace Tests.Query
 			Select(design, "Systolic").Checked = true;
 			results.ShowResults(design.RunQuery(gate));
 			Assert.Equal("250 mm[Hg]", Assert.Single(((DataTable)results.ResultsGrid.DataSource).Rows.Cast<DataRow>())["Systolic"]);
+		}
+
+		[Fact]
+		public void CriterionValueWithAQuoteIsPassedAsAParameter()
+		{
+			EhrGate gate = vitals.LogIn("subject-parameter");
+			Commit(gate, vitals.TemplateId, 120, "O'Brien cuff");
+			Commit(gate, vitals.TemplateId, 130);
+			DockedQueryDesign design = Design();
+			Select(design, "Method");
+			design.SetValueCriteria("=O'Brien cuff");
+			Select(design, "Systolic");
+			design.SetValueCriteria(">100");
+			Select(design, "Systolic").Checked = true;
+			DockedQueryResults results = new DockedQueryResults();
+
+			results.ShowResults(design.RunQuery(gate));
+			Assert.Equal("120 mm[Hg]", Assert.Single(((DataTable)results.ResultsGrid.DataSource).Rows.Cast<DataRow>())["Systolic"]);
+		}
+
+		[Fact]
+		public void TickedFieldOfAnArchetypeInsideTheTemplateSelectsFromItsCompositions()
+		{
+			templateDisplay encounter = new templateDisplay { Repository = vitals.Display.Repository };
+			Assert.True(encounter.OpenTemplate(Path.Combine(vitals.Folders.Folder("templates"), "test_encounter.oet")));
+			string systolicPath = Vitals.Find<TreeEhrNode>(encounter.tvTemplate.Nodes, "Systolic").EhrPath();
+			EhrGate gate = vitals.LogIn("subject-encounter");
+			gate.CreateContribution();
+			ICompositionBuilder builder = gate.CreateComposition(encounter.Template.id);
+			builder.SetComposition(encounter.Template.id, "test");
+			builder.SetAttribute(systolicPath, new DvQuantity(140, "mm[Hg]"));
+			gate.CommitContribution(new TalroTor.PelteToV1.Common.Generic.PartyIdentified("test"), "", null);
+			DockedQueryDesign design = new DockedQueryDesign();
+			design.LoadTemplate((TreeEhrNode)encounter.tvTemplate.Nodes[1], encounter.Template.id);
+			Select(design, "Systolic").Checked = true;
+			DockedQueryResults results = new DockedQueryResults();
+
+			results.ShowResults(design.RunQuery(gate));
+			Assert.Equal("140 mm[Hg]", Assert.Single(((DataTable)results.ResultsGrid.DataSource).Rows.Cast<DataRow>())["Systolic"]);
 		}
 	}
 }

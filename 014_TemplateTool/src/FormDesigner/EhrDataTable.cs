@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Data;
 using TalroTor.EhrGateApi;
 
@@ -31,8 +32,10 @@ namespace TemplateTool.FormDesigner
 		{
 			EhrDataTable table = new EhrDataTable();
 			string query = "SELECT v/uid/value AS VersionUid, c/name/value AS Name, c/context/start_time/value AS StartTime " +
-				"FROM EHR e[ehr_id/value='" + ehrGate.CurrentEhr + "'] CONTAINS VERSION v CONTAINS COMPOSITION c";
-			ResultsTable result = EhrGateFacade.RetrieveTupleResultSet(ehrGate, compositionsQueryId, query);
+				"FROM EHR e[ehr_id/value=$ehrId] CONTAINS VERSION v CONTAINS COMPOSITION c";
+			Dictionary<string, string> parameters = new Dictionary<string, string>();
+			parameters["ehrId"] = ehrGate.CurrentEhr;
+			ResultsTable result = EhrGateFacade.RetrieveTupleResultSet(ehrGate, compositionsQueryId, query, parameters);
 			if (result == null) { return table; }
 			foreach (DataRow row in result.Rows)
 			{

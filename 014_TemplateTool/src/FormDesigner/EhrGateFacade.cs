@@ -98,13 +98,14 @@ namespace TemplateTool.FormDesigner
 			ehrGate.RegisterQuery(versionByUidQueryId, queryText);
 		}
 
-		public static ResultsTable RetrieveTupleResultSet(EhrGate ehrGate, string queryId, string queryStatement)
+		public static ResultsTable RetrieveTupleResultSet(EhrGate ehrGate, string queryId, string queryStatement,
+			Dictionary<string, string> parameters)
 		{
 			IResultSet resultSet = RunCustomQuery(
 				ehrGate,
 				queryId, 0,
 				queryStatement,
-				null);
+				parameters);
 			// Returns null for any result that is not a table.
 			if (resultSet is ResultsTable)
 				return (ResultsTable) resultSet;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
+using EhrClasses.pelteTo.Common;
 using TalroTor.EhrBank.QueryObjectModel;
 using TalroTor.EhrGateApi;
 using TemplateTool.FormDesigner;
@@ -23,6 +24,7 @@ namespace TemplateTool.Query
 		private TextBox queryTextBox = new TextBox();
 		private string templateId = string.Empty;
 		private Dictionary<string, ComparableIdentifiedExpr> criteria = new Dictionary<string, ComparableIdentifiedExpr>();
+		private Dictionary<string, string> parameters = new Dictionary<string, string>();
 
 		public DockedQueryDesign()
 		{
@@ -183,8 +185,13 @@ namespace TemplateTool.Query
 				criteria[path] = expression;
 		}
 
+		/// <summary>
+		/// The statement of the query; the criteria values it takes, each named in it as $p1, $p2,
+		/// ..., are left in QueryParameters.
+		/// </summary>
 		internal string QueryStatement()
 		{
+			parameters.Clear();
 			if (queryTree.Nodes.Count == 0) { return string.Empty; }
 			List<string> select = new List<string>();
 			List<string> identifiers = new List<string>();
@@ -227,7 +234,7 @@ namespace TemplateTool.Query
 			foreach (QueryTreeEhrNode node in nodes)
 			{
 				if (node.Parent != null && ((QueryTreeEhrNode)node.Parent).Identifier != node.Identifier && identifiers.Contains(node.Identifier))
-					statement.Append(" CONTAINS " + node.EhrObject.GetType().Name + " " + node.Identifier + "[" + node.EhrObject.NodeID + "]");
+					statement.Append(" CONTAINS " + node.EhrObject.GetType().Name + " " + node.Identifier + "[" + ((Archetyped)node.EhrObject).ArchetypeID + "]");
 				AppendContains(node.Nodes, identifiers, statement);
 			}
 		}
@@ -244,11 +251,21 @@ namespace TemplateTool.Query
 			}
 		}
 
-		private static string OperandText(ValueIdentifiedOperand operand)
+		/// <summary>
+		/// An operand that names a parameter is written as it is; a value becomes the next parameter.
+		/// </summary>
+		private string OperandText(ValueIdentifiedOperand operand)
 		{
-			if (operand.DataType == "String" || operand.DataType == "Date")
-				return "'" + operand.DataValue + "'";
-			return operand.DataValue;
+			if (operand.DataType == "Parameter")
+				return operand.DataValue;
+			string name = "p" + (parameters.Count + 1);
+			parameters[name] = operand.DataValue;
+			return "$" + name;
+		}
+
+		internal Dictionary<string, string> QueryParameters
+		{
+			get { return parameters; }
 		}
 
 		/// <summary>
@@ -274,7 +291,7 @@ namespace TemplateTool.Query
 
 		internal ResultsTable RunQuery(EhrGate ehrGate)
 		{
-			return EhrGateFacade.RetrieveTupleResultSet(ehrGate, queryId, QueryStatement());
+			return EhrGateFacade.RetrieveTupleResultSet(ehrGate, queryId, QueryStatement(), parameters);
 		}
 	}
 }

@@ -1,5 +1,6 @@
 // Stands in for the data value types of the TalroTor.PelteToV1 client record library (not shipped):
-// text, date-time and quantity, each written to and read from the record XML under its RM type name.
+// text, boolean, date-time, duration, quantity, count and ordinal, each written to and read from the
+// record XML under its RM type name.
 using System.Globalization;
 using System.Xml;
 using System.Xml.Linq;
@@ -26,6 +27,10 @@ namespace TalroTor.PelteToV1.DataTypes
                 case "DV_TEXT": return new Text.DvText();
                 case "DV_DATE_TIME": return new Quantity.DateTime.DvDateTime();
                 case "DV_QUANTITY": return new Quantity.DvQuantity();
+                case "DV_BOOLEAN": return new Basic.DvBoolean();
+                case "DV_DURATION": return new Quantity.DateTime.DvDuration();
+                case "DV_COUNT": return new Quantity.DvCount();
+                case "DV_ORDINAL": return new Quantity.DvOrdinal();
                 default: return null;
             }
         }
@@ -92,6 +97,56 @@ namespace TalroTor.PelteToV1.DataTypes.Quantity.DateTime
 
         public override string GetRmTypeName() { return "DV_DATE_TIME"; }
     }
+
+    /// <summary>Value: ISO 8601 duration text, e.g. P1DT2H.</summary>
+    public class DvDuration : TextValue
+    {
+        public DvDuration() { }
+
+        public DvDuration(string value)
+        {
+            Value = value;
+        }
+
+        public override string GetRmTypeName() { return "DV_DURATION"; }
+    }
+}
+
+namespace TalroTor.PelteToV1.DataTypes.Basic
+{
+    public class DvBoolean : DataValue
+    {
+        public DvBoolean() { }
+
+        public DvBoolean(bool value)
+        {
+            Value = value;
+        }
+
+        public bool Value { get; set; }
+
+        public override string GetRmTypeName() { return "DV_BOOLEAN"; }
+
+        internal override void WriteContent(XmlWriter writer)
+        {
+            writer.WriteElementString("value", Locatable.Ns.NamespaceName, ToString());
+        }
+
+        internal override void ReadContent(XElement element)
+        {
+            Value = XmlConvert.ToBoolean((string)element.Element(Locatable.Ns + "value"));
+        }
+
+        internal override object Attribute(string name)
+        {
+            return name == "value" ? (object)Value : null;
+        }
+
+        public override string ToString()
+        {
+            return XmlConvert.ToString(Value);
+        }
+    }
 }
 
 namespace TalroTor.PelteToV1.DataTypes.Quantity
@@ -134,6 +189,85 @@ namespace TalroTor.PelteToV1.DataTypes.Quantity
         public override string ToString()
         {
             return Magnitude.ToString(CultureInfo.InvariantCulture) + " " + Units;
+        }
+    }
+
+    public class DvCount : DataValue
+    {
+        public DvCount() { }
+
+        public DvCount(long magnitude)
+        {
+            Magnitude = magnitude;
+        }
+
+        public long Magnitude { get; set; }
+
+        public override string GetRmTypeName() { return "DV_COUNT"; }
+
+        internal override void WriteContent(XmlWriter writer)
+        {
+            writer.WriteElementString("magnitude", Locatable.Ns.NamespaceName, ToString());
+        }
+
+        internal override void ReadContent(XElement element)
+        {
+            Magnitude = long.Parse((string)element.Element(Locatable.Ns + "magnitude"), CultureInfo.InvariantCulture);
+        }
+
+        internal override object Attribute(string name)
+        {
+            return name == "magnitude" ? (object)Magnitude : null;
+        }
+
+        public override string ToString()
+        {
+            return Magnitude.ToString(CultureInfo.InvariantCulture);
+        }
+    }
+
+    /// <summary>A rank (value) with the text of its symbol, e.g. 1 Severe.</summary>
+    public class DvOrdinal : DataValue
+    {
+        public DvOrdinal() { }
+
+        public DvOrdinal(int value, string symbol)
+        {
+            Value = value;
+            Symbol = new Text.DvText(symbol);
+        }
+
+        public int Value { get; set; }
+
+        public Text.DvText Symbol { get; set; }
+
+        public override string GetRmTypeName() { return "DV_ORDINAL"; }
+
+        internal override void WriteContent(XmlWriter writer)
+        {
+            writer.WriteElementString("value", Locatable.Ns.NamespaceName, Value.ToString(CultureInfo.InvariantCulture));
+            writer.WriteStartElement("symbol", Locatable.Ns.NamespaceName);
+            Symbol.WriteContent(writer);
+            writer.WriteEndElement();
+        }
+
+        internal override void ReadContent(XElement element)
+        {
+            Value = int.Parse((string)element.Element(Locatable.Ns + "value"), CultureInfo.InvariantCulture);
+            Symbol = new Text.DvText();
+            Symbol.ReadContent(element.Element(Locatable.Ns + "symbol"));
+        }
+
+        internal override object Attribute(string name)
+        {
+            if (name == "value") return Value;
+            if (name == "symbol") return Symbol;
+            return null;
+        }
+
+        public override string ToString()
+        {
+            return Value.ToString(CultureInfo.InvariantCulture) + " " + Symbol;
         }
     }
 }
