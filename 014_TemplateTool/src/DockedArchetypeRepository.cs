@@ -43,6 +43,10 @@ namespace TemplateTool
             tabs.TabPages.Add(search);
             Controls.Add(tabs);
             Text = InternationalisationText.ArchetypeRepository;
+            FormClosed += delegate
+            {
+                repository.RepositoryChanged -= new TemplateRepository.RepositoryChangedEventHandler(repository_RepositoryChanged);
+            };
         }
 
         private static TabPage Page(string text, Control content)
@@ -59,6 +63,7 @@ namespace TemplateTool
             set
             {
                 repository = value;
+                repository.RepositoryChanged += new TemplateRepository.RepositoryChangedEventHandler(repository_RepositoryChanged);
                 foreach (Explorer explorer in new Explorer[] { archetypeExplorer, templateExplorer, searchExplorer })
                 {
                     explorer.Repository = value;
@@ -80,6 +85,22 @@ namespace TemplateTool
         public Explorer SearchExplorer
         {
             get { return searchExplorer; }
+        }
+
+        /// <summary>
+        /// Raised on a file watcher's thread, so the explorers are refreshed on the pane's own: the
+        /// archetype or template list that changed, and the search list (searched again when active).
+        /// </summary>
+        private void repository_RepositoryChanged(object sender, RepositoryEventArgs e)
+        {
+            BeginInvoke(new MethodInvoker(delegate
+            {
+                (e.ArchetypesChanged ? archetypeExplorer : templateExplorer).RefreshRepository();
+                if (searchBox.SearchActive)
+                    searchBox_SearchStarted(searchBox, EventArgs.Empty);
+                else
+                    searchExplorer.RefreshRepository();
+            }));
         }
 
         private void archetypeExplorer_AfterSelect(object sender, TreeViewEventArgs e)

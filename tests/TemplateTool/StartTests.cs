@@ -162,6 +162,24 @@ namespace Tests.Start
         }
 
         [Fact]
+        public void TemplateSavedUnderANewIdShowsInTheTemplatesTab()
+        {
+            TreeNode composition = Panes<DockedArchetypeRepository>().Single().TemplateExplorer.tvDirectory.Nodes["composition"];
+            composition.Expand();
+            Assert.Equal(new[] { "Test encounter" }, composition.Nodes.Cast<TreeNode>().Select(n => n.Text));
+
+            Answer("Open", Path.Combine(repository, "test_encounter.oet"));
+            Command("File", "Open").PerformClick();
+            Pump();
+            Answer("Save", saved);
+            Answer("OK");
+            Command("File", "Save As").PerformClick();
+            for (int i = 0; i < 50 && composition.Nodes.Count < 2; i++)
+                Pump();
+            Assert.Equal(new[] { "Test encounter", "Test encounter" }, composition.Nodes.Cast<TreeNode>().Select(n => n.Text));
+        }
+
+        [Fact]
         public void ClosingAsksAboutUnsavedChanges()
         {
             DockedTemplateDisplay display = Panes<DockedTemplateDisplay>().Single();

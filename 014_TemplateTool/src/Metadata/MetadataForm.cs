@@ -87,6 +87,8 @@ namespace TemplateTool.Metadata
             {
                 // file doesn't exist so add default metaData record
                 this.templateMetadataDS.Tables["MetaDataSet"].Rows.Add(this.templateMetadataDS.Tables["MetaDataSet"].NewRow());
+                this.listBox1.DisplayMember = "Name";
+                this.listBox1.DataSource = this.bindingSourceMetaData;
                 // Set by hand because the RowChanged handlers are not attached yet.
                 fileDirty = true;
             }
@@ -128,6 +130,8 @@ namespace TemplateTool.Metadata
             {
                 // file doesn't exist so add default metaData record
                 this.templateMetadataDS.Tables["MetaDataSet"].Rows.Add(this.templateMetadataDS.Tables["MetaDataSet"].NewRow());
+                this.listBox1.DisplayMember = "Name";
+                this.listBox1.DataSource = this.bindingSourceMetaData;
                 // Set by hand because the RowChanged handlers are not attached yet.
                 fileDirty = true;
             }
