@@ -662,7 +662,7 @@ namespace TemplateTool
         #region Name Values (for display to user)
         [Description("The name for this instance of the node as a string")]
         [Category("Name")]
-        [DisplayName("Name")]
+        [DisplayName("Item name")]
         public string ItemName
         {
             get

@@ -1779,7 +1779,7 @@ namespace TemplateTool
                     {
                         // This setter is the reverse of the getter: an allowedType of "interval"
                         // unchecks code 566, and "pointintime" unchecks code 565.
-                        if (value.allowedType.ToLowerInvariant() == "interval" && ((DV_CODED_TEXT)lvi.Value).DefiningCode.CodeString == "566")
+                        if (string.Equals(value.allowedType, "interval", StringComparison.OrdinalIgnoreCase) && ((DV_CODED_TEXT)lvi.Value).DefiningCode.CodeString == "566")
                         {
                             lvi.StateOfValue = ListValueItem.ValueState.UnChecked;
                             // Unchecking code 566 switches the node to the interval-event icon.
@@ -1787,7 +1787,7 @@ namespace TemplateTool
                             SelectedImageIndex = ImageIndex + _selected_offset;
 
                         }
-                        else if (value.allowedType.ToLowerInvariant() == "pointintime" && ((DV_CODED_TEXT)lvi.Value).DefiningCode.CodeString == "565")
+                        else if (string.Equals(value.allowedType, "pointintime", StringComparison.OrdinalIgnoreCase) && ((DV_CODED_TEXT)lvi.Value).DefiningCode.CodeString == "565")
                         {
                             lvi.StateOfValue = ListValueItem.ValueState.UnChecked;
                         }

@@ -356,13 +356,15 @@ namespace TemplateTool
         {
             foreach (DockContent c in dockPanelTemplateTool.Contents)
             {
-                // Every open property pane is updated, not just the first. Save follows the
-                // template's dirty state (ComponentIsDirtyChanged), not a selection.
+                // Every open property pane is updated, not just the first. A selection in a
+                // template display also enables Save, since that change marks the template as
+                // edited; other sources leave the toolbar alone.
                 if (c is ITemplateToolWindow && ((ITemplateToolWindow)c).WindowType == dockedFormType.Properties)
                 {
                     switch (e.Source)
                     {
                         case dockedFormType.TemplateDisplay:
+                            parentToolBar.Items["saveToolStripButton"].Enabled = true;
                             ((dockedTemplateNodeProperties)c).DisplayObjectProperties(e.PropertyObject);
                             break;
 

@@ -54,6 +54,9 @@ namespace TemplateTool
                 NodeProperties properties = new NodeProperties();
                 properties.NodePropertyGrid = this;
                 properties.CurrentNode = node;
+                properties.Node_Class = node.EhrObject.GetType().Name;
+                properties.Path = node.ArchetypePath();
+                properties.Description = node.EhrObject.DescriptionInArchetype;
                 propertyGrid.SelectedObject = new npCustomTypeDescriptor(properties,
                     TypeDescriptor.GetProperties(properties, new Attribute[] { BrowsableAttribute.Yes }));
             }

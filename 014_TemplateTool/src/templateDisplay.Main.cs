@@ -403,7 +403,10 @@ namespace TemplateTool
             try
             {
                 PathedObject parent = ((PathedObject)original).Parent;
-                switch (typeName)
+                // An archetype root under a slot is a record object of its own, in no parent's list.
+                if (a_node.IsArchetypeRoot())
+                    copy = original.Clone(parent, original.PathPrefix);
+                else switch (typeName)
                 {
                     case "CLUSTER":
                     case "ELEMENT":
@@ -425,6 +428,15 @@ namespace TemplateTool
                     case "INSTRUCTION":
                         copy = original.Clone(parent, original.PathPrefix);
                         ((iContainer<CONTENT_ITEM>)parent).Items.AddItem((CONTENT_ITEM)copy);
+                        break;
+                    case "POINT_EVENT":
+                    case "INTERVAL_EVENT":
+                        copy = original.Clone(parent, original.PathPrefix);
+                        ((iContainer<EVENT>)parent).Items.AddItem((EVENT)copy);
+                        break;
+                    case "ACTIVITY":
+                        copy = original.Clone(parent, original.PathPrefix);
+                        ((EhrClasses.pelteTo.INSTRUCTION)parent).Activities.AddItem((EhrClasses.pelteTo.ACTIVITY)copy);
                         break;
                     default:
                         ReportError(string.Format(InternationalisationText.UnableToCloneEx, typeName));

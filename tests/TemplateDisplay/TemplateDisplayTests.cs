@@ -206,6 +206,45 @@ namespace Tests.TemplateDisplay
         }
 
         [Fact]
+        public void EventOffsetWithoutAnEventTypeIsSavedAndReopened()
+        {
+            display.OpenTemplate(Vitals);
+            NodeProperties grid = new NodeProperties();
+            grid.CurrentNode = Element(display, "at0002");
+            grid.Offset = "PT5M";
+
+            string saved = Path.Combine(folders.Root, "offset.oet");
+            Assert.True(display.SaveTemplate(saved), DocumentErrors.GetErrors());
+            templateDisplay reopened = Display(folders.Open());
+            Assert.True(reopened.OpenTemplate(saved), DocumentErrors.GetErrors());
+
+            Assert.Equal("PT5M", Element(reopened, "at0002").TemplateEventOffset.IsoDuration);
+            Assert.Contains(All<TreeEhrNode>(reopened.tvTemplate.Nodes), n => IsRootOf(n, RepositoryFolders.Device));
+        }
+
+        [Fact]
+        public void ClonedArchetypeRootAndEventAreSavedAndReopenedThroughTheCloneRule()
+        {
+            display.OpenTemplate(Path.Combine(folders.Folder("templates"), "test_encounter.oet"));
+            foreach (TreeEhrNode node in new[] { All<TreeEhrNode>(display.tvTemplate.Nodes).First(n => IsRootOf(n, RepositoryFolders.Vitals)), Element(display, "at0002") })
+            {
+                Assert.True(node.Cloneable);
+                display.tvTemplate.SelectedNode = node;
+                Call(display, "cloneNodeToolStripMenuItem_Click", null, EventArgs.Empty);
+            }
+            Assert.False(DocumentErrors.ErrorsExist(), DocumentErrors.GetErrors());
+
+            string saved = Path.Combine(folders.Root, "cloned.oet");
+            Assert.True(display.SaveTemplate(saved), DocumentErrors.GetErrors());
+            templateDisplay reopened = Display(folders.Open());
+            Assert.True(reopened.OpenTemplate(saved), DocumentErrors.GetErrors());
+
+            Assert.Equal(2, All<TreeEhrNode>(reopened.tvTemplate.Nodes).Count(n => IsRootOf(n, RepositoryFolders.Vitals)));
+            Assert.Equal(3, All<TreeEhrNode>(reopened.tvTemplate.Nodes).Count(n => n.EhrObject != null && n.EhrObject.NodeID == "at0002"));
+            Assert.False(DocumentErrors.ErrorsExist(), DocumentErrors.GetErrors());
+        }
+
+        [Fact]
         public void CodedListReadsAsSavedAndKeepsAnAddedText()
         {
             display.OpenTemplate(Vitals);

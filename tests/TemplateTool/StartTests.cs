@@ -151,7 +151,7 @@ namespace Tests.Start
             TreeView tree = display.TemplateDisplay.tvTemplate;
             tree.SelectedNode = tree.Nodes[tree.Nodes.Count - 1];
             Pump();
-            Assert.False(window.Controls.OfType<ToolStrip>().First(t => !(t is MenuStrip) && !(t is StatusStrip)).Items["saveToolStripButton"].Enabled);
+            Assert.True(window.Controls.OfType<ToolStrip>().First(t => !(t is MenuStrip) && !(t is StatusStrip)).Items["saveToolStripButton"].Enabled);
 
             Answer("Save", saved);
             Answer("OK");
