@@ -264,7 +264,7 @@ namespace EhrReaders
                 case CONSTRAINT.ConstraintType.Ordinal:
                     result = new DV_ORDINAL((CONSTRAINT_ORDINAL)constraint);
                     break;
-                case CONSTRAINT.ConstraintType.Parsable:
+                case CONSTRAINT.ConstraintType.Multiple:
                     result = new DATA_VALUE(constraint);
                     break;
                 case CONSTRAINT.ConstraintType.Proportion:
@@ -350,6 +350,9 @@ namespace EhrReaders
                     break;
                 case CONSTRAINT.ConstraintType.Ordinal:
                     result = new DV_ORDINAL((CONSTRAINT_ORDINAL) c);
+                    break;
+                case CONSTRAINT.ConstraintType.Multiple:
+                    result = new DATA_VALUE(c);
                     break;
                 case CONSTRAINT.ConstraintType.Proportion:
                     result = new DV_PROPORTION((CONSTRAINT_PROPORTION) c);

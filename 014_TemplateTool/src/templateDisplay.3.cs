@@ -245,11 +245,11 @@ namespace TemplateTool
                 {
                     int length = durationConstraint.maxMagnitude.Length;
                     // The last character of the magnitude is taken as the duration unit and the
-                    // rest as the number, so "12D" gives unit "D" and value 12. The magnitude must
-                    // be at least one character long, because an empty string makes Substring fail
-                    // on the negative start index.
+                    // rest without the P/T prefix as the number, so "PT12H" gives unit "H" and
+                    // value 12. The magnitude must be at least one character long, because an
+                    // empty string makes Substring fail on the negative start index.
                     durationUnit = durationConstraint.maxMagnitude.Substring(length - 1);                    
-                    if (double.TryParse(durationConstraint.maxMagnitude.Substring(0, length - 1), out double parsedValue))
+                    if (double.TryParse(durationConstraint.maxMagnitude.Substring(0, length - 1).TrimStart('P', 'T'), out double parsedValue))
                     {
                         parsedValues.HasUpper = true;
                         parsedValues.Upper = parsedValue;
@@ -261,7 +261,7 @@ namespace TemplateTool
                 {
                     int length = durationConstraint.minMagnitude.Length;
                     durationUnit = durationConstraint.minMagnitude.Substring(length - 1);                    
-                    if (double.TryParse(durationConstraint.minMagnitude.Substring(0, length - 1), out double parsedValue))
+                    if (double.TryParse(durationConstraint.minMagnitude.Substring(0, length - 1).TrimStart('P', 'T'), out double parsedValue))
                     {
                         parsedValues.HasLower = true;
                         parsedValues.Lower = parsedValue;

@@ -105,17 +105,17 @@ namespace TemplateTool
                 {
                     if (dragNode.EhrObject.IsArchetyped)
                     {
+                        OnBeginDrag(this, e);
                         tvTemplate.DoDragDrop(dragNode, DragDropEffects.All);
                         tvTemplate.AllowDrop = true;
-                        OnBeginDrag(this, e);
                     }
                     else if (dragNode.MaxOccurs != 0)
                     {
                         // the node is not archetyped inline with an ehr object
                         // as we won't be replacing it, we cannot move it around the tree
                         tvTemplate.AllowDrop = false;
-                        tvTemplate.DoDragDrop(dragNode, DragDropEffects.Copy);
                         OnBeginDrag(this, e);
+                        tvTemplate.DoDragDrop(dragNode, DragDropEffects.Copy);
                     }
                 }
             }

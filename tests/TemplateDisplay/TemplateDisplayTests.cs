@@ -266,6 +266,51 @@ namespace Tests.TemplateDisplay
             Assert.Equal(3, Element(reopened, "at0005").TemplateListValues.Count);
         }
 
+        [Fact]
+        public void DurationRangeOfAUnitReopensAndSavesAgainUnchanged()
+        {
+            display.OpenTemplate(Vitals);
+            NodeProperties grid = new NodeProperties();
+            grid.CurrentNode = Element(display, "at0011");
+            ListValueItem[] units = grid.ValueUnits;
+            NumberConstraint<double> hours = units.Select(u => (NumberConstraint<double>)u.Value).Single(u => u.Unit == TemplateTool.InternationalisationText.Hours);
+            hours.TemplateRange = new Interval<double> { Lower = 3, HasLower = true, IncludesLower = true, Upper = 9, HasUpper = true, IncludesUpper = true };
+            grid.ValueUnits = units;
+
+            string saved = Path.Combine(folders.Root, "duration.oet");
+            Assert.True(display.SaveTemplate(saved), DocumentErrors.GetErrors());
+            Assert.Contains("PT3H", File.ReadAllText(saved));
+            templateDisplay reopened = Display(folders.Open());
+            Assert.True(reopened.OpenTemplate(saved), DocumentErrors.GetErrors());
+            string again = Path.Combine(folders.Root, "again.oet");
+            Assert.True(reopened.SaveTemplate(again), DocumentErrors.GetErrors());
+
+            Assert.Equal(File.ReadAllText(saved), File.ReadAllText(again));
+        }
+
+        [Fact]
+        public void ElementOfTwoDataTypesOffersThoseTwoAndItsNarrowedChoiceReopens()
+        {
+            string adl = Path.Combine(folders.Folder("standard"), RepositoryFolders.Vitals + ".adl");
+            File.WriteAllText(adl, File.ReadAllText(adl).Replace("DV_TEXT matches {*}",
+                "DV_CODED_TEXT matches {\ndefining_code matches {[local::at0006, at0007]}\n}\nDV_TEXT matches {*}"));
+            templateDisplay two = Display(folders.Open());
+            two.AddArchetype(new ARCHETYPE_ID(RepositoryFolders.Vitals), two.tvTemplate.Nodes, -1, null, "", false);
+            NodeProperties grid = new NodeProperties();
+            grid.CurrentNode = Element(two, "at0004");
+            ListValueItem[] types = grid.DataType;
+            Assert.Equal(new[] { "Coded_text", "Text" }, types.Select(t => t.ToString()));
+            types[1].StateOfValue = ListValueItem.ValueState.UnChecked;
+            grid.DataType = types;
+
+            string saved = Path.Combine(folders.Root, "types.oet");
+            Assert.True(two.SaveTemplate(saved), DocumentErrors.GetErrors());
+            templateDisplay reopened = Display(folders.Open());
+            Assert.True(reopened.OpenTemplate(saved), DocumentErrors.GetErrors());
+
+            Assert.Equal(new[] { "Checked", "UnChecked" }, Element(reopened, "at0004").TemplateAllowedTypes.Select(t => t.StateOfValue.ToString()));
+        }
+
         /// <summary>A property's text from its converter, with the grid's entry as context (on Mono the instance is the NodeProperties).</summary>
         static string Shown(dockedTemplateNodeProperties pane, object selected, string label)
         {

@@ -32,6 +32,9 @@ namespace TemplateTool.Mapping
             dataGrid = new DataGridView();
             dataGrid.Dock = DockStyle.Fill;
             dataGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            // Rows come from drops: Mono's grid shows a row added to the table only after the
+            // next one, while its own new row leaves empty rows in the table.
+            dataGrid.AllowUserToAddRows = false;
             dataGrid.DataSource = map;
             dataGrid.DragOver += new DragEventHandler(dataGrid_DragOver);
             dataGrid.DragDrop += new DragEventHandler(dataGrid_DragDrop);
@@ -56,6 +59,11 @@ namespace TemplateTool.Mapping
         public override bool SingleInstanceOnly
         {
             get { return false; }
+        }
+
+        public override void ShowDefault(DockPanel dockPanel)
+        {
+            Show(dockPanel, DockState.DockRight);
         }
 
         public override bool IsNew
@@ -146,6 +154,7 @@ namespace TemplateTool.Mapping
         {
             if (isNew)
                 return SaveAs();
+            dataGrid.EndEdit();
             map.WriteXml(fileName, XmlWriteMode.WriteSchema);
             Opened(fileName);
             return true;
