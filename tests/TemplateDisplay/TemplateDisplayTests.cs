@@ -103,6 +103,9 @@ namespace Tests.TemplateDisplay
             Assert.True(IsRootOf((TreeEhrNode)display.tvTemplate.Nodes[1], RepositoryFolders.Vitals));
             Assert.Equal(0, Element(display, "at0004").MaxOccurs);
             Assert.Equal("Body position", Element(display, "at0005").Text);
+            // a range that doesn't say whether it holds its limits holds them
+            var range = ((NumberConstraint<double>)Element(display, "at0008").TemplateUnits.Single(u => ((NumberConstraint<double>)u.Value).Unit == "mm[Hg]").Value).TemplateRange;
+            Assert.True(range.IncludesLower && range.IncludesUpper);
             Assert.Contains(All<TreeEhrNode>(display.tvTemplate.Nodes), n => IsRootOf(n, RepositoryFolders.Device));
             Assert.False(display.IsDirty);
             Assert.False(DocumentErrors.ErrorsExist(), DocumentErrors.GetErrors());

@@ -230,18 +230,30 @@ namespace EhrReaders.Template {
     [System.SerializableAttribute()]
     [XmlTypeAttribute(Namespace = "pelteTo/v1/Template")]
     public partial class countConstraint : valueConstraint {
+        public countConstraint() {
+            this.includesMinimum = true;
+            this.includesMaximum = true;
+        }
         public string minMagnitude { get; set; }
         public string maxMagnitude { get; set; }
+        [DefaultValueAttribute(true)]
         public bool includesMinimum { get; set; }
+        [DefaultValueAttribute(true)]
         public bool includesMaximum { get; set; }
     }
 
     [System.SerializableAttribute()]
     [XmlTypeAttribute(Namespace = "pelteTo/v1/Template")]
     public partial class durationConstraint : valueConstraint {
+        public durationConstraint() {
+            this.includesMinimum = true;
+            this.includesMaximum = true;
+        }
         public string minMagnitude { get; set; }
         public string maxMagnitude { get; set; }
+        [DefaultValueAttribute(true)]
         public bool includesMinimum { get; set; }
+        [DefaultValueAttribute(true)]
         public bool includesMaximum { get; set; }
         public string pattern { get; set; }
     }
@@ -290,6 +302,10 @@ namespace EhrReaders.Template {
     [System.SerializableAttribute()]
     [XmlTypeAttribute(Namespace = "pelteTo/v1/Template")]
     public partial class quantityUnitConstraint {
+        public quantityUnitConstraint() {
+            this.includesMinimum = true;
+            this.includesMaximum = true;
+        }
         public string unit { get; set; }
         public double minMagnitude { get; set; }
         [XmlIgnoreAttribute()]
@@ -297,7 +313,9 @@ namespace EhrReaders.Template {
         public double maxMagnitude { get; set; }
         [XmlIgnoreAttribute()]
         public bool maxMagnitudeSpecified { get; set; }
+        [DefaultValueAttribute(true)]
         public bool includesMinimum { get; set; }
+        [DefaultValueAttribute(true)]
         public bool includesMaximum { get; set; }
         [XmlElementAttribute(DataType = "integer")]
         public string precision { get; set; }
