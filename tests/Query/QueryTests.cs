@@ -70,6 +70,18 @@ namespace Tests.Query
 			Assert.Equal(query, design.QueryStatement());
 		}
 
+		[Fact]
+		public void ClearedCriterionOfATickedNodeLeavesTheQuery()
+		{
+			DockedQueryDesign design = Design();
+			Select(design, "Systolic");
+			design.SetValueCriteria(">5");
+			Select(design, "Systolic").Checked = true;
+			design.SetValueCriteria("");
+
+			Assert.DoesNotContain("WHERE", design.QueryStatement());
+		}
+
 		static void Commit(EhrGate gate, string templateId, double systolic, string method = "cuff")
 		{
 			gate.CreateContribution();

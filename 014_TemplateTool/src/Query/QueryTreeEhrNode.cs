@@ -1922,9 +1922,9 @@ namespace TemplateTool.Query
                 else
                 {
                     TalroTor.EhrBank.QueryObjectModel.ComparableIdentifiedExpr criteria = null;
-                    // The path here is whatever queryCriteriaPath last held. It is only set by
-                    // GetCriteriaPath or GetSelectPath, and stays null until one of them has run.
-                    valueChanged(criteria, queryCriteriaPath);
+                    // The criteria path is read again: GetSelectPath (a ticked node) overwrites
+                    // queryCriteriaPath, and the cleared filter is kept under the criteria path.
+                    valueChanged(criteria, this.QueryCriteriaPath);
                 }
             }
 
