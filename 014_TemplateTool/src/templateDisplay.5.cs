@@ -842,9 +842,13 @@ namespace TemplateTool
             {
                 locations.Add(Repository.TemplatePath);
             }
-            var diag = new ExportDialog(exportTitle, settings, locations, exportClassname, defaultFileExtension);
-            if (diag.ShowDialog(Program.templateDesigner) != DialogResult.OK)
-                return;
+            string fileNamePath;
+            using (var diag = new ExportDialog(exportTitle, settings, locations, exportClassname, defaultFileExtension))
+            {
+                if (diag.ShowDialog(Program.templateDesigner) != DialogResult.OK)
+                    return;
+                fileNamePath = diag.FileNamePath;
+            }
 
             // Saves only after the dialog returns OK, so suggestion lists created above are
             // persisted only when an export goes ahead.
@@ -852,15 +856,15 @@ namespace TemplateTool
 
             // Creates the target folder before the overwrite check and the worker run, so the
             // folder exists even if the user then declines to overwrite.
-            if (!Directory.Exists(Path.GetDirectoryName(diag.FileNamePath)))
+            if (!Directory.Exists(Path.GetDirectoryName(fileNamePath)))
             {
-                Directory.CreateDirectory(Path.GetDirectoryName(diag.FileNamePath));
+                Directory.CreateDirectory(Path.GetDirectoryName(fileNamePath));
             }
 
             // CSV export also writes a companion file named "<name>.items.csv", so the overwrite
             // prompt must check that file as well as the main one.
-            if (File.Exists(diag.FileNamePath) ||
-                exportType == ExportType.ExportCsv && File.Exists(Path.ChangeExtension(diag.FileNamePath, "items.csv")))
+            if (File.Exists(fileNamePath) ||
+                exportType == ExportType.ExportCsv && File.Exists(Path.ChangeExtension(fileNamePath, "items.csv")))
             {
                 // overwriting - check user wants to
                 string message = "This operation will overwrite an existing file. Are you sure?";
@@ -874,7 +878,7 @@ namespace TemplateTool
 
             try
             {
-                exportWorker = new ArtefactBuilderWorker(new ArtefactBuilderWorkerSettings(diag.FileNamePath, Template,
+                exportWorker = new ArtefactBuilderWorker(new ArtefactBuilderWorkerSettings(fileNamePath, Template,
                                                                                            FileNameWithoutExtOrPath,
                                                                                            Repository.ArchetypePath,
                     Repository.TemplatePath, Repository.WorkingArchetypePath, exportType));

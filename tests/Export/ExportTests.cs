@@ -158,6 +158,30 @@ namespace Tests.Export
 		}
 
 		[Fact]
+		public void ACancelledExportDialogIsDisposedAtOnceNotLeftToTheFinalizer()
+		{
+			// a dialog left to the finalizer is disposed at shutdown, after the designer's fonts, and ends the program
+			ExportDialog dialog = null;
+			Thread helper = new Thread(() =>
+			{
+				while (dialog == null)
+				{
+					foreach (Form open in new ArrayList(Application.OpenForms))
+						if (open is ExportDialog && open.IsHandleCreated && open.Visible)
+						{
+							dialog = (ExportDialog)open;
+							open.BeginInvoke(new MethodInvoker(() => open.DialogResult = DialogResult.Cancel));
+						}
+					Thread.Sleep(50);
+				}
+			});
+			helper.IsBackground = true;
+			helper.Start();
+			display.SaveTemplateArtefact(ExportType.ExportTreeHtml);
+			Assert.True(dialog.IsDisposed);
+		}
+
+		[Fact]
 		public void DataObjectsOfATemplateWhoseRootIsNoCompositionExportAsJavaNamedAfterTheFile()
 		{
 			// test_vitals' root is an OBSERVATION; javac wants the public class named as the file and no byte-order mark
