@@ -166,13 +166,15 @@ namespace TemplateTool
             private IDockContent shown;
 
             // A content a pane brings to the front (shown, activated, its tab clicked) becomes the
-            // panel's active content.
+            // panel's active content; in a tool window pane not one it shows because the one
+            // before it was closed: the user is still where they were.
             protected override void OnRefreshChanges()
             {
                 if (DockPane.ActiveContent != shown)
                 {
+                    bool left = shown != null && !IsDocument && !DockPane.DisplayingContents.Contains(shown);
                     shown = DockPane.ActiveContent;
-                    if (shown != null && DockPane.DockPanel != null)
+                    if (shown != null && DockPane.DockPanel != null && !left)
                         SetActiveContent(DockPane.DockPanel, shown);
                 }
                 Invalidate();

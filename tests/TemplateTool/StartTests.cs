@@ -162,6 +162,23 @@ namespace Tests.Start
         }
 
         [Fact]
+        public void SaveSavesTheTemplateAfterThePaneBesideThePropertiesIsClosed()
+        {
+            Answer("Open", Path.Combine(repository, "test_vitals.oet"));
+            Command("File", "Open").PerformClick();
+            Pump();
+            DockedTemplateDisplay display = Assert.Single(Panes<DockedTemplateDisplay>());
+            display.TemplateDisplay.IsDirty = true;
+            Command("View", "Map").PerformClick();
+            Pump();
+            Panes<TemplateTool.Mapping.dockedMap>().Single().DockHandler.Close();
+            Pump();
+            Command("File", "Save").PerformClick();
+            Pump();
+            Assert.False(display.IsDirty);
+        }
+
+        [Fact]
         public void TemplateSavedUnderANewIdShowsInTheTemplatesTab()
         {
             TreeNode composition = Panes<DockedArchetypeRepository>().Single().TemplateExplorer.tvDirectory.Nodes["composition"];
