@@ -47,11 +47,7 @@ namespace TemplateTool
             object focusManager = typeof(DockPanel).GetProperty("FocusManager", Private).GetValue(dockPanel);
             focusManager.GetType().GetMethod("SuspendFocusTracking").Invoke(focusManager, null);
             tracked = true;
-            dockPanel.ContentAdded += delegate(object sender, DockContentEventArgs e)
-            {
-                IDockContent content = e.Content;
-                content.DockHandler.Form.Enter += delegate { SetActiveContent(dockPanel, content); };
-            };
+            Application.AddMessageFilter(new PressFilter(dockPanel));
             dockPanel.ContentRemoved += delegate(object sender, DockContentEventArgs e)
             {
                 if (dockPanel.ActiveContent == e.Content)
@@ -60,6 +56,35 @@ namespace TemplateTool
         }
 
         private static bool tracked;
+
+        // Mono raises no Enter on a pane's form: a mouse press inside a pane makes its content active
+        // (by where it is, in the panel's own window: a control that holds the mouse capture may receive it).
+        private class PressFilter : IMessageFilter
+        {
+            private readonly DockPanel dockPanel;
+
+            public PressFilter(DockPanel dockPanel)
+            {
+                this.dockPanel = dockPanel;
+            }
+
+            public bool PreFilterMessage(ref Message m)
+            {
+                if (m.Msg != 0x201 && m.Msg != 0x204) // WM_LBUTTONDOWN, WM_RBUTTONDOWN
+                    return false;
+                Control target = Control.FromHandle(m.HWnd);
+                if (target != null && target.TopLevelControl == dockPanel.TopLevelControl)
+                {
+                    foreach (IDockContent content in dockPanel.Contents)
+                    {
+                        Form form = content.DockHandler.Form;
+                        if (form.Visible && form.RectangleToScreen(form.ClientRectangle).Contains(Control.MousePosition))
+                            SetActiveContent(dockPanel, content);
+                    }
+                }
+                return false;
+            }
+        }
 
         private static void SetActiveContent(DockPanel dockPanel, IDockContent content)
         {
