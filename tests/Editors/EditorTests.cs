@@ -188,6 +188,42 @@ namespace Tests.Editors
             }
         }
 
+        [Fact]
+        public void NodesTypedIntoTheFirstSetAreSavedUnderItsId()
+        {
+            string path = MetadataForm.MetaDataFilenamePath;
+            Assert.False(File.Exists(path));
+            TemplateMetadata sets = new TemplateMetadata();
+            int clinic = (int)sets.MetaDataSet.AddMetaDataSetRow("Clinic", "clinic details", true)["ID"];
+            int research = (int)sets.MetaDataSet.AddMetaDataSetRow("Research", "study details", false)["ID"];
+            sets.Tables["Nodes"].Rows.Add(clinic, "ward", "outpatients");
+            sets.Tables["Nodes"].Rows.Add(research, "author", "study team");
+            sets.WriteXml(path);
+            try
+            {
+                using (MetadataForm form = new MetadataForm())
+                {
+                    form.Show();
+                    BindingSource nodes = (BindingSource)Find<DataGridView>(form, "dgNodes").DataSource;
+                    Assert.Equal(new object[] { "ward" }, nodes.Cast<DataRowView>().Select(n => n["Name"]));
+                    // Return in the new-row line leaves the typed node pending and current.
+                    DataRowView node = (DataRowView)nodes.AddNew();
+                    nodes.Position = 1;
+                    node["Name"] = "Owner";
+                    node["Description"] = "Vitals team";
+                    Find<Button>(form, "butOK").PerformClick();
+                }
+                sets = new TemplateMetadata();
+                sets.ReadXml(path);
+                Assert.Equal(new[] { clinic + "|ward", research + "|author", clinic + "|Owner" },
+                    sets.Tables["Nodes"].Rows.Cast<DataRow>().Select(r => r["ID"] + "|" + r["Name"]));
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
         class GridContext : ITypeDescriptorContext
         {
             public object Instance { get; set; }

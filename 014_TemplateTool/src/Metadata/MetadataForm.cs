@@ -153,13 +153,15 @@ namespace TemplateTool.Metadata
             bindingSourceNodes.DataSource = null;
             bindingSourceNodes.DataMember = "Nodes";
             bindingSourceNodes.DataSource = templateMetadataDS;
-            bindingSourceMetaData.CurrentChanged += delegate
+            EventHandler showNodes = delegate
             {
                 DataRowView set = bindingSourceMetaData.Current as DataRowView;
                 object id = set == null ? -1 : set["ID"];
                 templateMetadataDS.Tables["Nodes"].Columns["ID"].DefaultValue = id;
                 bindingSourceNodes.Filter = string.Format("ID = {0}", id);
             };
+            bindingSourceMetaData.CurrentChanged += showNodes;
+            Load += showNodes;
         }
 
         private void MetadataForm_ColumnChanging(object sender, DataColumnChangeEventArgs e)
@@ -308,6 +310,8 @@ namespace TemplateTool.Metadata
         /// </summary>
         private void butOK_Click(object sender, EventArgs e)
         {
+            // Return leaves a node typed into the new-row line pending.
+            bindingSourceNodes.EndEdit();
             if (fileDirty)
             {
                 templateMetadataDS.WriteXml(MetaDataFilenamePath);
