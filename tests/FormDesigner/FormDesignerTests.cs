@@ -282,5 +282,35 @@ namespace Tests.FormDesigner
 				form.Close();
 			}
 		}
+
+		[Fact]
+		public void TestFormSavesTheValueStillBeingEdited()
+		{
+			DockedFormdesigner designer = Design();
+			vitals.LogIn("subject-3");
+			new EhrGateConfigurationPresenter(new SessionView { CurrentTemplateId = vitals.TemplateId });
+			TestForm form = new TestForm();
+			UserControl control = designer.CompileDesignedControl();
+			form.panel.Controls.Add(control);
+			form.Show();
+			control.Enabled = false;
+			Application.DoEvents();
+			DV_Quantity systolic = Control<DV_Quantity>(control);
+			try
+			{
+				Click(form, "newToolStripMenuItem");
+				NumericUpDown magnitude = Control<NumericUpDown>(systolic);
+				magnitude.Select();
+				magnitude.Text = "120";
+				Click(form, "saveToolStripMenuItem");
+				BindingManagerBase records = systolic.DataBindings[0].BindingManagerBase;
+				DvQuantity saved = Assert.IsType<DvQuantity>(records.GetItemProperties()["systolic"].GetValue(records.Current));
+				Assert.Equal(120, saved.Magnitude);
+			}
+			finally
+			{
+				form.Close();
+			}
+		}
 	}
 }

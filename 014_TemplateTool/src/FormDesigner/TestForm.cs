@@ -198,7 +198,8 @@ namespace TemplateTool.FormDesigner
 
 			try
 			{
-				((UserControl)this.panel.Controls[0]).Validate();
+				// Taking the focus off the field still being edited validates it, which writes its value.
+				this.panel.Focus();
 
 				EhrGate gate = new EhrGate(GetControlProperty(SESSION_TICKET));
 				if (gate.HasContribution)
