@@ -198,8 +198,10 @@ namespace TemplateTool.FormDesigner
 
 			try
 			{
-				// Taking the focus off the field still being edited validates it, which writes its value.
+				// Taking the focus off the field still being edited validates it, which writes its value
+				// (Mono does not implement Validate).
 				this.panel.Focus();
+				((UserControl)this.panel.Controls[0]).Validate();
 
 				EhrGate gate = new EhrGate(GetControlProperty(SESSION_TICKET));
 				if (gate.HasContribution)
