@@ -204,18 +204,33 @@ namespace Tests.Editors
                 using (MetadataForm form = new MetadataForm())
                 {
                     form.Show();
-                    BindingSource nodes = (BindingSource)Find<DataGridView>(form, "dgNodes").DataSource;
+                    DataGridView grid = Find<DataGridView>(form, "dgNodes");
+                    BindingSource nodes = (BindingSource)grid.DataSource;
                     Assert.Equal(new object[] { "ward" }, nodes.Cast<DataRowView>().Select(n => n["Name"]));
-                    // Return in the new-row line leaves the typed node pending and current.
-                    DataRowView node = (DataRowView)nodes.AddNew();
-                    nodes.Position = 1;
-                    node["Name"] = "Owner";
-                    node["Description"] = "Vitals team";
+                    // Nodes typed as a user does: a click into the new-row line, a name, Tab, a
+                    // description, then the key's move to the next line (Return keeps the column,
+                    // Tab goes back to the first); the last one after picking the second set.
+                    Action<string, string, int> type = (name, description, column) =>
+                    {
+                        grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells[0];
+                        Application.DoEvents();
+                        grid.BeginEdit(true);
+                        grid.EditingControl.Text = name;
+                        grid.CurrentCell = grid.CurrentRow.Cells[1];
+                        grid.BeginEdit(true);
+                        grid.EditingControl.Text = description;
+                        grid.CurrentCell = grid.Rows[grid.CurrentRow.Index + 1].Cells[column];
+                        Application.DoEvents();
+                    };
+                    type("Owner", "Vitals team", 1);
+                    type("Site", "Ward", 0);
+                    Find<ListBox>(form, "listBox1").SelectedIndex = 1;
+                    type("phase", "two", 1);
                     Find<Button>(form, "butOK").PerformClick();
                 }
                 sets = new TemplateMetadata();
                 sets.ReadXml(path);
-                Assert.Equal(new[] { clinic + "|ward", research + "|author", clinic + "|Owner" },
+                Assert.Equal(new[] { clinic + "|ward", research + "|author", clinic + "|Owner", clinic + "|Site", research + "|phase" },
                     sets.Tables["Nodes"].Rows.Cast<DataRow>().Select(r => r["ID"] + "|" + r["Name"]));
             }
             finally

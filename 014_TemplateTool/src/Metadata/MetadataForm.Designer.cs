@@ -111,6 +111,8 @@ namespace TemplateTool.Metadata
             this.dgNodes.RowTemplate.Height = 24;
             this.dgNodes.Size = new System.Drawing.Size(470, 366);
             this.dgNodes.TabIndex = 3;
+            this.dgNodes.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgNodes_CellEndEdit);
+            this.dgNodes.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgNodes_CellEnter);
             // 
             // nameDataGridViewTextBoxColumn
             // 

@@ -5,6 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.IO;
 using System.Drawing;
+using System.Reflection;
 
 namespace TemplateTool.Metadata
 {
@@ -146,7 +147,11 @@ namespace TemplateTool.Metadata
         /// <summary>
         /// Under Mono the grid can't follow the relation FK_MetaDataSet_Nodes (it shows the sets, or
         /// fails on a set with no nodes), so it shows the Nodes table filtered on the current set's
-        /// ID, which new node rows also get.
+        /// ID, which new node rows also get. A node row still pending in the new-row line, never
+        /// typed into, is cancelled first, as it would stay in the next set's view. Mono's grid
+        /// holds a row of its new-row line as in progress for good, and then keeps its last line
+        /// at the top when its rows are reset, one line off the nodes: it is told none is, and its
+        /// new-row line is laid anew after the reset.
         /// </summary>
         private void BindNodesOfCurrentSet()
         {
@@ -155,10 +160,14 @@ namespace TemplateTool.Metadata
             bindingSourceNodes.DataSource = templateMetadataDS;
             EventHandler showNodes = delegate
             {
+                typeof(DataGridView).GetField("new_row_editing", BindingFlags.NonPublic | BindingFlags.Instance)?.SetValue(dgNodes, false);
+                dgNodes.AllowUserToAddRows = false;
+                bindingSourceNodes.CancelEdit();
                 DataRowView set = bindingSourceMetaData.Current as DataRowView;
                 object id = set == null ? -1 : set["ID"];
                 templateMetadataDS.Tables["Nodes"].Columns["ID"].DefaultValue = id;
                 bindingSourceNodes.Filter = string.Format("ID = {0}", id);
+                dgNodes.AllowUserToAddRows = true;
             };
             bindingSourceMetaData.CurrentChanged += showNodes;
             Load += showNodes;
@@ -310,8 +319,6 @@ namespace TemplateTool.Metadata
         /// </summary>
         private void butOK_Click(object sender, EventArgs e)
         {
-            // Return leaves a node typed into the new-row line pending.
-            bindingSourceNodes.EndEdit();
             if (fileDirty)
             {
                 templateMetadataDS.WriteXml(MetaDataFilenamePath);
@@ -344,7 +351,8 @@ namespace TemplateTool.Metadata
 
         /// <summary>
         /// Commits a pending edit or a new, uncommitted parent set row before a node row is created
-        /// under it through the relation.
+        /// under it through the relation. Under Mono the grid adds twice on entering the new-row
+        /// line, and the second add commits the first node row empty: that row is dropped.
         /// </summary>
         private void bindingSourceNodes_AddingNew(object sender, AddingNewEventArgs e)
         {
@@ -356,6 +364,44 @@ namespace TemplateTool.Metadata
             if (dv.IsNew)
             {
                 dv.Row.AcceptChanges();
+            }
+            DataRowView node = bindingSourceNodes.Current as DataRowView;
+            if (Type.GetType("Mono.Runtime") != null && node != null && node["Name"] is DBNull && node["Description"] is DBNull)
+            {
+                node.Row.Delete();
+            }
+        }
+
+        /// <summary>
+        /// A typed node is committed at once: Mono's grid leaves it pending and cancels it when the
+        /// new-row line is entered again. List events are held back meanwhile, as Mono's grid takes
+        /// the committed row for one more and shows a line with no node behind it.
+        /// </summary>
+        private void dgNodes_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            bindingSourceNodes.RaiseListChangedEvents = false;
+            bindingSourceNodes.EndEdit();
+            bindingSourceNodes.RaiseListChangedEvents = true;
+        }
+
+        /// <summary>
+        /// Mono's grid adds no node when Tab or Return after a node reaches the new-row line, so
+        /// typing there is lost; cancelling once the move is done makes it add one, as a click does.
+        /// A node row left pending above, never typed into, is cancelled first: committed by the
+        /// grid's next add, it would show one more line with no node behind it.
+        /// </summary>
+        private void dgNodes_CellEnter(object sender, DataGridViewCellEventArgs e)
+        {
+            if (Type.GetType("Mono.Runtime") != null && IsHandleCreated && e.RowIndex == bindingSourceNodes.Count)
+            {
+                bindingSourceNodes.CancelEdit();
+                BeginInvoke(new MethodInvoker(delegate
+                {
+                    if (dgNodes.CurrentCellAddress.Y == bindingSourceNodes.Count)
+                    {
+                        dgNodes.CancelEdit();
+                    }
+                }));
             }
         }
 
