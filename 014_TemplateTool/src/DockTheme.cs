@@ -14,7 +14,7 @@ namespace TemplateTool
     /// tabs that activate on a click and close on the active tab's close box. Its auto-hide strip
     /// covers the whole panel, which Mono does not clip to the strip's region: it is kept empty.
     /// On Mono DockPanelSuite never learns which pane has the focus, so DockPanel.ActiveContent
-    /// stays null; TrackActiveContent sets it from what the panes show and what the user enters.
+    /// stays null; TrackActiveContent sets it from what the panes show and the pane the user clicks into.
     /// </summary>
     internal class DockTheme : ThemeBase
     {
@@ -36,7 +36,7 @@ namespace TemplateTool
         private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
 
         /// <summary>
-        /// Makes the content the user enters, or the one a pane brings to the front, the panel's
+        /// Makes the content the user clicks into, or the one a pane brings to the front, the panel's
         /// active content, and raises ActiveContentChanged.
         /// </summary>
         internal static void TrackActiveContent(DockPanel dockPanel)

@@ -242,6 +242,18 @@ namespace Tests.FormDesigner
 			Application.DoEvents();
 		}
 
+		// The test form with the designed control in its panel, disabled until New or Edit, as the designer shows it.
+		private static TestForm ShowTestForm(DockedFormdesigner designer, out UserControl control)
+		{
+			TestForm form = new TestForm();
+			control = designer.CompileDesignedControl();
+			form.panel.Controls.Add(control);
+			form.Show();
+			control.Enabled = false;
+			Application.DoEvents();
+			return form;
+		}
+
 		[Fact]
 		public void TestFormCreatesSavesReopensAndCancelsAComposition()
 		{
@@ -249,12 +261,8 @@ namespace Tests.FormDesigner
 			EhrGate gate = vitals.LogIn("subject-2");
 			SessionView view = new SessionView { CurrentTemplateId = vitals.TemplateId };
 			new EhrGateConfigurationPresenter(view);
-			TestForm form = new TestForm();
-			UserControl control = designer.CompileDesignedControl();
-			form.panel.Controls.Add(control);
-			form.Show();
-			control.Enabled = false;
-			Application.DoEvents();
+			UserControl control;
+			TestForm form = ShowTestForm(designer, out control);
 			DV_Quantity systolic = Control<DV_Quantity>(control);
 			try
 			{
@@ -289,12 +297,8 @@ namespace Tests.FormDesigner
 			DockedFormdesigner designer = Design();
 			vitals.LogIn("subject-3");
 			new EhrGateConfigurationPresenter(new SessionView { CurrentTemplateId = vitals.TemplateId });
-			TestForm form = new TestForm();
-			UserControl control = designer.CompileDesignedControl();
-			form.panel.Controls.Add(control);
-			form.Show();
-			control.Enabled = false;
-			Application.DoEvents();
+			UserControl control;
+			TestForm form = ShowTestForm(designer, out control);
 			DV_Quantity systolic = Control<DV_Quantity>(control);
 			try
 			{
