@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
+using System.Threading.Tasks;
 using EhrClasses.pelteTo.Common.Generic;
 using EhrReaders.Services;
 using Lanrafen.KnowledgeTools.ArchetypeBuilder;
@@ -156,6 +157,33 @@ namespace Tests.ArchetypeBuilder
 				File.WriteAllText(Path.Combine(folders.Folder("working"), "pelteTo-EHR-CLUSTER.test_device2.v1.adl"), text.Replace("test_device", "test_device2"));
 
 				Assert.True(added.WaitOne(15000));
+			}
+		}
+
+		[Fact]
+		public void TemplatesWrittenAtOnceIntoAWatchedFolderAreAllListed()
+		{
+			using (RepositoryFolders folders = new RepositoryFolders())
+			{
+				TemplateRepository repository = folders.Open();
+				string text = File.ReadAllText(Path.Combine(RepositoryFolders.Data, "test_vitals.oet"));
+				for (int i = 0; i < 30; i++)
+					File.WriteAllText(Path.Combine(folders.Folder("templates"), "t" + i + ".oet"), text.Replace("000000000001", (100 + i).ToString("D12")));
+
+				// A cache corrupted by two watcher threads makes the listing loop for ever: it is read on a task, so that a hang fails the test.
+				Task<int> listed = Task.Run(() =>
+				{
+					int count = 0;
+					for (int tries = 0; tries < 100 && count < 32; tries++)
+					{
+						Thread.Sleep(100);
+						// A file read while still empty is listed under an empty id.
+						count = repository.GetTemplateListRegEx(new List<Regex> { new Regex(".*") }).Count(t => t.Guid != "");
+					}
+					return count;
+				});
+				Assert.True(listed.Wait(30000), "The template list never came back.");
+				Assert.Equal(32, listed.Result);
 			}
 		}
 

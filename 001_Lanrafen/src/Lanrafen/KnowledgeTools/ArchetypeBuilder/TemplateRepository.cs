@@ -45,6 +45,8 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder
 		#region Variables/Properties
 		private SortedDictionary<string, ArchetypeIdAtFileSystem> repositoryArchetypeCache = new SortedDictionary<string, ArchetypeIdAtFileSystem>(StringComparer.OrdinalIgnoreCase);
 		private SortedDictionary<string, TemplateIdAtFileSystem> repositoryTemplateCache = new SortedDictionary<string, TemplateIdAtFileSystem>(StringComparer.OrdinalIgnoreCase);
+		// The watchers change the caches on their own threads, several at once: one thread at a time writes or reads them.
+		private readonly object cacheLock = new object();
 		private string adl;
 		private List<string> warnings = new List<string>();
 		private ArchetypeFormat archetypeFormat;
@@ -206,6 +208,7 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder
 			archetypeId = archetypeId.ToLowerInvariant();
 
 			string path;
+			lock (cacheLock)
 			if (repositoryArchetypeCache.ContainsKey(archetypeId))
 			{
 				ArchetypeIdAtFileSystem aids = repositoryArchetypeCache[archetypeId];
@@ -218,6 +221,7 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder
 
 		public string GetTemplatePath(string templateFileName)
 		{
+			lock (cacheLock)
 			foreach (TemplateIdAtFileSystem aids in repositoryTemplateCache.Values)
 			{
 				// Every template before the match is checked on disk, so one missing file makes
@@ -238,6 +242,7 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder
 		}
 		public string GetTemplatePathByUniqueId(string templateUid)
 		{
+			lock (cacheLock)
 			if (repositoryTemplateCache.ContainsKey(templateUid))
 			{
 				TemplateIdAtFileSystem aids = repositoryTemplateCache[templateUid];
@@ -470,6 +475,7 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder
 			RepositoryArchetypeID ariSelected = an_archetype_id as RepositoryArchetypeID;
 			// An id that is already a RepositoryArchetypeID carries its own path, so the cache
 			// lookup is only needed for plain ids.
+			lock (cacheLock)
 			if (ariSelected != null)
 			{
 				lastPath = ariSelected.Path;
@@ -553,6 +559,7 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder
 		public string GetTemplate(string template_identifier, string templateName)
 		{
 			string path;
+			lock (cacheLock)
 			if (repositoryTemplateCache.ContainsKey(template_identifier))
 			{
 				TemplateIdAtFileSystem aids = repositoryTemplateCache[template_identifier];
@@ -578,6 +585,7 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder
 		public List<TemplateIdAtFileSystem> GetTemplateList()
 		{
 			List<TemplateIdAtFileSystem> result = new List<TemplateIdAtFileSystem>();
+			lock (cacheLock)
 			foreach (TemplateIdAtFileSystem aids in repositoryTemplateCache.Values)
 			{
 				result.Add(aids);
@@ -594,6 +602,7 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder
 			//so first get the template list, sorted by template name.
 			List<TemplateIdAtFileSystem> result = new List<TemplateIdAtFileSystem>();
 			string check_term = string.Empty;
+			lock (cacheLock)
 			foreach (TemplateIdAtFileSystem afs in repositoryTemplateCache.Values)
 			{
 				switch (criteria)
@@ -642,6 +651,7 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder
 			//so first get the archetype list, sorted by concept text.
 			List<ARCHETYPE_ID> result = new List<ARCHETYPE_ID>();
 			string check_term;
+			lock (cacheLock)
 			foreach (ArchetypeIdAtFileSystem afs in repositoryArchetypeCache.Values)
 			{
 				switch (criteria)
@@ -694,14 +704,17 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder
 		{
 			// The cache is cleared and rebuilt from both folders on every call, including each
 			// watcher event, so cost grows with the number of ADL files.
-			repositoryArchetypeCache.Clear();
-			if (Directory.Exists(archetypePath))
+			lock (cacheLock)
 			{
-				FillArchetypeCache(archetypePath, true/*Yes, this is an pelteTo standard repository*/);
-			}
-			if (Directory.Exists(workingArchetypePath))
-			{
-				FillArchetypeCache(workingArchetypePath, false/*No, this is not pelteTo, so nt the standard repository*/);
+				repositoryArchetypeCache.Clear();
+				if (Directory.Exists(archetypePath))
+				{
+					FillArchetypeCache(archetypePath, true/*Yes, this is an pelteTo standard repository*/);
+				}
+				if (Directory.Exists(workingArchetypePath))
+				{
+					FillArchetypeCache(workingArchetypePath, false/*No, this is not pelteTo, so nt the standard repository*/);
+				}
 			}
 		}
 		/// <summary>
@@ -711,6 +724,7 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder
 		private void PopulateRepositoryTemplateCache(string fullFileName)
 		{
 			TemplateIdAtFileSystem aids = new TemplateIdAtFileSystem(fullFileName);
+			lock (cacheLock)
 			if (!repositoryTemplateCache.ContainsKey(aids.Guid))
 			{
 				repositoryTemplateCache.Add(aids.Guid, aids);
@@ -721,19 +735,22 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder
 		/// </summary>
 		private void PopulateRepositoryTemplateCache()
 		{
-			repositoryTemplateCache.Clear();
-			if (!Directory.Exists(templatePath))
+			lock (cacheLock)
 			{
-				return;
-			}
-			DirectoryInfo di = new DirectoryInfo(templatePath);
-			FileInfo[] fi = di.GetFiles("*.oet", System.IO.SearchOption.AllDirectories);
-			for (int i = 0; i < fi.GetLength(0); i++)
-			{
-				TemplateIdAtFileSystem aids = new TemplateIdAtFileSystem(fi[i].FullName);
-				if (!repositoryTemplateCache.ContainsKey(aids.Guid))
+				repositoryTemplateCache.Clear();
+				if (!Directory.Exists(templatePath))
 				{
-					repositoryTemplateCache.Add(aids.Guid, aids);
+					return;
+				}
+				DirectoryInfo di = new DirectoryInfo(templatePath);
+				FileInfo[] fi = di.GetFiles("*.oet", System.IO.SearchOption.AllDirectories);
+				for (int i = 0; i < fi.GetLength(0); i++)
+				{
+					TemplateIdAtFileSystem aids = new TemplateIdAtFileSystem(fi[i].FullName);
+					if (!repositoryTemplateCache.ContainsKey(aids.Guid))
+					{
+						repositoryTemplateCache.Add(aids.Guid, aids);
+					}
 				}
 			}
 		}
