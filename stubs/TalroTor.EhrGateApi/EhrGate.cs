@@ -134,7 +134,7 @@ namespace TalroTor.EhrGateApi
                 Session session = Session();
                 EhrServer.Ehr(ehrId);
                 if (!session.Contexts.ContainsKey(ehrId))
-                    session.Contexts[ehrId] = new EhrContextState();
+                    session.Contexts[ehrId] = EhrServer.KeptContext(session.UserName, ehrId);
             }
         }
 

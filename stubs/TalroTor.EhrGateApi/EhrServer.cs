@@ -21,6 +21,7 @@ namespace TalroTor.EhrGateApi
         internal static readonly Dictionary<string, Session> Sessions = new Dictionary<string, Session>();
         internal static readonly List<EhrRecord> Ehrs = new List<EhrRecord>();
         internal static readonly Dictionary<string, string> RegisteredQueries = new Dictionary<string, string>();
+        static readonly Dictionary<string, EhrContextState> keptContexts = new Dictionary<string, EhrContextState>();
 
         /// <summary>The users are read from the appSettings key "ehrServerUsers" ("name=password;name2=password2")
         /// of the application's configuration file, opened as a file: once a SOAP client has run, Mono's web
@@ -53,6 +54,17 @@ namespace TalroTor.EhrGateApi
             if (known != password)
                 return "Wrong password for user " + userName + ".";
             return null;
+        }
+
+        /// <summary>The context of an EHR opened by a user: the same lists in each of the user's sessions, emptied for the new
+        /// one, so that a list bound in an ended session (a BindingSource keeps it) follows the new session.</summary>
+        internal static EhrContextState KeptContext(string userName, string ehrId)
+        {
+            EhrContextState context;
+            if (!keptContexts.TryGetValue(userName + " " + ehrId, out context))
+                keptContexts[userName + " " + ehrId] = context = new EhrContextState();
+            context.Clear();
+            return context;
         }
 
         internal static EhrRecord Ehr(string ehrId)
@@ -132,6 +144,12 @@ namespace TalroTor.EhrGateApi
             int index = ContextCompositions.IndexOf(composition);
             VersionedCompositions.RemoveAt(index);
             ContextCompositions.RemoveAt(index);
+        }
+
+        public void Clear()
+        {
+            VersionedCompositions.Clear();
+            ContextCompositions.Clear();
         }
 
         public void SetData(ContextComposition composition, object data)

@@ -292,6 +292,32 @@ namespace Tests.FormDesigner
 		}
 
 		[Fact]
+		public void TestFormStillOpenWorksAfterLogOutAndLogIn()
+		{
+			DockedFormdesigner designer = Design();
+			vitals.LogIn("subject-4");
+			SessionView view = new SessionView { CurrentTemplateId = vitals.TemplateId };
+			EhrGateConfigurationPresenter presenter = new EhrGateConfigurationPresenter(view);
+			UserControl control;
+			TestForm form = ShowTestForm(designer, out control);
+			try
+			{
+				Click(form, "newToolStripMenuItem");
+				Click(form, "saveToolStripMenuItem");
+				presenter.LogOut();
+				Assert.Equal("logged In.", LogIn(presenter, view, Vitals.Password, "subject-4").Message);
+				Click(form, "newToolStripMenuItem");
+				Assert.True(control.Enabled);
+				Click(form, "saveToolStripMenuItem");
+				Assert.Equal(2, view.Data.Rows.Count);
+			}
+			finally
+			{
+				form.Close();
+			}
+		}
+
+		[Fact]
 		public void TestFormSavesTheValueStillBeingEdited()
 		{
 			DockedFormdesigner designer = Design();

@@ -141,6 +141,7 @@ namespace TemplateTool.FormDesigner
 		{
 			statusLabel.Text = message;
 			compositionsGrid.DataSource = ehrData;
+			currentVersionOwnerId = null;
 			logInButton.Enabled = true;
 			logOutButton.Enabled = false;
 		}
