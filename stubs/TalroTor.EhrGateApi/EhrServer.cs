@@ -63,7 +63,8 @@ namespace TalroTor.EhrGateApi
             EhrContextState context;
             if (!keptContexts.TryGetValue(userName + " " + ehrId, out context))
                 keptContexts[userName + " " + ehrId] = context = new EhrContextState();
-            context.Clear();
+            context.VersionedCompositions.Clear();
+            context.ContextCompositions.Clear();
             return context;
         }
 
@@ -144,12 +145,6 @@ namespace TalroTor.EhrGateApi
             int index = ContextCompositions.IndexOf(composition);
             VersionedCompositions.RemoveAt(index);
             ContextCompositions.RemoveAt(index);
-        }
-
-        public void Clear()
-        {
-            VersionedCompositions.Clear();
-            ContextCompositions.Clear();
         }
 
         public void SetData(ContextComposition composition, object data)
