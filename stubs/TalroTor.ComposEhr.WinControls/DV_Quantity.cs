@@ -10,7 +10,7 @@ namespace TalroTor.ComposEhr.WinControls
 {
     public class DV_Quantity : UserControl, IDV_Common, IDV_Bindable
     {
-        private readonly NumericUpDown magnitude = new NumericUpDown { Maximum = decimal.MaxValue, Minimum = decimal.MinValue };
+        private readonly MagnitudeBox magnitude = new MagnitudeBox { Maximum = decimal.MaxValue, Minimum = decimal.MinValue };
         private readonly ComboBox unit = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 80 };
         private ArrayList units = new ArrayList();
 
@@ -36,7 +36,7 @@ namespace TalroTor.ComposEhr.WinControls
                 if (decimal.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out number))
                     SetMagnitude(number);
                 else if (string.IsNullOrEmpty(value))
-                    magnitude.Text = string.Empty;
+                    magnitude.Blank();
             }
         }
 
@@ -106,7 +106,7 @@ namespace TalroTor.ComposEhr.WinControls
                 DvQuantity quantity = value as DvQuantity;
                 if (quantity == null)
                 {
-                    magnitude.Text = string.Empty;
+                    magnitude.Blank();
                     return;
                 }
                 if (quantity.Units != null && !unit.Items.Contains(quantity.Units))
@@ -127,6 +127,19 @@ namespace TalroTor.ComposEhr.WinControls
         {
             magnitude.Value = System.Math.Min(QuantityMaximum, System.Math.Max(QuantityMinimum, number));
             magnitude.Text = magnitude.Value.ToString("F" + magnitude.DecimalPlaces, CultureInfo.CurrentCulture);
+        }
+
+        /// <summary>The magnitude box, which can be left blank.</summary>
+        private class MagnitudeBox : NumericUpDown
+        {
+            /// <summary>Empties the box as its own change, so that Mono does not put the last value back.</summary>
+            public void Blank()
+            {
+                UserEdit = false;
+                ChangingText = true;
+                Text = string.Empty;
+                ChangingText = false;
+            }
         }
     }
 }

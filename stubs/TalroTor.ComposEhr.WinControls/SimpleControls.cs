@@ -77,7 +77,13 @@ namespace TalroTor.ComposEhr.WinControls
             {
                 DvCount count = value as DvCount;
                 if (count == null)
+                {
+                    // Blanked as the control's own change, so that Mono does not put the last value back.
+                    UserEdit = false;
+                    ChangingText = true;
                     Text = string.Empty;
+                    ChangingText = false;
+                }
                 else
                 {
                     ElementValue = count.Magnitude.ToString(CultureInfo.InvariantCulture);

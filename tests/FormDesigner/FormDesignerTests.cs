@@ -284,6 +284,8 @@ namespace Tests.FormDesigner
 				Assert.Equal("120", systolic.ElementValue);
 				Assert.False(gate.HasContribution);
 				Assert.Equal(versionUid, (string)EhrDataTable.GetEhrData(gate).Rows[0][EhrDataTable.VersionUidColumn]);
+				Click(form, "newToolStripMenuItem");
+				Assert.Equal(string.Empty, systolic.ElementValue);
 			}
 			finally
 			{
