@@ -10,7 +10,7 @@ namespace TalroTor.ComposEhr.WinControls
 {
     public class DV_Quantity : UserControl, IDV_Common, IDV_Bindable
     {
-        private readonly MagnitudeBox magnitude = new MagnitudeBox { Maximum = decimal.MaxValue, Minimum = decimal.MinValue };
+        private readonly NumberBox magnitude = new NumberBox { Maximum = decimal.MaxValue, Minimum = decimal.MinValue };
         private readonly ComboBox unit = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 80 };
         private ArrayList units = new ArrayList();
 
@@ -127,19 +127,6 @@ namespace TalroTor.ComposEhr.WinControls
         {
             magnitude.Value = System.Math.Min(QuantityMaximum, System.Math.Max(QuantityMinimum, number));
             magnitude.Text = magnitude.Value.ToString("F" + magnitude.DecimalPlaces, CultureInfo.CurrentCulture);
-        }
-
-        /// <summary>The magnitude box, which can be left blank.</summary>
-        private class MagnitudeBox : NumericUpDown
-        {
-            /// <summary>Empties the box as its own change, so that Mono does not put the last value back.</summary>
-            public void Blank()
-            {
-                UserEdit = false;
-                ChangingText = true;
-                Text = string.Empty;
-                ChangingText = false;
-            }
         }
     }
 }

@@ -46,7 +46,20 @@ namespace TalroTor.ComposEhr.WinControls
         }
     }
 
-    public class DV_Count : NumericUpDown, IDV_Common, IDV_Bindable
+    /// <summary>A number box that can be left blank, as a value that is not there shows.</summary>
+    public class NumberBox : NumericUpDown
+    {
+        /// <summary>Empties the box as its own change, so that Mono does not put the last value back.</summary>
+        public void Blank()
+        {
+            UserEdit = false;
+            ChangingText = true;
+            Text = string.Empty;
+            ChangingText = false;
+        }
+    }
+
+    public class DV_Count : NumberBox, IDV_Common, IDV_Bindable
     {
         public string ElementName { get; set; }
 
@@ -77,13 +90,7 @@ namespace TalroTor.ComposEhr.WinControls
             {
                 DvCount count = value as DvCount;
                 if (count == null)
-                {
-                    // Blanked as the control's own change, so that Mono does not put the last value back.
-                    UserEdit = false;
-                    ChangingText = true;
-                    Text = string.Empty;
-                    ChangingText = false;
-                }
+                    Blank();
                 else
                 {
                     ElementValue = count.Magnitude.ToString(CultureInfo.InvariantCulture);
