@@ -282,13 +282,22 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
                 }
             }
             var children = new List<C_OBJECT>();
+            var existingChildren = valAttribute.children == null ? new List<C_OBJECT>() : new List<C_OBJECT>(valAttribute.children);
             // A single included type becomes mandatory. Several become optional alternatives, each
             // allowed at most once.
             bool isOnlyValueChild = includedTypes.Count < 2;
             foreach (string includedTypeRaw in includedTypes)
             {
                 string includedType = ConvertSamSchemaTypeNameToPelteTo(includedTypeRaw);
-                AddValueChildConstraint(children, includedType, isOnlyValueChild);
+                var existingChild = OperationalTemplateUtilities.ChildWithRmTypeName(existingChildren, includedType);
+                if (existingChild != null && !children.Contains(existingChild))
+                {
+                    children.Add(existingChild);
+                }
+                else
+                {
+                    AddValueChildConstraint(children, includedType, isOnlyValueChild);
+                }
             }
             // This replaces the children entirely. It runs before the per-type constraints below,
             // so those constraints act on the rebuilt children.
@@ -322,7 +331,6 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
             var extCO = OperationalTemplateUtilities.ChildWithRmTypeName(valueChildren, rmTypeName);
             if (extCO != null)
             {
-                valueChildren.Add(extCO);
                 return;
             }
 
@@ -688,8 +696,7 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
 
         /// <summary>
         /// Parses min and max as invariant integers and writes an inclusive bound for each one
-        /// given. A "*" does not parse and so throws, which means the unbounded branches below are
-        /// never reached.
+        /// given. A "*" is not parsed and marks that bound as unbounded.
         /// </summary>
         private void ApplyTemplatedOccurrencesConstraint(C_OBJECT c_object, string minString, string maxString)
         {
@@ -699,7 +706,7 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
             int maximum = 0;
 
             bool maximumApplied = false;
-            if (!String.IsNullOrEmpty(maxString))
+            if (!String.IsNullOrEmpty(maxString) && maxString != "*")
             {
                 if (!Int32.TryParse(maxString, NumberStyles.Integer, NumberFormatInfo.InvariantInfo, out maximum))
                 {
@@ -709,7 +716,7 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
             }
 
             bool minimumApplied = false;
-            if (!String.IsNullOrEmpty(minString))
+            if (!String.IsNullOrEmpty(minString) && minString != "*")
             {
                 if (!Int32.TryParse(minString, NumberStyles.Integer, NumberFormatInfo.InvariantInfo, out minimum))
                 {
@@ -718,7 +725,7 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
                 minimumApplied = true;
             }
 
-            if (!maximumApplied && !minimumApplied)
+            if (!maximumApplied && !minimumApplied && maxString != "*" && minString != "*")
             {
                 return;
             }
