@@ -44,7 +44,7 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
 		/// end with "#" and exactly four digits. The node_name group captures each " and
 		/// name/value='...'" clause so it can be removed afterwards.
 		/// </summary>
-		private static Regex TemplatePathRegex = new Regex("^(?<node>/(?<attribute>[a-z_0-9]*)(?<predicate>\\[at[0-9\\.]*(?<node_name>\\ and\\ name/value='.*')?\\])?(?<slotfillerindex>#[0-9][0-9][0-9][0-9])?)+$");
+		private static Regex TemplatePathRegex = new Regex("^(?<node>/(?<attribute>[a-z_0-9]*)(?<predicate>\\[at[0-9\\.]*(?<node_name>\\ and\\ name/value='.*?')?\\])?(?<slotfillerindex>#[0-9][0-9][0-9][0-9])?)+$");
                 // Creates a deep copy of the specified object
                 public static object CloneObject(object obj)
                 {
@@ -189,7 +189,7 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
 							// Without a name value the step is compared against the raw
 							// constraint. That constraint is either a literal name or a local
 							// code, and is never translated to term text.
-							var constrainedNameOrCode = GetConstrainedName(childList[t], terms);
+							var constrainedNameOrCode = GetConstrainedNameOrCode(childList[t], terms);
 
 							if (constrainedNameOrCode == pathStep.NameCode)
 							{
