@@ -1173,7 +1173,7 @@ namespace Composer.XML
 
       if(a_feeder_audit.HasFeederSystemAudit()){
         result = result + Environment.NewLine + "".PadLeft(indent_level) + "<feeder_system_audit>";
-        result = result + Environment.NewLine + SerialiseToXml(a_feeder_audit.OriginatingSystemAudit, indent_level + ComposerResources.XML_Spacer);
+        result = result + Environment.NewLine + SerialiseToXml(a_feeder_audit.FeederSystemAudit, indent_level + ComposerResources.XML_Spacer);
         result = result + Environment.NewLine + "".PadLeft(indent_level) + "</feeder_system_audit>";
       }
 
@@ -1470,7 +1470,6 @@ namespace Composer.XML
         // Size is always written, even when there is no data.
         result = result + Environment.NewLine + "".PadLeft(indent_level) + "<size>" + a_multimedia.Size + "</size>";
 
-        result = result + SerialiseToXml((DV_ENCAPSULATED)a_multimedia, indent_level);
         return result ;
     }
     public string SerialiseToXml(DV_PARSABLE parsableVlaue, int indent_level){
@@ -1480,15 +1479,14 @@ namespace Composer.XML
       }
        result = result + Environment.NewLine + "".PadLeft(indent_level) + "<value>";
        if(parsableVlaue.Value != null){
-         // Only the ampersand is replaced in the parsable value, and a null value leaves the
-         // element empty.
-         result += parsableVlaue.Value.Replace("&", "&amp;");
+         // The ampersand and angle brackets are replaced in the parsable value, and a null value
+         // leaves the element empty.
+         result += parsableVlaue.Value.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;");
       }
        result = result + "</value>";
 
       result = result + Environment.NewLine + "".PadLeft(indent_level) + "<formalism>" + EscapeXml(parsableVlaue.Formalism) + "</formalism>";
 
-      result = result + SerialiseToXml((DV_ENCAPSULATED)parsableVlaue, indent_level);
       return result ;
     }
     public string SerialiseToXml(DV_URI a_uri, int indent_level){
