@@ -42,9 +42,9 @@ namespace EhrClasses
 				// archetype, so every add and remove must touch all three at the same position.
 				_index.Add(_counter++);
 			}	
-			// Returns the counter after any increment, which is one past the index just assigned;
-			// for the first add the entry gets 0 and the call returns 1.
-			return _counter;
+			// Returns the index number stored for the path, whether just assigned or already present;
+			// for the first add the entry gets 0 and the call returns 0.
+			return (int)_index[_paths.IndexOf(a_path)];
 		}
 		/// <summary>
 		/// Removes an archetype from the index
@@ -58,9 +58,8 @@ namespace EhrClasses
 				int index = _paths.IndexOf(a_path);
 				if (index > -1)
 				{
-					// This removes the first matching id anywhere in the list, not the one at the
-					// path's position, so with duplicate ids the lists can fall out of step.
-					_archetype_ids.Remove(an_archetype_id);
+					// This removes the id at the path's position, so the three lists stay in step.
+					_archetype_ids.RemoveAt(index);
 					_paths.RemoveAt(index);
 					_index.RemoveAt(index);
 				}
