@@ -172,7 +172,7 @@ namespace EhrClasses
             // it is being enumerated; nested clusters are included.
             foreach (REFERENCE reference in GetReferences(this._ehr_list))
             {
-                containerList = ((iContainer<ITEM>)reference.Parent).Items;
+                containerList = reference.Parent == null ? _ehr_list : ((iContainer<ITEM>)reference.Parent).Items;
 				// If the copy path contains this cluster's node id in brackets, only the part
 				// after it is kept so it can be resolved relative to this cluster.
 				int index = reference.CopyAtPath.IndexOf("[" + _node_id + "]");
