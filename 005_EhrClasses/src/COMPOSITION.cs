@@ -295,6 +295,8 @@ namespace EhrClasses
                     {
                         if (path.IsTerminal)
                             return _context;
+                        else if (_context == null)
+                            return null;
                         else
                             return _context.ItemAtPath(path.Remainder);
                     }
@@ -343,7 +345,7 @@ namespace EhrClasses
                     if (path.IsTerminal)
                         return (_context != null);
                     else
-                        return _context.PathExists(path.Remainder);
+                        return (_context != null) && _context.PathExists(path.Remainder);
                 }
                 default:
                 {
@@ -423,15 +425,16 @@ namespace EhrClasses
 			new_composition.Parent = a_parent;
 			new_composition.PathPrefix = a_path_prefix;
 			base.CloneObject(new_composition);
-			new_composition._archetype_id = new EhrClasses.pelteTo.Common.Generic.ARCHETYPE_ID(_archetype_id.ToString());
+			if (_archetype_id != null)
+				new_composition._archetype_id = new EhrClasses.pelteTo.Common.Generic.ARCHETYPE_ID(_archetype_id.ToString());
 			new_composition._rm_version = _rm_version;
 			new_composition._UID = _UID;
 			
 			new_composition._links = new ArrayList(_links);
 
-			// Cloning requires an archetype id and a context, because both are dereferenced
-			// unconditionally.
-			new_composition._context = _context.Clone(new_composition);
+			// The archetype id and the context are copied only when present.
+			if (_context != null)
+				new_composition._context = _context.Clone(new_composition);
 			new_composition._sections = _sections.Clone(new_composition);
 			return new_composition;
 		}
