@@ -306,9 +306,9 @@ namespace EhrClasses
 			clone._description_in_archetype = this._description_in_archetype;
 			clone._name_in_archetype = this._name_in_archetype;
 			clone._node_id = this._node_id;
-			// Occurrences is rebuilt from its text form so the clone does not share it; the clone
-			// constructor has already pointed the original at the clone.
-			clone._occurrences = new EhrClasses.pelteTo.Data_structures.Constraints.Occurrences(_occurrences.ToString());
+			// Occurrences is rebuilt from its text form so the clone does not share it; the property
+			// setter points the new occurrences at the clone.
+			clone.Occurrences = new EhrClasses.pelteTo.Data_structures.Constraints.Occurrences(_occurrences.ToString());
 			clone._status = this._status;
 
 			if (IsArchetyped == true)
