@@ -65,8 +65,9 @@ namespace EhrClasses {
 			} 
 			set 
 			{
-				// A string in valid format is parsed into the existing value. Otherwise the setter
-				// ends in FormatException and the null flavour is not cleared.
+				// A string in valid format is parsed into the existing value. A text value that can
+				// be converted is replaced by the converted text. Otherwise the setter ends in
+				// FormatException and the null flavour is not cleared.
 				if (_data_value.ValidStringFormat(value))
 				{
 					_data_value.SetFromString(value);
@@ -77,8 +78,12 @@ namespace EhrClasses {
 						DV_TEXT.CanConvertText((DV_TEXT)_data_value, value))
 					{
 						_data_value = DV_TEXT.ConvertText((DV_TEXT)_data_value, value);
+						_data_value.ValueChanged += new ChangeValueEventHandler(this.DataValueChanged);
 					}
-					throw new FormatException(String.Format("Invalid string value: {0}", value));
+					else
+					{
+						throw new FormatException(String.Format("Invalid string value: {0}", value));
+					}
 				}
 				_flavour_of_null = null;
 			}
