@@ -637,8 +637,14 @@ namespace EhrClasses {
     /// Remove an_item and remove index.
     /// </summary>
     public bool RemoveItem(int an_index) {
-      // A negative index is not rejected here, and the item is not removed from its slot.
+      // A negative index is not rejected here.
       if (an_index < _items.Count) {
+        T item = _items[an_index];
+        if (item.IsArchetyped) {
+          SLOT slot = SlotOfItem(item);
+          if (slot != null)
+            slot.RemoveItem(item);
+        }
         _items.RemoveAt(an_index);
         return true;
       }
