@@ -49,7 +49,7 @@ namespace EhrClasses
                         result = "[" + ArchetypeID + "]";
                     }
                 }
-                else if (this.Parent.NumberOfNodesWithId(NodeID) > 1)
+                else if (this.Parent != null && this.Parent.NumberOfNodesWithId(NodeID) > 1)
                 {
                     result = "[" + NodeID + " and name/value='" + _name.Text + "']";
                 }
