@@ -10,7 +10,6 @@ namespace EhrClasses {
         /// </summary>
         static public string MarkUpFromXml(string value) {
             // Named entities are decoded in the order listed below.
-            value = value.Replace("&amp;", "&");
             value = value.Replace("&gt;", ">");
             value = value.Replace("&lt;", "<");
             value = value.Replace("&quot;", "\"");
@@ -30,7 +29,7 @@ namespace EhrClasses {
                 // ArgumentOutOfRangeException before this message is built.
                 throw new NotImplementedException(value.Substring(idx, idx2 - idx) + " hex character not supported by deserialiser");
             } else
-                return value;
+                return value.Replace("&amp;", "&");
         }
 
         /// <summary>
