@@ -29,24 +29,25 @@ namespace EhrClasses.pelteTo.Common.Generic {
         }
 
         /// <summary>
-        /// Root and extension are joined without "::", so setting "a::b" reads back as "ab".
+        /// Root and extension are joined with "::", so setting "a::b" reads back as "a::b".
         /// </summary>
         public override string Value {
             get {
                 string retVal = _root;
-                if (_extension != null) retVal += _extension;
+                if (_extension != null) retVal += "::" + _extension;
 
                 return retVal;
             }
             set {
-                // The value is split at the first "::" only; with no separator the extension keeps
-                // its earlier value.
+                // The value is split at the first "::" only; with no separator the extension is
+                // cleared.
                 int separatorPos = value.IndexOf("::");
                 if (separatorPos > -1) {
                     _root = value.Substring(0, separatorPos);
                     _extension = value.Substring(separatorPos + 2);
                 } else {
                     _root = value;
+                    _extension = null;
                 }
             }
         }
