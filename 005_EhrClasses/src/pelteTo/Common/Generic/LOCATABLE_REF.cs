@@ -34,7 +34,7 @@ namespace EhrClasses.pelteTo.Common.Generic
 			{
 				// _id is never assigned before this line in any constructor, so this dereference
 				// throws.
-				this._id.Value = new_value.Substring(0, i - 1);
+				this._id.Value = new_value.Substring(0, i);
 				this._path = new_value.Substring(i + 1);
 			}
 			else
