@@ -24,8 +24,8 @@ namespace EhrClasses.pelteTo.Common.Generic {
         public override PARTY_PROXY Clone() {
             PARTY_RELATED result = new PARTY_RELATED();
             ClonePartyIdentified(result);
-            // Relationship is cloned, not shared; a null relationship makes Clone throw.
-            result._relationship = (DV_CODED_TEXT) _relationship.Clone();
+            // Relationship is cloned, not shared; a null relationship stays null.
+            result._relationship = _relationship == null ? null : (DV_CODED_TEXT) _relationship.Clone();
             return result;
         }
     }
