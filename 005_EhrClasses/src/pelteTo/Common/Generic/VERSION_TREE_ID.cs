@@ -74,6 +74,11 @@ namespace EhrClasses.pelteTo.Common.Generic
 						_branch_number = int.Parse(s[1]);
 						_branch_version = int.Parse(s[2]);
 					}
+					else
+					{
+						_branch_number = 0;
+						_branch_version = 0;
+					}
 				}
 			}
 		}
