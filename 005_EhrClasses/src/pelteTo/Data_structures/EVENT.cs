@@ -91,7 +91,7 @@ namespace EhrClasses.pelteTo.Data_structures
                     if (origin != null)
                     {
                         // The event time becomes origin plus offset.
-                        _date_time.Value = origin.Value + value.Value;
+                        _date_time.SetFromString(origin.Add(value).Value);
                     }
                     else
                     {
@@ -156,9 +156,13 @@ namespace EhrClasses.pelteTo.Data_structures
             }
             this._offset = new DV_DURATION(new TimeSpan(days, hours, minutes, (int)seconds, (int)((seconds % 1) * 1000)));
 		
-            // The offset is added to the current event time instead of the history origin, so
-            // calling this twice adds the offset twice.
-            this._date_time.Add(_offset);
+            // The event time becomes the history origin plus the offset when there is an origin;
+            // otherwise it is left as it is.
+            HISTORY history = this._parent as HISTORY;
+            if (history != null && history.Origin != null && !string.IsNullOrEmpty(history.Origin.Value))
+            {
+                this._date_time.SetFromString(history.Origin.Add(_offset).Value);
+            }
             this.DataValueChanged(this, new EventArgs());
         }
 
