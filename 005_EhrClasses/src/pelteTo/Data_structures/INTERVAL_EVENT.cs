@@ -149,7 +149,7 @@ namespace EhrClasses.pelteTo.Data_structures
                     }
                     else
                     {
-                        return _state.ItemAtPath(path.Remainder);
+                        return _state == null ? null : _state.ItemAtPath(path.Remainder);
                     }
                 default: break;
             }
@@ -183,7 +183,7 @@ namespace EhrClasses.pelteTo.Data_structures
                     }
                     else
                     {
-                        return _state.PathExists(path.Remainder);
+                        return _state != null && _state.PathExists(path.Remainder);
                     }
                 default:
                     {
