@@ -178,13 +178,13 @@ namespace EhrClasses.pelteTo.Data_structures
             get
             {
                 _columns.Clear();
-                // Reads the field directly rather than PrototypeRow, so this throws if the
-                // prototype has not been created yet. Columns after the key columns are data
+                // Reads PrototypeRow, so the prototype is created from the first row if needed.
+                // Columns after the key columns are data
                 // columns.
-                for (int i = this._number_key_columns; i < this._prototype_row.Items.Count; i++)
+                for (int i = this._number_key_columns; i < this.PrototypeRow.Items.Count; i++)
                 {
-                    _columns.Add(new NamedPath(((ELEMENT)_prototype_row.Items[i]).Meaning,
-                       "[" + ((ELEMENT)this._prototype_row.Items[i]).NodeID + "]"));
+                    _columns.Add(new NamedPath(((ELEMENT)PrototypeRow.Items[i]).Meaning,
+                       "[" + ((ELEMENT)this.PrototypeRow.Items[i]).NodeID + "]"));
                 }
 
                 return _columns;
@@ -216,7 +216,7 @@ namespace EhrClasses.pelteTo.Data_structures
         /// <returns>When a_node_id matches the prototype row's nodeID, return the prototype row, else return null</returns>
         public override ITEM GetPrototypeForNodeID(string a_node_id)
         {
-            if (a_node_id == _prototype_row.NodeID)
+            if (a_node_id == PrototypeRow.NodeID)
             {
                 return (ITEM)_prototype_row.Clone(_parent, _path_prefix);
             }
