@@ -63,8 +63,8 @@ namespace EhrClasses.pelteTo.Data_types
         public CODE_PHRASE(IEnumerable<String> a_list_of_values, string a_terminology_id)
         {
             _constraint = new CONSTRAINT_CODE_PHRASE(a_list_of_values, a_terminology_id);
-            // When exactly one value is allowed it is chosen at once. The terminology id stays
-            // null on this path.
+            TerminologyID = new TERMINOLOGY_ID(a_terminology_id);
+            // When exactly one value is allowed it is chosen at once.
             if (_constraint.AllowedValues.Count == 1)
                 CodeString = _constraint.AllowedValues[0];          
         }
@@ -129,7 +129,9 @@ namespace EhrClasses.pelteTo.Data_types
         /// <returns>True if equal. False otherwise</returns>
         public override bool Equals(object obj)
         {
-            // Throws for null or for another type instead of returning false.
+            // Returns false for null or for another type.
+            if (!(obj is CODE_PHRASE))
+                return false;
             return
                 ((CODE_PHRASE)obj).CodeString == this.CodeString
                 && ((CODE_PHRASE)obj).TerminologyID.Value == this.TerminologyID.Value;
