@@ -265,9 +265,9 @@ namespace EhrClasses.pelteTo.Data_types.Constraints
 			this._constraint_type = ConstraintType.Boolean;
 			this._true_allowed = TrueAllowed;
 			this._false_allowed = FalseAllowed;
-			// If exactly one value was allowed, both are turned back on, so this constructor never
-			// keeps a one-sided constraint.
-			if (this._true_allowed != FalseAllowed)
+			// If neither value was allowed, both are turned back on, so this constructor never
+			// keeps a constraint that allows nothing.
+			if (!this._true_allowed && !this._false_allowed)
 			{
 				this._true_allowed = true;
 				this._false_allowed = true;
