@@ -14,15 +14,14 @@ namespace EhrClasses.pelteTo.Data_types.Constraints
         public DATE_TIME_Type DateTimeType; // is based on pattern
 
 		/// <summary>
-		/// Year, month and day start as required and hour, minute and second as optional; the
-		/// pattern constructor only ever turns flags off.
+		/// Every part starts as required; the pattern constructor only ever turns flags off.
 		/// </summary>
 		private bool _year_required = true;	// default yyyy-??-??T??:??:??
 		private bool _month_required = true;	// default yyyy-??-??T??:??:??
 		private bool _day_required =  true;		// default yyyy-??-??T??:??:??
-		private bool _hour_required;    //default *T??:??:??, *T??:mm:??, *T??:mm:ss
-		private bool _minute_required;	//default *T??:??:??, *T??:mm:??, *T??:mm:ss
-		private bool _second_required;	//default *T??:??:??, *T??:mm:??, *T??:mm:ss
+		private bool _hour_required = true;    //default *T??:??:??, *T??:mm:??, *T??:mm:ss
+		private bool _minute_required = true;	//default *T??:??:??, *T??:mm:??, *T??:mm:ss
+		private bool _second_required = true;	//default *T??:??:??, *T??:mm:??, *T??:mm:ss
 		private string _pattern;		//set whrn constructor is called
 		private string _text_expression = "";	// policies that extend the pattern
 
@@ -122,16 +121,16 @@ namespace EhrClasses.pelteTo.Data_types.Constraints
                     return;
 			}
 
-            // every part given as unknown is not required
-            if (components.Length > 5 && (components[5] == "??" || components[5] == "xx"))
+            // every part given as unknown is not required, nor a time part the pattern leaves out
+            if (components.Length <= 5 || components[5] == "??" || components[5] == "xx")
             {
                 this._second_required = false;
             }
-            if (components.Length > 4 && (components[4] == "??" || components[4] == "xx"))
+            if (components.Length <= 4 || components[4] == "??" || components[4] == "xx")
             {
                 this._minute_required = false;
             }
-            if (components.Length > 3 && (components[3] == "??" || components[3] == "xx"))
+            if (components.Length <= 3 || components[3] == "??" || components[3] == "xx")
             {
                 this._hour_required = false;
             }
@@ -209,7 +208,7 @@ namespace EhrClasses.pelteTo.Data_types.Constraints
         {
            // The pattern is already lowercase, so these labels must be written in lowercase to
            // match.
-           switch (_pattern.ToLower(CultureInfo.InvariantCulture))
+           switch ((_pattern ?? "").ToLower(CultureInfo.InvariantCulture))
            {
              case "yyyy-??-??t??:??:??":
              case "yyyy-??-?? ??:??:??":
