@@ -58,12 +58,12 @@ namespace EhrClasses.pelteTo.Data_types.Constraints
         }
 
         /// <summary>
-        /// Adds the unit only when it is not already allowed. While the table is empty every unit
-        /// counts as allowed, so the first unit is always added.
+        /// Adds the unit only when it is not already listed. While the table is empty no unit
+        /// is listed, so the first unit is always added.
         /// </summary>
         public void AddUnit(string a_unit)
         {
-			if (!this.AllowedUnit(a_unit))
+			if (!this._units.ContainsKey(a_unit))
 			{
 				CONSTRAINT_QUANTITY_UNIT cqu = new CONSTRAINT_QUANTITY_UNIT(a_unit);
 				this.AddUnit(cqu);
