@@ -208,6 +208,8 @@ namespace EhrClasses.pelteTo.Data_types
             dvt._language = _language;
             dvt._list_mappings = _list_mappings;
             dvt._text = _text;
+            dvt._description_in_archetype = _description_in_archetype;
+            dvt.ValueSet = ValueSet;
             return dvt;
         }
 
@@ -215,8 +217,9 @@ namespace EhrClasses.pelteTo.Data_types
         {
             base.SetFromXml(node, a_name_space_manager);
             XmlNode xml_defining_code = node.SelectSingleNode("pelteTo:defining_code", a_name_space_manager);
-            // The code phrase is filled in place; the pelteTo:defining_code element is expected to
+            // A new code phrase is filled; the pelteTo:defining_code element is expected to
             // be present.
+            _defining_code = new CODE_PHRASE();
             DefiningCode.SetFromXml((XmlElement)xml_defining_code, a_name_space_manager);
             // A listed code takes its text from the allowed entry. A code not on the list keeps
             // the text read from XML without raising an error.
