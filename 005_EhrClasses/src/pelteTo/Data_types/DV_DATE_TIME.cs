@@ -179,7 +179,9 @@ namespace EhrClasses.pelteTo.Data_types
 		override public DATA_VALUE Clone()
 		{
 			// The copy has the same constraint but no value.
-			return new DV_DATE_TIME(DataConstraint);
+			DV_DATE_TIME dt = new DV_DATE_TIME();
+			dt._data_constraint = _data_constraint;
+			return dt;
 		}
 		
 		override public bool isNull()
