@@ -46,7 +46,7 @@ namespace EhrClasses.pelteTo.Data_types
 
 			//take example _fractional_seconds = 1.154;
 			if(ts.Milliseconds>0)
-				_fractional_seconds = ts.Milliseconds*1000;//turn millisecond to fractional
+				_fractional_seconds = ts.Milliseconds/1000.0;//turn millisecond to fractional
 
 			this.ValueSet = true;
 			isoDuration  = ToIso8601Duration(ts);
@@ -58,6 +58,7 @@ namespace EhrClasses.pelteTo.Data_types
 		public DV_DURATION(Constraints.CONSTRAINT_DURATION d) 
 		{
 			_data_constraint = d;
+			isoDuration  = ToIso8601Duration(this.Value);
 
 			if (d.HasRangeConstraint())
 			{
@@ -89,9 +90,10 @@ namespace EhrClasses.pelteTo.Data_types
 		{
 			set
 			{
-				// Setting Value does not refresh the ISO form, so ToString and IsoDuration keep
-				// showing the earlier duration.
+				// Setting Value refreshes the ISO form, so ToString and IsoDuration show the
+				// new duration.
 				_value = value;
+				isoDuration = ToIso8601Duration(value);
 				this.ValueSet = true;
 			}
 			get
@@ -152,7 +154,7 @@ namespace EhrClasses.pelteTo.Data_types
 		{
 			set	
 			{ 
-				_value = _value.Add(new System.TimeSpan(value * 600000000));
+				_value = _value.Add(new System.TimeSpan((long)value * 600000000));
 			}
 			get	
 			{
@@ -182,9 +184,8 @@ namespace EhrClasses.pelteTo.Data_types
 		{
 			set	
 			{ 
-				// The value stored is milliseconds times 1000, not seconds, so FractionalSeconds
-				// is inconsistent after this setter.
-				_fractional_seconds = (double)value * 1000;
+				// The value stored is in seconds, as FractionalSeconds expects.
+				_fractional_seconds = (double)value / 1000;
 				_value = _value.Add(new System.TimeSpan(value * 10000));
 			}
 			get	
@@ -225,8 +226,8 @@ namespace EhrClasses.pelteTo.Data_types
 		{
 			set	
 			{ 
-				// Only the ISO form changes here; the TimeSpan Value is left untouched.
-				isoDuration = new Iso8601Duration(value);
+				// The ISO form is stored and the TimeSpan Value is derived from it.
+				SetValueFromIsoDuration(value);
 				this.ValueSet = true;
 			}
 
@@ -260,7 +261,7 @@ namespace EhrClasses.pelteTo.Data_types
 			//the value should be in seconds, take into account fact that some database implementations
 			// may want to round of double for time start and end, therefore making Maximum = Minimum
 			// and making a value of zero
-			this.Value = new TimeSpan((long)(isoDuration.DurationValueInSeconds * 10000000));
+			_value = new TimeSpan((long)(isoDuration.DurationValueInSeconds * 10000000));
 		}
 
 		// helper method to calculate values
