@@ -55,7 +55,7 @@ namespace EhrClasses.pelteTo.Data_types {
         public string Id {
             get { return _id; }
             set {
-                if (DataConstraint.IsAllowedIssuer(value)) {
+                if (DataConstraint.IsAllowedIdentifier(value)) {
                     _id = value;
 
                     if (_issuer != null && _type != null) ValueSet = true;
@@ -66,7 +66,7 @@ namespace EhrClasses.pelteTo.Data_types {
         public string Type {
             get { return _type; }
             set {
-                if (DataConstraint.IsAllowedIssuer(value)) {
+                if (DataConstraint.IsAllowedType(value)) {
                     _type = value;
 
                     if (_id != null && _issuer != null) ValueSet = true;
