@@ -88,13 +88,15 @@ namespace EhrClasses.pelteTo.Data_types
 
         }
         /// <summary>
-        /// Meant for quantity intervals. The bounds are still null at this point, so the two
-        /// guarded assignments never run, and only the interval constraint carries the unit.
+        /// Meant for quantity intervals. Both bounds are created here, and they and the interval
+        /// constraint all carry the unit.
         /// </summary>
         public DV_INTERVAL(string a_unit)
         {
             _upper_included = true; //This is required by spec.
             _lower_included = true;
+            _upper = new T();
+            _lower = new T();
             CONSTRAINT_GENERIC_INTERVAL<CONSTRAINT_QUANTITY> aConstraint = new CONSTRAINT_GENERIC_INTERVAL<CONSTRAINT_QUANTITY>();
             aConstraint.Upper.AddUnit(a_unit);
             aConstraint.Lower.AddUnit(a_unit);
@@ -116,10 +118,10 @@ namespace EhrClasses.pelteTo.Data_types
             {
                 Check.Require((lower != null) && !lowerUnbounded);
             }
-            Check.Require(((!upper.isNull()) && (!upperUnbounded))
-                || ((upper.isNull()) && (upperUnbounded)));
-            Check.Require(((!lower.isNull()) && (!lowerUnbounded))
-                || ((lower.isNull()) && (lowerUnbounded)));
+            Check.Require(((upper != null) && (!upper.isNull()) && (!upperUnbounded))
+                || (((upper == null) || upper.isNull()) && (upperUnbounded)));
+            Check.Require(((lower != null) && (!lower.isNull()) && (!lowerUnbounded))
+                || (((lower == null) || lower.isNull()) && (lowerUnbounded)));
 
             SetDataConstraint();
             this._upper = upper;
@@ -141,10 +143,9 @@ namespace EhrClasses.pelteTo.Data_types
             //HACK: This makes objects either unbounded or absent without distinction.
             set
             {
-                // Any assignment marks the bound as unbounded, so the getter returns null until
-                // the flag is cleared.
+                // Assigning null marks the bound as unbounded; any other value marks it bounded.
                 _upper = value;
-                _upper_unbounded = true;
+                _upper_unbounded = ((object)value == null);
             }
         }
         public DV_ORDERED UpperDvOrdered()
@@ -165,7 +166,7 @@ namespace EhrClasses.pelteTo.Data_types
             set
             {
                 _lower = value;
-                _lower_unbounded = true;
+                _lower_unbounded = ((object)value == null);
             }
         }
         public DV_ORDERED LowerDvOrdered()
