@@ -222,9 +222,14 @@ namespace EhrClasses.pelteTo.Data_types
 		{
 			switch (_media_type.CodeString)
 			{
-				// Only RTF content is decoded, as UTF-8, into text; every other media type returns
-				// an empty string.
+				// Only plain text and RTF content is decoded, as UTF-8, into text; every other media
+				// type returns an empty string.
+				case "text/plain":
 				case "text/rtf":
+					if (_binary_data == null)
+					{
+						return "";
+					}
 					UTF8Encoding encoding = new UTF8Encoding();
 					return encoding.GetString(_binary_data);
 				default:
@@ -242,9 +247,18 @@ namespace EhrClasses.pelteTo.Data_types
 
 		public override DATA_VALUE Clone()
 		{
-			// Only the constraint is carried over; the payload, media type and URI are not copied.
+			// The constraint, payload, media type, URI and metadata are carried over.
 			Data_types.Constraints.CONSTRAINT_MULTIMEDIA copy_constraint = this.DataConstraint;
 			DV_MULTIMEDIA dv_multimedia = new DV_MULTIMEDIA(copy_constraint);
+			dv_multimedia._alternate_text = _alternate_text;
+			dv_multimedia._media_type = _media_type;
+			dv_multimedia._uri = _uri;
+			dv_multimedia._binary_data = _binary_data;
+			dv_multimedia._encoded_data = _encoded_data;
+			dv_multimedia.compressionAlgorithm = compressionAlgorithm;
+			dv_multimedia.integrityCheck = integrityCheck;
+			dv_multimedia.integrityCheckAlgorithm = integrityCheckAlgorithm;
+			dv_multimedia.ValueSet = this.ValueSet;
 			return dv_multimedia;
 		}
 
