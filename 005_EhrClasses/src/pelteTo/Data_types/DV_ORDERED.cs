@@ -69,7 +69,7 @@ namespace EhrClasses.pelteTo.Data_types {
 			if ((object)first_ordered == null && (object)second_ordered == null) return true;
 			if ((object)first_ordered == null | (object)second_ordered == null) return false;
 			
-			if (((long)first_ordered.Value).Equals((long)second_ordered.Value))
+			if (first_ordered.Value.Equals(second_ordered.Value))
 				return true;
 
 			return false;
@@ -79,35 +79,35 @@ namespace EhrClasses.pelteTo.Data_types {
 			if ((object)first_ordered == null && (object)second_ordered == null) return false;
 			if ((object)first_ordered == null | (object)second_ordered == null) return true;
 
-			if (((long)first_ordered.Value).Equals((long)second_ordered.Value))
+			if (first_ordered.Value.Equals(second_ordered.Value))
 				return false;
 
 			return true;
 		}
 
 		public static bool operator <(DV_ORDERED first_ordered, DV_ORDERED second_ordered) {
-			if ((long)first_ordered.Value < (long)second_ordered.Value)
+			if (first_ordered.Value < second_ordered.Value)
 				return true;
 
 			return false;
 		}
 
 		public static bool operator >(DV_ORDERED first_ordered, DV_ORDERED second_ordered) {
-			if ((long)first_ordered.Value > (long)second_ordered.Value)
+			if (first_ordered.Value > second_ordered.Value)
 				return true;
 
 			return false;
 		}
 
 		public static bool operator <=(DV_ORDERED first_ordered, DV_ORDERED second_ordered) {
-			if ((long)first_ordered.Value <= (long)second_ordered.Value)
+			if (first_ordered.Value <= second_ordered.Value)
 				return true;
 
 			return false;
 		}
 
 		public static bool operator >=(DV_ORDERED first_ordered, DV_ORDERED second_ordered) {
-			if ((long)first_ordered.Value >= (long)second_ordered.Value)
+			if (first_ordered.Value >= second_ordered.Value)
 				return true;
 
 			return false;
@@ -115,7 +115,7 @@ namespace EhrClasses.pelteTo.Data_types {
 
 		public override bool Equals(Object obj) {
 			DV_ORDERED other_ordered = (DV_ORDERED)obj;
-			if (((long)this.Value).Equals((long)other_ordered.Value))
+			if (this.Value.Equals(other_ordered.Value))
 				return true;
 			return false;
 		}
