@@ -187,7 +187,7 @@ namespace XMLParser.PelteTo.V1.Its.Xml.AM
 					DV_CODED_TEXT symbol = new DV_CODED_TEXT();
 					symbol.value = ordinal.Symbol.Text;
 					symbol.defining_code = CodePhrase(ordinal.Symbol.DefiningCode);
-					list.Add(new DV_ORDINAL { value = ordinal.Value, symbol = symbol });
+					list.Add(new DV_ORDINAL { value = (int)ordinal.Value, symbol = symbol });
 				}
 				cOrdinal.list = list.ToArray();
 				cOrdinal.occurrences = Once();

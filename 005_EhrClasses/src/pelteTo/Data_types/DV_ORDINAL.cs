@@ -49,7 +49,7 @@ namespace EhrClasses.pelteTo.Data_types
         {
             _data_constraint = an_ordinal_constraint;
         }
-        public int Value
+        public override double Value
         {
             get { return _ordinal; }
         }
@@ -123,7 +123,7 @@ namespace EhrClasses.pelteTo.Data_types
 				}
 				else
 				{
-					_ordinal_text = a_symbol;
+					_ordinal_text = a_symbol ?? new DV_CODED_TEXT();
 				}
 
 				ValueSet = true;
@@ -216,7 +216,7 @@ namespace EhrClasses.pelteTo.Data_types
                 }
                 else
                 {
-                    // With no symbol part the symbol is null unless a constraint supplies one.
+                    // With no symbol part the symbol is left empty unless a constraint supplies one.
                     this.SetOrdinal(int.Parse(vals[0]), null);
                 }
                 ValueSet = true;
