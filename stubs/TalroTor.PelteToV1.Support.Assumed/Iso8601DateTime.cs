@@ -44,6 +44,7 @@ namespace TalroTor.PelteToV1.Support.Assumed
         public Iso8601DateTime(int year) { Set(year, 1, 1, 0, 0, 0, 0, 1); }
         public Iso8601DateTime(int year, int month) { Set(year, month, 1, 0, 0, 0, 0, 2); }
         public Iso8601DateTime(int year, int month, int day) { Set(year, month, day, 0, 0, 0, 0, 3); }
+        public Iso8601DateTime(int year, int month, int day, int hour) { Set(year, month, day, hour, 0, 0, 0, 4); }
         public Iso8601DateTime(int year, int month, int day, int hour, int minute) { Set(year, month, day, hour, minute, 0, 0, 5); }
         public Iso8601DateTime(int year, int month, int day, int hour, int minute, int second) { Set(year, month, day, hour, minute, second, 0, 6); }
         public Iso8601DateTime(int year, int month, int day, int hour, int minute, int second, double fraction)

@@ -26,12 +26,11 @@ namespace EhrClasses.pelteTo.Data_types
 		}
 		
 		/// <summary>
-		/// Only year and month reach the value; day and hr are ignored even though precision says
-		/// 4.
+		/// Year, month, day and hr all reach the value, matching a precision of 4.
 		/// </summary>
 		public DV_PARTIAL_DATETIME(int year, int month, int day, int hr)
 		{
-			_value = new Iso8601DateTime(year, month).ToString();
+			_value = new Iso8601DateTime(year, month, day, hr).ToString();
 			ValueSet = true;
 			_precision = 4;
 		}
