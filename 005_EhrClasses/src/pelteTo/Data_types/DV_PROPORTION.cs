@@ -154,10 +154,12 @@ namespace EhrClasses.pelteTo.Data_types
             get { return _type; }
             set
             {
-                // Only the kind is guarded by the constraint; the denominator below is still reset
-                // even when the kind is refused.
+                // The kind is guarded by the constraint; a refused kind leaves the denominator as it
+                // was.
                 if (this.DataConstraint.IsAllowedType((int)(value)))
                 { _type = value; }
+                else
+                { return; }
 
                 switch (value)
                 {
@@ -232,7 +234,7 @@ namespace EhrClasses.pelteTo.Data_types
         /// <param name="s">String to parse to derive value</param>
         public override void SetFromString(string s)
         {
-            // An invalid string changes no field, but ValueSet is still set to true.
+            // An invalid string changes no field and leaves ValueSet as it was.
             if (IsValidString(s))
             {
                 if (s.EndsWith("%"))
@@ -269,9 +271,9 @@ namespace EhrClasses.pelteTo.Data_types
                         }
                         else
                         {
-                            // The regex also lets through "1.5/2", and int.Parse throws a
-                            // FormatException on that numerator.
-                            _numerator = int.Parse(parts[0], CultureInfo.InvariantCulture.NumberFormat);
+                            // The regex also lets through "1.5/2", so the numerator is parsed as a
+                            // double.
+                            _numerator = double.Parse(parts[0], CultureInfo.InvariantCulture.NumberFormat);
                         }
                     }
                     else
@@ -281,8 +283,8 @@ namespace EhrClasses.pelteTo.Data_types
                         _type = ProportionKind.unitary;
                     }
                 }
+                ValueSet = true;
             }
-            ValueSet = true;
         }
     }
 }
