@@ -153,9 +153,13 @@ namespace EhrClasses.pelteTo.Data_types
         /// <returns>DV_QUANTITY</returns>
         public override DATA_VALUE Clone()
         {
-            // Only the constraint is carried over, plus the single allowed unit if there is one;
-            // magnitude, unit and precision are not copied.
-            return new DV_QUANTITY(this.DataConstraint);
+            // The constraint, magnitude, unit and precision are carried over.
+            DV_QUANTITY copy = new DV_QUANTITY(this.DataConstraint);
+            copy._unit = _unit;
+            copy._magnitude = _magnitude;
+            copy._precision = _precision;
+            copy.ValueSet = ValueSet;
+            return copy;
         }
 
         /// <summary>
@@ -229,8 +233,11 @@ namespace EhrClasses.pelteTo.Data_types
         {
             // The unit is set before the magnitude because the Magnitude setter needs a unit. For
             // "5.5 mg", the unit is "mg" and the magnitude is 5.5.
+            string previousUnit = _unit;
             this.Unit = s.Substring(s.IndexOf(" ") + 1);
             double magnitude;
+            try
+            {
             // With no space in the string, IndexOf returns -1 and Substring throws here, after the
             // whole string has already been tried as a unit.
             if (double.TryParse(s.Substring(0, s.IndexOf(" ")), NumberStyles.Float, CultureInfo.InvariantCulture.NumberFormat, out magnitude) == false)
@@ -238,6 +245,12 @@ namespace EhrClasses.pelteTo.Data_types
                 throw new System.Exception("Parse error: " + s + " is not a valid quantity string");
             }
             this.Magnitude = magnitude;
+            }
+            catch
+            {
+                _unit = previousUnit;
+                throw;
+            }
             ValueSet = true;
 
         }
