@@ -305,6 +305,12 @@ namespace EhrClasses.pelteTo.Data_types
             dvt._text = _text;
             dvt._encoding = _encoding;
             dvt._language = _language;
+            dvt._hyperlink = _hyperlink;
+            dvt.formatting = formatting;
+            if (_list_mappings != null)
+            {
+                dvt._list_mappings = (Hashtable)_list_mappings.Clone();
+            }
             dvt.Text = _text; //test for allowed values here
             return dvt;
         }
@@ -402,6 +408,10 @@ namespace EhrClasses.pelteTo.Data_types
                 if (a_text.GetType() == typeof(DV_CODED_TEXT))
                 {
                     if (DV_CODED_TEXT.ValidStringFormat(a_value))
+                    {
+                        return true;
+                    }
+                    else
                     {
                         return true;
                     }
