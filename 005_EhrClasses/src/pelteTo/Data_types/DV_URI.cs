@@ -29,9 +29,9 @@ namespace EhrClasses.pelteTo.Data_types
 			_data_constraint = new CONSTRAINT_URI();
 			try
 			{
-				// Only a string that CheckHostName classes as a host name is parsed as a Uri.
+				// Only a string that forms an absolute Uri is parsed as a Uri.
 				// Anything else, or a string the Uri constructor rejects, is kept as a plain path.
-				if (Uri.CheckHostName(a_uri) != UriHostNameType.Unknown)
+				if (Uri.TryCreate(a_uri, UriKind.Absolute, out _uri))
 				{
 					_uri = new Uri(a_uri);
 				}
@@ -148,9 +148,15 @@ namespace EhrClasses.pelteTo.Data_types
 		/// <returns></returns>
 		public override DATA_VALUE Clone()
 		{
-			// Only the constraint is carried over, and that instance is shared; the URI value is
-			// not copied.
-			return new DV_URI((CONSTRAINT_URI) _data_constraint);
+			// The constraint instance is shared; the URI and path values are copied.
+			DV_URI clone = new DV_URI((CONSTRAINT_URI) _data_constraint);
+			clone._uri = _uri;
+			clone._path = _path;
+			if (_uri != null || _path != null)
+			{
+				clone.ValueSet = true;
+			}
+			return clone;
 		}
 		#endregion Overrides
 
