@@ -210,8 +210,7 @@ namespace EhrClasses.pelteTo.Data_types
         /// </summary>
         public void SetRangeFromXml(XmlElement node, XmlNamespaceManager a_name_space_manager)
         {
-            // Proportion intervals have no branch below, so for them the XML is read and nothing
-            // is set.
+            // Each interval type with a branch below reads its own bounds from the XML.
             if (this._range == null)
             {
                 return;
@@ -235,6 +234,10 @@ namespace EhrClasses.pelteTo.Data_types
             if (this._range.GetType() == typeof(DV_INTERVAL<DV_ORDINAL>))
             {
                 (_range as DV_INTERVAL<DV_ORDINAL>).SetFromXml(node, a_name_space_manager);
+            }
+            if (this._range.GetType() == typeof(DV_INTERVAL<DV_PROPORTION>))
+            {
+                (_range as DV_INTERVAL<DV_PROPORTION>).SetFromXml(node, a_name_space_manager);
             }
         }
     }
