@@ -197,11 +197,11 @@ namespace EhrClasses.pelteTo.Data_types
                 {
                     a_terminology_id = s.Substring(0, pos2).TrimStart(" [".ToCharArray());
                     a_code = s.Substring(pos2+2, pos - (pos2+2));
-                    // Splitting "[=]" on the brackets gives {"", "=", ""}: three parts, not two,
-                    // so the match falls back to "?" unless the closing bracket is missing.
+                    // Splitting "[=]" on the brackets gives {"", "=", ""}: three parts, or two
+                    // when the closing bracket is missing; either way the match is the second part.
                     parts = s.Substring(pos + 2).Split("[]".ToCharArray());
                     _target_code_phrase = new CODE_PHRASE(a_code, a_terminology_id);
-                    if (parts.Length == 2 && parts[1].Length == 1)
+                    if ((parts.Length == 2 || parts.Length == 3) && parts[1].Length == 1)
                         _match = char.Parse(parts[1]);
                     else
                         _match = char.Parse("?");
