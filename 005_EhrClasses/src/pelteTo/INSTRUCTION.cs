@@ -218,6 +218,7 @@ namespace EhrClasses.pelteTo {
             // Expiry time and narrative are shared by reference with the source, not copied.
             result._expiry_time = _expiry_time;
             result._narrative = _narrative;
+            result._wfDefinition = _wfDefinition;
             // Clone requires a prototype activity; a null one throws NullReferenceException.
             result._prototype_activity = (ACTIVITY) _prototype_activity.Clone(result, "activities");
 
