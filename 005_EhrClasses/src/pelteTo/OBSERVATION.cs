@@ -72,7 +72,7 @@ namespace EhrClasses.pelteTo
                             }
                             else return null;
                         }
-                        else return _data.GetPrototypeAtPath(p.Remainder, a_name);
+                        else return Data.GetPrototypeAtPath(p.Remainder, a_name);
                     }
                 case "protocol":
                     {
@@ -135,7 +135,7 @@ namespace EhrClasses.pelteTo
             {
                 case "data":
                     {
-                            if (p.IsTerminal) return Data; else return _data.ItemAtPath(p.Remainder);
+                            if (p.IsTerminal) return Data; else return Data.ItemAtPath(p.Remainder);
                     }
                 case "protocol":
                     {
@@ -173,7 +173,7 @@ namespace EhrClasses.pelteTo
             {
                 case "data":
                     {
-                        if (p.IsTerminal) return true; else return _data.PathExists(p.Remainder);
+                        if (p.IsTerminal) return true; else return Data.PathExists(p.Remainder);
                     }
                 case "protocol":
                     {
@@ -207,7 +207,7 @@ namespace EhrClasses.pelteTo
             CloneCareEntry(rc);
             // Only the data history is copied here. Any protocol or state handling is left to
             // CloneCareEntry.
-            rc._data = (HISTORY) _data.Clone(rc,"data");
+            rc._data = _data == null ? null : (HISTORY) _data.Clone(rc,"data");
             return rc;
         }
 	}
