@@ -238,10 +238,11 @@ namespace EhrClasses.pelteTo.WorkFlow
 			result._activity_id = _activity_id;
 			// The instruction reference is rebuilt from its string form, so the clone gets its own
 			// reference object. The source id must be set.
-			result._instruction_id = new LOCATABLE_REF(_instruction_id.ToString());
-			// The details are cloned against the new object and keep the current prefix. They must
-			// be set.
-			result._work_flow_details = (ITEM_STRUCTURE) _work_flow_details.Clone(result, _work_flow_details.PathPrefix);
+			result._instruction_id = new LOCATABLE_REF(_instruction_id.as_uri());
+			// The details are cloned against the new object and keep the current prefix, when they
+			// are set.
+			if (_work_flow_details != null)
+				result._work_flow_details = (ITEM_STRUCTURE) _work_flow_details.Clone(result, _work_flow_details.PathPrefix);
 			return result;
 		}
 	}
