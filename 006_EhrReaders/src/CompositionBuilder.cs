@@ -92,7 +92,7 @@ namespace EhrReaders
 							if (the_section != null)
 							{
 								the_section.PathPrefix = "content";
-								string path = child_node.Attributes.GetNamedItem("path").Value;
+								string path = child_node.Attributes.GetNamedItem("path") != null ? child_node.Attributes.GetNamedItem("path").Value : null;
 								// A missing, empty or "/" path, and "/content", all put the
 								// section at the top level of the content.
 								if ((path != null) && (path != "") && (path != "/"))
@@ -105,6 +105,12 @@ namespace EhrReaders
 									{	
 										// OK, the section has a user-defined path. See if the most recent section has such a path
 										SECTION parent_section = (SECTION)ehr_composition.ItemAtPath(path);
+										if (parent_section == null)
+										{	// path to section not found; this is an error
+											_class_available = false;
+											_status = _status +"No Section for insert at "+path +Environment.NewLine;
+											return null;
+										}
 										parent_section.Items.AddItem(the_section);
 									}
 								}
@@ -223,6 +229,10 @@ namespace EhrReaders
 						}
 						insert_section.Items.AddItem((CONTENT_ITEM)child_obj);
 						att = (XmlAttribute)child_node.Attributes.GetNamedItem("min");
+						if (att != null && att.Value == "1")
+						{
+							child_obj.Occurrences.MinVal = 1;
+						}
 						XmlNodeList rule_node_list;
 						rule_node_list = child_node.SelectNodes("pelteto:Rule", nsmgr);
 						EnsureRulesMet(child_obj, rule_node_list);
@@ -310,6 +320,7 @@ namespace EhrReaders
 						string node_name = path_exp.Substring(lastsquarebrackets + 1, closesquarebrackets - lastsquarebrackets - 1);
 						path_exp = path_exp.Substring(0, path_exp.LastIndexOf("/"));
 						iContainer<EHR_OBJECT> container = (EhrClasses.iContainer<EHR_OBJECT>)an_ehr_object.ItemAtPath(path_exp);
+						if (container != null)
 						foreach (EHR_OBJECT o in container.Items.ToArray)
 						{
 							// If several children match, the last one is the one the rest of the
