@@ -618,13 +618,15 @@ namespace EhrReaders
                     // objects as not retrievable (set "occurrences" upper bound to 0)
                     if (rule_node.exclusiveSpecified && rule_node.exclusive)
                     {
-                        // For an exclusive rule the node id is the text after the container path
-                        // and its slash, with the closing bracket trimmed; for "/items[at0004]" on
-                        // container "" style paths the id becomes "items[at0004" minus the bracket
-                        // only if the path ends in one, so the path must end in "/" plus a segment
-                        // holding the id.
+                        // For an exclusive rule the node id is the last segment after the container
+                        // path; when that segment ends in a bracketed id, such as "items[at0004]",
+                        // only the text inside the brackets ("at0004") is used.
                         string pathToContainer = GetPathToContainer(rule_node);
                         string searched_node_id = rule_node.path.Substring(pathToContainer.Length + 1);
+                        if (searched_node_id.EndsWith("]"))
+                        {
+                            searched_node_id = searched_node_id.Substring(searched_node_id.LastIndexOf("[") + 1);
+                        }
                         searched_node_id = searched_node_id.TrimEnd(']');
 
                         iContainer<EHR_OBJECT> container = GetContainer(an_ehr_object, rule_node) as iContainer<EHR_OBJECT>;
@@ -768,9 +770,11 @@ namespace EhrReaders
 
 
 
-                    // An empty path means the rule targets the object itself, yet indexed_obj
-                    // stays null in that case, so any max, min, default or name on such a rule
-                    // would dereference null.
+                    // An empty path means the rule targets the object itself.
+                    if (indexed_obj == null && rule_node.path == "")
+                    {
+                        indexed_obj = an_ehr_object;
+                    }
                     if (indexed_obj != null || rule_node.path == "")
                     {
                         if (hasMax)
