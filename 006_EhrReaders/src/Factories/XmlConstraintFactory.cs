@@ -832,7 +832,7 @@ TYPES
              // The right operand must be an EXPR_LEAF whose item is a C_STRING; otherwise the
              // casts below throw InvalidCastException.
              switch (assert.expression.GetType().ToString().ToLowerInvariant()) {
-                case "xmlparser.expr_binary_operator" :
+                case "ehrreaders.xmlparser.expr_binary_operator" :
                      EXPR_BINARY_OPERATOR lr_leaf =(EXPR_BINARY_OPERATOR) assert.expression;
                      C_STRING lr_c_string = (C_STRING) ((EXPR_LEAF)lr_leaf.right_operand).item;
                     // Trim removes every leading and trailing slash, so
