@@ -50,14 +50,15 @@ namespace EhrReaders {
 		public void OpenFile(string a_file_name) {
 		    string line ;
 		    _template_available = false;
-		    // The using block disposes _sr on exit, so rules can only be read through a reader
-		    // assigned after this point.
-		    using (_sr = new StreamReader(a_file_name)) {
+		    // _sr stays open so that rules can be read after the definition line.
+		    _sr = new StreamReader(a_file_name);
+		    {
 		        while ((line = _sr.ReadLine()) != null) {
-		            // Reads the whole file; a definition line anywhere, even after other text,
+		            // Reads until a definition line; one anywhere, even after other text,
 		            // counts, and the flag never resets once set.
 		            if (line.Trim().ToLower(CultureInfo.InvariantCulture).StartsWith("definition")) {
 		                _template_available = true;
+		                break;
 		            }
 		        }
 		    }
@@ -111,8 +112,7 @@ namespace EhrReaders {
 		internal string NextRule() {
 
 		    string rule;
-		    // After OpenFile, _sr is disposed, so this read throws ObjectDisposedException unless
-		    // another reader has been assigned to _sr.
+		    // After OpenFile, _sr is positioned just after the definition line.
 		    if ((rule = GetNextLine(_sr)) != null) {
 		        return rule ;            
 		  } //if
