@@ -26,8 +26,8 @@ namespace EhrReaders
 		{
 			_text_reader = a_text_reader;
 			_root_object = new dADL_ComplexObject(root_object_name);
-			// The whole input is parsed during construction, so RootObject is complete once the
-			// constructor returns.
+			// The whole input is parsed during construction, up to the '>' that closes a '<'
+			// around the root object, so RootObject is complete once the constructor returns.
 			Process_dADL();
 		}
 		
@@ -214,7 +214,7 @@ namespace EhrReaders
 							// the tree to come out right.
 							cur_obj = cur_obj.Parent;
 							bracket_level -=1;
-							if(bracket_level == _exit_level)
+							if(bracket_level == _exit_level && (_exit_level != 0 || cur_obj == null))
 							{
 								return;
 							}
