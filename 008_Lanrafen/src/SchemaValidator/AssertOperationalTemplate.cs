@@ -225,6 +225,9 @@ namespace SchemaValidator
                         return false;
                     }
 
+                    outputOPTReader.MoveToElement();
+                    expectedOPTReader.MoveToElement();
+
 
                 }
             }
