@@ -7,10 +7,10 @@ namespace Lanrafen.KnowledgeRepositoryClient.EhrMetaData
     public class TemplateIdMetaDataBuilder : IFileMetaDataBuilder
     {
         /// <summary>
-        /// With Singleline and a greedy .*, the capture runs to the last closing tag in the file,
-        /// from the first &lt;id&gt; to the last &lt;/id&gt;.
+        /// With Singleline and a lazy .*?, the capture stops at the first closing tag,
+        /// from the first &lt;id&gt; to the next &lt;/id&gt;.
         /// </summary>
-        private const string templateIdRegex = @"<id>(?<id>.*)</id>";
+        private const string templateIdRegex = @"<id>(?<id>.*?)</id>";
         private const string templateNameRegex = @"<name>(?<name>.*)</name>";
         /// <summary>
         /// The lazy .*? stops at the first archetype_id attribute after &lt;definition.
