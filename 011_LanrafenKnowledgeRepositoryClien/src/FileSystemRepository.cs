@@ -359,8 +359,16 @@ namespace Lanrafen.KnowledgeRepositoryClient
             /* This needs to be read once only, then the file handle is to be held open until the FMD cache load
              * is complete. For the moment just put a delay in to wait for the file load to finish
              */
-            FileMetaData fileMetaData = fileMetaDataBuilder.Build(fileNamePath, this);
-            // A null result is traced and ignored. An exception from Build is not caught here.
+            FileMetaData fileMetaData = null;
+            try
+            {
+                fileMetaData = fileMetaDataBuilder.Build(fileNamePath, this);
+            }
+            catch (Exception exception)
+            {
+                Trace.WriteLine("Exception was throw by file metadata builder. " + exception.Message);
+            }
+            // A null result or an exception from Build is traced and ignored.
             if (fileMetaData == null)
             {
                 Trace.WriteLine(String.Format("Could not build metadata for file {0}.", fileNamePath));
