@@ -222,7 +222,7 @@ public partial class ANY : EiffelSoftware.Library.Base.kernel.ANY {
 	[CLSCompliant (false)]
 	public static EiffelSoftware.Library.Base.kernel.STRING_8 dr ([In] object Current) {
 		EiffelSoftware.Library.Base.kernel.STRING_8 Result;
-		string l___cil_1 = RTS.generating_type (Current);
+		string l___cil_1 = RTS.tagged_out (Current);
 		EiffelSoftware.Library.Base.kernel.STRING_8 tmp1_;
 		tmp1_ = new EiffelSoftware.Library.Base.kernel.STRING_8 ();
 		tmp1_.make_from_cil (l___cil_1);
