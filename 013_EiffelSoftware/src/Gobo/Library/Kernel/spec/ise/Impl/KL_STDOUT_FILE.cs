@@ -1871,7 +1871,7 @@ namespace Gobo.Library.Kernel.spec.ise.Impl
             // so make must run before any put_* call.
             BaseKernel.Impl.STRING_8 fileName = new BaseKernel.Impl.STRING_8();
             ((BaseKernel.STRING_8)fileName).make_from_cil("stdout");
-            ((BaseDotNet.FILE)current).make_open_write(fileName);
+            ((BaseDotNet.CONSOLE)current).make_open_stdout(fileName);
         }
 
         /// <summary>Line separator, computed once and shared.</summary>
