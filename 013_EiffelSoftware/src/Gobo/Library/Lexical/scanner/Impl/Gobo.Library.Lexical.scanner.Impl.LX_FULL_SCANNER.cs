@@ -30,7 +30,7 @@ namespace Gobo.Library.Lexical.scanner.Impl {
 	public class LX_FULL_SCANNER : Gobo.Library.Lexical.scanner.LX_SCANNER, YY_FULL_SCANNER_SKELETON, Gobo.Library.Lexical.scanner.LX_FULL_TABLES, Gobo.Library.Lexical.scanner.LX_FULL_SCANNER {
 		/// <summary>
 		/// The template fields hold tables in ARRAY form. yy_build_tables reads its tables through
-		/// the yy_nxt, yy_ec and yy_accept accessors, not through these templates.
+		/// these templates and stores the results through the yy_nxt, yy_ec and yy_accept setters.
 		/// </summary>
 		[TYPE_FEATURE_ATTRIBUTE ("_AlneNo.AdlParser_type_12092")] [EIFFEL_NAME_ATTRIBUTE ("yy_accept_template")] public ARRAY_INTEGER_32 qav;
 		[TYPE_FEATURE_ATTRIBUTE ("_AlneNo.AdlParser_type_12093")] [EIFFEL_NAME_ATTRIBUTE ("yy_ec_template")] public ARRAY_INTEGER_32 qaw;
@@ -398,11 +398,11 @@ namespace Gobo.Library.Lexical.scanner.Impl {
 			SPECIAL_INTEGER_32 l_table;
 			// The transition table is converted first into the fixed array form that the scanning
 			// loop indexes directly; the accept table gets the same conversion further down.
-			l_table = ((SPECIAL_INTEGER_32)((YY_SCANNER_SKELETON)Current).yy_fixed_array ((ARRAY_INTEGER_32)((Gobo.Library.Lexical.scanner.LX_FULL_TABLES)Current).yy_nxt()));
+			l_table = ((SPECIAL_INTEGER_32)((YY_SCANNER_SKELETON)Current).yy_fixed_array ((ARRAY_INTEGER_32)((YY_FULL_SCANNER_SKELETON)Current).yy_nxt_template()));
 			((YY_FULL_SCANNER_SKELETON)Current)._set_yy_nxt(l_table);
-			// The equivalence class table is optional. When yy_ec returns null, no conversion is
+			// The equivalence class table is optional. When yy_ec_template returns null, no conversion is
 			// done and the yy_ec field keeps whatever value it already held.
-			l_ec_template = (ARRAY_INTEGER_32)((Gobo.Library.Lexical.scanner.LX_TABLES)Current).yy_ec();
+			l_ec_template = (ARRAY_INTEGER_32)((YY_FULL_SCANNER_SKELETON)Current).yy_ec_template();
 			if ((l_ec_template != null)) {
 				SPECIAL_INTEGER_32 l_ec;
 				l_ec = ((SPECIAL_INTEGER_32)((YY_SCANNER_SKELETON)Current).yy_fixed_array (l_ec_template));
@@ -410,7 +410,7 @@ namespace Gobo.Library.Lexical.scanner.Impl {
 			}
 			// The accept table is converted no matter how the equivalence class step turned out.
 			// After this method, nxt and accept are both held in their fixed array form.
-			l_table = ((SPECIAL_INTEGER_32)((YY_SCANNER_SKELETON)Current).yy_fixed_array ((ARRAY_INTEGER_32)((Gobo.Library.Lexical.scanner.LX_TABLES)Current).yy_accept()));
+			l_table = ((SPECIAL_INTEGER_32)((YY_SCANNER_SKELETON)Current).yy_fixed_array ((ARRAY_INTEGER_32)((YY_FULL_SCANNER_SKELETON)Current).yy_accept_template()));
 			((YY_FULL_SCANNER_SKELETON)Current)._set_yy_accept(l_table);
 		}
 
