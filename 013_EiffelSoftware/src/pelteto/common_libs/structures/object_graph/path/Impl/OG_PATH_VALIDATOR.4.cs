@@ -171,7 +171,7 @@ namespace pelteto.common_libs.structures.object_graph.path.Impl {
 			if (!global::EiffelSoftware.Runtime.ISE_RUNTIME.is_invariant_checked_for(typeof(global::pelteto.common_libs.structures.object_graph.path.OG_PATH_VALIDATOR).TypeHandle)) {
 				global::Gobo.Library.Parse.skeleton.Impl.YY_PARSER_SKELETON.udl(Current);
 
-				global::pelteto.common_libs.structures.object_graph.path.OG_PATH_SCANNER.tph(Current);
+				global::pelteto.common_libs.structures.object_graph.path.Impl.OG_PATH_SCANNER.tph(Current);
 
 				global::Gobo.Library.Kernel.misc.Impl.KL_SHARED_EXCEPTIONS.kxd(Current);
 
