@@ -103,7 +103,7 @@ namespace pelteto.pelteto.am.archetype.constraint_model.Impl
 		 
 		 
 		 
-		public override void initialise_any_serialiser() {
+		public virtual void initialise_any_serialiser() {
 			// Sets up the base serialiser without a profile. Any lookup for symbols, tags, format
 			// items or styles then depends on how the base handles a missing profile.
 			global::pelteto.common_libs.structures.syntax.serialiser.Impl.ANY_SERIALISER.cub(this);
