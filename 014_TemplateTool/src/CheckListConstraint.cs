@@ -185,6 +185,12 @@ namespace TemplateTool
 			{
 				listValueItem.StateOfValue = ListValueItem.ValueState.Checked;
 			}
+			this._isLoading = true;
+			for (int i = 0; i < this.chkListValues.Items.Count; i++)
+			{
+				this.chkListValues.SetItemChecked(i, true);
+			}
+			this._isLoading = false;
 		}
 		private void toolStripButton_CheckOne_Click(object sender, EventArgs e)
 		{
@@ -196,6 +202,12 @@ namespace TemplateTool
 			{
 				((ListValueItem)this.chkListValues.Items[0]).StateOfValue = ListValueItem.ValueState.Checked;
 			}
+			this._isLoading = true;
+			for (int i = 0; i < this.chkListValues.Items.Count; i++)
+			{
+				this.chkListValues.SetItemChecked(i, i == 0);
+			}
+			this._isLoading = false;
 		}
 	}
 }
