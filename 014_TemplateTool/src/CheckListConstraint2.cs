@@ -54,6 +54,7 @@ namespace TemplateTool
                 if (value != null && value.Length > 0)
                 {
                     // Items are appended; the list is not cleared first.
+                    int firstIndex = chkListValues.Items.Count;
                     chkListValues.Items.AddRange(value);
                     _isLoading = true; // Don't fire itemChecked event 
                     // Only the first item decides whether the list has units. With units, a click
@@ -64,19 +65,19 @@ namespace TemplateTool
                         chkListValues.CheckOnClick = false;
                     }
 
-                    for (int i = 0; i < chkListValues.Items.Count; i++)
+                    for (int i = 0; i < value.Length; i++)
                     {
                         // Checked and Added items are shown checked. The text-entry panel stays
                         // visible only when no item is Checked or UnChecked, for example when
                         // every item is Added or the set is empty.
                         if (value[i].StateOfValue == ListValueItem.ValueState.Checked)
                         {
-                            chkListValues.SetItemChecked(i, true);
+                            chkListValues.SetItemChecked(firstIndex + i, true);
                             hideButtonPanel = false;
                         }
                         else if (value[i].StateOfValue == ListValueItem.ValueState.Added)
                         {
-                            chkListValues.SetItemChecked(i, true);
+                            chkListValues.SetItemChecked(firstIndex + i, true);
                         }
                         else if (value[i].StateOfValue == ListValueItem.ValueState.UnChecked)
                         {
