@@ -202,10 +202,11 @@ namespace TemplateTool
         [Editor(typeof(ListConstraintEditor), typeof(UITypeEditor))]
         public ListValueItem[] DataType
         {
-            // show currently allowed options from technical node
+            // show currently allowed options from technical node, as copies, so that the editor
+            // leaves the node's types as they were until the setter compares them
             get
             {
-                return this.CurrentNode.TemplateAllowedTypes.ToArray();
+                return this.CurrentNode.TemplateAllowedTypes.ConvertAll(t => new ListValueItem(t.Value, t.StateOfValue)).ToArray();
                 
             }
 
@@ -222,8 +223,8 @@ namespace TemplateTool
 
                 this.CurrentNode.TemplateAllowedTypes = new List<ListValueItem>(value);
                 // The value set is cleared when the node now allows several types, or when the
-                // single type was reselected. Otherwise it is left as is.
-                if (!this.CurrentNode.SingleDataType() || wasSingleType)
+                // single type was changed. Otherwise it is left as is.
+                if (!this.CurrentNode.SingleDataType() || !wasSingleType)
                 {
                     this.CurrentNode.TemplateListValues = null;     // clobbering the value set
                 }
@@ -233,7 +234,7 @@ namespace TemplateTool
             }
         }
         /// <summary>
-        /// Keeps items in the Added or AddedNoFirm state, preserving their order. An empty input
+        /// Keeps items in the Checked or Added state, preserving their order. An empty input
         /// gives an empty array.
         /// </summary>
         private ListValueItem[]  GetSelectedItems(ListValueItem[] items)
@@ -241,7 +242,7 @@ namespace TemplateTool
             List<ListValueItem> selectedItems = new List<ListValueItem>();
             foreach (ListValueItem item in items)
             {
-                if (item.StateOfValue == ListValueItem.ValueState.Added || item.StateOfValue == ListValueItem.ValueState.Added)
+                if (item.StateOfValue == ListValueItem.ValueState.Checked || item.StateOfValue == ListValueItem.ValueState.Added)
                 {
                     selectedItems.Add(item); 
                 }
