@@ -315,6 +315,9 @@ namespace TemplateTool.ExplorerComponent
         {
             tvDirectory.Font = SystemFonts.IconTitleFont;
             tvDirectory.Nodes.Clear();
+            // Categories are built under the All scope so that every scope shows them.
+            ViewScopeType scope = viewScope;
+            viewScope = ViewScopeType.All;
             tvDirectory.Nodes.Add(MakeTreeNode("composition",
                 InternationalisationText.composition, null, 0, 0, false));
             tvDirectory.Nodes.Add(MakeTreeNode("entry",
@@ -341,6 +344,7 @@ namespace TemplateTool.ExplorerComponent
 
             MakeTreeNode("admin_entry", InternationalisationText.admin_entry,
                 tvDirectory.Nodes["entry"], 0, 0, false);
+            viewScope = scope;
 
             // Each leaf category gets one empty placeholder child so it shows an expand button,
             // and its items load on first expand. entry holds the five entry categories and gets
