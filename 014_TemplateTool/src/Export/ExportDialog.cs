@@ -458,7 +458,8 @@ namespace TemplateTool.Export
         path = "";
       }
       this.folderBrowserDialog.SelectedPath = path;
-      this.folderBrowserDialog.ShowDialog(this);
+      if (this.folderBrowserDialog.ShowDialog(this) != DialogResult.OK)
+        return;
       // Reuses a matching item instead of adding a duplicate path.
       foreach (object obj in this.locationComboBox.Items)
       {
