@@ -197,7 +197,7 @@ namespace TemplateTool.Export
 				foreach (DataGridViewRow row in resourceNameGrid.Rows)
 				{
           string e = row.Cells[0].Value as string;
-					if (!string.IsNullOrEmpty(e))
+					if (!string.IsNullOrEmpty(e) && e == currentResource.XslTransformName)
 					{
 						row.Selected = true;
 						break;
