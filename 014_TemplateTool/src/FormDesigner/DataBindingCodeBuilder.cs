@@ -149,7 +149,7 @@ namespace TemplateTool.FormDesigner
                     new CodeExpression[] { new CodeVariableReferenceExpression("versionOwnerId") })));
 
             // BindingSource.Find returns -1 when no version has this Uid; the generated code
-            // passes that value on to both Position setters without a check.
+            // throws in that case instead of passing it on to the Position setters.
             negated.Add(new CodeVariableDeclarationStatement(
                 typeof(int),
                 "pos",
@@ -158,6 +158,17 @@ namespace TemplateTool.FormDesigner
                     VERSION_BINDING_SOURCE_NAME + ".Find",
                     new CodePrimitiveExpression("Uid"),
                     new CodeVariableReferenceExpression("newVersionOwnerId"))));
+
+            negated.Add(new CodeConditionStatement(
+                new CodeBinaryOperatorExpression(
+                    new CodeVariableReferenceExpression("pos"),
+                    CodeBinaryOperatorType.LessThan,
+                    new CodePrimitiveExpression(0)),
+                new CodeStatement[] { new CodeThrowExceptionStatement(
+                    new CodeObjectCreateExpression(
+                        new CodeTypeReference(typeof(ArgumentException)),
+                        new CodePrimitiveExpression("No version matches the given owner id."),
+                        new CodePrimitiveExpression("versionOwnerId"))) }));
 
             // The version source is moved first so the matching Position can be applied to the
             // context source next; both positions are set from the same index, which assumes the
