@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using TalroTor.ComposEhr;
 using TalroTor.ComposEhr.WinControls;
@@ -30,18 +31,18 @@ namespace TemplateTool.FormDesigner
         {
             DV_Datetime control  = inputWinControl as DV_Datetime;
             DateTimeControl dvDatetimeControl = outputFormControl as DateTimeControl;
-            // The default value is the control's current value as text, in the current culture's
+            // The default value is the control's current value as text, in ISO 8601
             // format.
             dvDatetimeControl.Value = new DV_DATE_TIME();
-            (dvDatetimeControl.Value as DV_DATE_TIME).value = control.Value.ToString();
+            (dvDatetimeControl.Value as DV_DATE_TIME).value = control.Value.ToString("s", CultureInfo.InvariantCulture);
             C_PRIMITIVE_OBJECT cdo = new C_PRIMITIVE_OBJECT();
             cdo.item = new C_DATE_TIME();
             dvDatetimeControl.ValueConstraint = cdo;
             // The range spans DateTime.MinValue to MaxValue, so it does not limit entry; both
-            // bounds are culture-formatted strings too.
+            // bounds are ISO 8601 strings too.
             dvDatetimeControl.Range = new IntervalOfDateTime();
-            dvDatetimeControl.Range.upper = DateTime.MaxValue.ToString();
-            dvDatetimeControl.Range.lower = DateTime.MinValue.ToString();
+            dvDatetimeControl.Range.upper = DateTime.MaxValue.ToString("s", CultureInfo.InvariantCulture);
+            dvDatetimeControl.Range.lower = DateTime.MinValue.ToString("s", CultureInfo.InvariantCulture);
 
             return dvDatetimeControl;
         }
