@@ -215,7 +215,7 @@ namespace TemplateTool.FormDesigner
 
 			if (newControl is IDV_Common)
 			{
-				elementName = GetNewElementName(host.Container, GetElementName(ehrNode));
+				elementName = GetNewElementName(host.Container, MakeDatabindingFriendlyName(GetElementName(ehrNode)));
 				((IDV_Common)newControl).ElementName = MakeDatabindingFriendlyName(elementName);
 				((IDV_Common)newControl).ElementPath = ehrNode.EhrPath();
 				if (ehrNode.Value != "")
@@ -250,6 +250,9 @@ namespace TemplateTool.FormDesigner
 					else
 						anyType = allowTypes[0].ElementType;
 
+					if (anyType == null)
+						return new IComponent[] { newControl };
+
 					Control anyControl = host.CreateComponent(anyType) as Control;
 					anyControl.Parent = ((Control)newControl).Parent;
 					anyControl.Top = ((Control)newControl).Top;
@@ -268,7 +271,7 @@ namespace TemplateTool.FormDesigner
 						anyControl.Text = GetElementName(ehrNode);
 						return new IComponent[] { anyControl };
 					}
-					return new IComponent[] { anyControl, GetControlLabel(((IDV_Common)anyControl).ElementName, anyControl, host, true, controlPos) };
+					return new IComponent[] { anyControl, GetControlLabel(GetElementName(ehrNode), anyControl, host, true, controlPos) };
 				case "dv_text":
 					if (typeConstraint is CONSTRAINT_TEXT)
 					{
@@ -487,7 +490,7 @@ namespace TemplateTool.FormDesigner
 					ListElement[] types = GetAllowedTypes(ehrNode);
 					int selectedIndex = 0;					
 
-					System.Type newType = types[0].ElementType;
+					System.Type newType = types.Length > 0 ? types[0].ElementType : null;
 
 					if (types.Length > 1)
 					{
@@ -555,9 +558,10 @@ namespace TemplateTool.FormDesigner
 						dv_datetime.Parent = (GroupBox)newControl;
 						dv_datetime.Top = 20;
 						((GroupBox)newControl).Controls.Add(dv_datetime);
-						// For an event context, the date-time control and its "Start Time" label
-						// are returned instead of the group box itself.
-						return new IComponent[] { dv_datetime, GetControlLabel("Start Time", dv_datetime, host, true, controlPos) };
+						// For an event context, the date-time control gets a "Start Time" label
+						// inside the group box, and the group box itself is returned.
+						GetControlLabel("Start Time", dv_datetime, host, true, controlPos);
+						return new IComponent[] { (GroupBox)newControl };
 					}
 					break;
 			}	
