@@ -232,14 +232,15 @@ namespace TemplateTool.FormDesigner
 
 			try
 			{
+				string templateId = EhrGateConfigurationPresenter.AskForTemplateId();
+				if (string.IsNullOrEmpty(templateId)) return;
+
 				Cursor.Current = Cursors.WaitCursor;
 				EhrGate gate = new EhrGate(GetControlProperty(SESSION_TICKET));
 				if (!gate.HasContribution)
 				{
 					gate.CreateContribution();
 				}
-
-				string templateId = EhrGateConfigurationPresenter.AskForTemplateId();
 
 				builder = gate.CreateComposition(templateId);
 				builder.SetComposition(templateId, EhrGateConfigurationPresenter.CurrentUserName);
