@@ -59,7 +59,9 @@ namespace Tests.ArtefactBuilders
 		{
 			TEMPLATE template = Template("test_vitals.oet");
 			OBSERVATION observation = (OBSERVATION)template.definition;
-			observation.Rule = observation.Rule.Concat(new[] { new statement { path = Items + "[at0009]", min = "1", @default = "72" } }).ToArray();
+			observation.Rule = observation.Rule.Concat(new[] { new statement { path = Items + "[at0009]", min = "1", @default = "72" },
+				new statement { path = Items + "[at0016]", constraint = new multipleConstraint { includedTypes = new[] { "coded_text" } } },
+				new statement { path = "/data[at0001]/events[at0002]", min = "1", max = "*" } }).ToArray();
 			XmlNamespaceManager ns;
 
 			XmlElement definition = Opt(template, repository, false, out ns).DocumentElement;
@@ -70,6 +72,7 @@ namespace Tests.ArtefactBuilders
 			Assert.Equal("Body position", Text(position, "p:attributes[p:rm_attribute_name='name']//p:list", ns));
 			Assert.Equal("at0006", Text(position, ".//p:code_list", ns));
 			Assert.Equal("terminology:SNOMED-CT?subset=methods", Text(definition, "//p:children[p:node_id='at0016']//p:referenceSetUri", ns));
+			Assert.Equal("1|true", Text(definition, "//p:attributes[p:rm_attribute_name='events']/p:children/p:occurrences/*[self::p:lower or self::p:upper_unbounded]", ns));
 			XmlNode systolic = definition.SelectSingleNode("//p:children[p:node_id='at0008']//p:list", ns);
 			Assert.Equal("0|300|mm[Hg]", Text(systolic, "p:magnitude/p:lower|p:magnitude/p:upper|p:units", ns));
 			XmlNode pulse = definition.SelectSingleNode("//p:children[p:node_id='at0009']", ns);
