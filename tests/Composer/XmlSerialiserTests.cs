@@ -7,6 +7,7 @@ using Composer;
 using Composer.XML;
 using EhrClasses;
 using EhrClasses.pelteTo;
+using EhrClasses.pelteTo.Common;
 using EhrClasses.pelteTo.Common.Generic;
 using EhrClasses.pelteTo.Data_structures;
 using EhrClasses.pelteTo.Data_structures.Constraints;
@@ -72,6 +73,19 @@ namespace Tests.Composer
             XmlDocument document = EncounterWithVitals(vitals => Element(vitals, "at0004").Occurrences = new Occurrences("0..0"));
             Assert.DoesNotContain("at0004", document.OuterXml);
             Assert.Contains("at0005", document.OuterXml);
+        }
+
+        [Fact]
+        public void FeederAuditIsWrittenWithItsFeederDetailsAndWellFormedParsableContent()
+        {
+            FEEDER_AUDIT audit = new FEEDER_AUDIT { FeederSystemAudit = new FEEDER_AUDIT_DETAILS { SystemID = "feeder" } };
+            audit.OriginatingSystemAudit.SystemID = "origin";
+            audit.OriginalContent = new DV_PARSABLE { Value = "a < b", Formalism = "text/plain", Language = new CODE_PHRASE("en", "ISO_639-1") };
+            XmlDocument document = new XmlDocument();
+            document.LoadXml("<audit xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\">" + new XmlSerialiser(new Rubrics()).SerialiseToXml(audit, 0) + "</audit>");
+
+            Assert.Equal("feeder", document.SelectSingleNode("/audit/feeder_system_audit/system_id").InnerText);
+            Assert.Equal("a < b|1", document.SelectSingleNode("/audit/original_content/value").InnerText + "|" + document.SelectNodes("//language").Count);
         }
     }
 }
