@@ -57,6 +57,7 @@ namespace Tests.SchemaValidator
         [InlineData("<a><b x='1'>t</b><c>1</c></a>", "<a><b x='1'>u</b><c>1</c></a>", false)]
         [InlineData("<a><b x='1'>t</b><c>1</c></a>", "<a><b x='2'>t</b><c>1</c></a>", false)]
         [InlineData("<a><b x='1'>t</b><c>1</c></a>", "<a><b x='1'>t</b><d>1</d></a>", false)]
+        [InlineData("<a><b x='1'/><c>1</c></a>", "<a><b x='1'/><c>1</c></a>", true)]
         public void OperationalTemplatesCompare(string output, string expected, bool same)
         {
             Assert.Equal(same, AssertOperationalTemplate.AreOperationalTemplatesSame(output, expected));
