@@ -314,6 +314,30 @@ namespace Tests.TemplateDisplay
             Assert.Equal(new[] { "Checked", "UnChecked" }, Element(reopened, "at0004").TemplateAllowedTypes.Select(t => t.StateOfValue.ToString()));
         }
 
+        [Fact]
+        public void ValueSetOfANarrowedTypeStaysWhenTheTypeIsChosenAgainAndGoesWhenItChanges()
+        {
+            string adl = Path.Combine(folders.Folder("standard"), RepositoryFolders.Vitals + ".adl");
+            File.WriteAllText(adl, File.ReadAllText(adl).Replace("DV_TEXT matches {*}",
+                "DV_CODED_TEXT matches {\ndefining_code matches {[local::at0006, at0007]}\n}\nDV_TEXT matches {*}"));
+            templateDisplay two = Display(folders.Open());
+            two.AddArchetype(new ARCHETYPE_ID(RepositoryFolders.Vitals), two.tvTemplate.Nodes, -1, null, "", false);
+            NodeProperties grid = new NodeProperties();
+            grid.CurrentNode = Element(two, "at0004");
+            ListValueItem[] types = grid.DataType;
+            types[1].StateOfValue = ListValueItem.ValueState.UnChecked;
+            grid.DataType = types;
+            grid.ListValueSet = grid.ListValueSet.Concat(new[] { new ListValueItem(new DV_TEXT("Lying"), ListValueItem.ValueState.Added) }).ToArray();
+
+            grid.DataType = grid.DataType;
+            Assert.Equal(3, Element(two, "at0004").TemplateListValues.Count);
+            types = grid.DataType;
+            types[0].StateOfValue = ListValueItem.ValueState.UnChecked;
+            types[1].StateOfValue = ListValueItem.ValueState.Checked;
+            grid.DataType = types;
+            Assert.DoesNotContain(Element(two, "at0004").TemplateListValues, i => i.Value is DV_CODED_TEXT);
+        }
+
         /// <summary>A property's text from its converter, with the grid's entry as context (on Mono the instance is the NodeProperties).</summary>
         static string Shown(dockedTemplateNodeProperties pane, object selected, string label)
         {
