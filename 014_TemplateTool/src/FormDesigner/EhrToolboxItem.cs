@@ -248,7 +248,7 @@ namespace TemplateTool.FormDesigner
 						anyType = elementSelectDialog.ElementType;
 					}
 					else
-						anyType = allowTypes[0].ElementType;
+						anyType = allowTypes.Length > 0 ? allowTypes[0].ElementType : null;
 
 					if (anyType == null)
 						return new IComponent[] { newControl };
