@@ -140,6 +140,17 @@ namespace Tests.FormDesigner
 		}
 
 		[Fact]
+		public void ElementsDroppedTwiceGetNamesOfTheirOwn()
+		{
+			DockedFormdesigner designer = Design();
+			designer.DropNode(new DragEventArgs(new DataObject(vitals.Node("Systolic").Parent), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy), new Point(10, 10));
+
+			string[] names = All(designer.DesignedControl).OfType<IDV_Common>().Select(c => c.ElementName).ToArray();
+			Assert.Contains("Bodyposition_1", names);
+			Assert.Equal(names.Length, names.Distinct().Count());
+		}
+
+		[Fact]
 		public void GeneratedSourceCompilesIntoABoundControl()
 		{
 			DockedFormdesigner designer = Design();
@@ -163,6 +174,9 @@ namespace Tests.FormDesigner
 			QuantityControl systolic = group.Controls.OfType<QuantityControl>().Single();
 			Assert.Equal("mm[Hg]", systolic.List[0].units);
 			Assert.Equal(1000f, systolic.List[0].magnitude.upper);
+			DateTimeControl when = group.Controls.OfType<DateTimeControl>().Single();
+			Assert.Matches(@"^\d{4}-\d\d-\d\dT\d\d:\d\d:\d\d$", ((PelteTo.V1.Its.Xml.AM.DV_DATE_TIME)when.Value).value);
+			Assert.Equal("9999-12-31T23:59:59", when.Range.upper);
 			string file = Path.GetTempFileName();
 			definition.Serialize().Save(file);
 			using (StreamReader reader = new StreamReader(file))
