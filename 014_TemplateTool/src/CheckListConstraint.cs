@@ -37,24 +37,25 @@ namespace TemplateTool
 						this._hasUnits = true;
 						this.chkListValues.CheckOnClick = false;
 					}
-					// value[j] is paired with Items[j], so the list is expected to be empty before
-					// the set.
+					// Each item's check mark follows its own state, so items already in the list
+					// keep theirs.
 					for (int j = 0; j < this.chkListValues.Items.Count; j++)
 					{
-						if (value[j].StateOfValue == ListValueItem.ValueState.Checked)
+						ListValueItem item = (ListValueItem)this.chkListValues.Items[j];
+						if (item.StateOfValue == ListValueItem.ValueState.Checked)
 						{
 							this.chkListValues.SetItemChecked(j, true);
 							flag = false;
 						}
 						else
 						{
-							if (value[j].StateOfValue == ListValueItem.ValueState.Added)
+							if (item.StateOfValue == ListValueItem.ValueState.Added)
 							{
 								this.chkListValues.SetItemChecked(j, true);
 							}
 							else
 							{
-								if (value[j].StateOfValue == ListValueItem.ValueState.UnChecked)
+								if (item.StateOfValue == ListValueItem.ValueState.UnChecked)
 								{
 									flag = false;
 								}
