@@ -176,7 +176,7 @@ namespace EiffelSoftware.Library.Base.kernel.dotnet.Impl
 			System.Type Result = default(System.Type);
 			// Takes generic parameter 1 of Current, asks for its .NET type, then maps it to its
 			// interface type, so callers see the interface and not the implementation class.
-			Result = ISE_RUNTIME.interface_type(((EiffelSoftware.Runtime.Types.RT_GENERIC_TYPE)ISE_RUNTIME.type_of_generic((object)(Current),1)).dotnet_type());
+			Result = ISE_RUNTIME.interface_type(ISE_RUNTIME.type_of_generic((object)(Current),1).dotnet_type());
 			return Result;
 		}
 		[CLSCompliant(false)]
@@ -203,7 +203,7 @@ namespace EiffelSoftware.Library.Base.kernel.dotnet.Impl
 			bool Result = default(bool);
 			// Two descriptors are equal when their first generic parameters compare equal,
 			// whatever their other fields hold.
-			Result = ((EiffelSoftware.Runtime.Types.RT_GENERIC_TYPE)ISE_RUNTIME.type_of_generic((object)(Current),1)).Equals(
+			Result = ((object)ISE_RUNTIME.type_of_generic((object)(Current),1)).Equals(
 			                                                        (object)ISE_RUNTIME.type_of_generic((object)(other),1));
 			return Result;
 		}

@@ -173,7 +173,7 @@ namespace EiffelSoftware.Library.Base.kernel.dotnet.Impl
 			System.Type Result = default(System.Type);
 			// Generic parameter 1 gives the .NET type, which is then mapped to its interface type
 			// for callers.
-			Result = ISE_RUNTIME.interface_type(((EiffelSoftware.Runtime.Types.RT_GENERIC_TYPE)ISE_RUNTIME.type_of_generic((object)(Current),1)).dotnet_type());
+			Result = ISE_RUNTIME.interface_type(ISE_RUNTIME.type_of_generic((object)(Current),1).dotnet_type());
 			return Result;
 		}
 		[CLSCompliant(false)]
@@ -199,7 +199,7 @@ namespace EiffelSoftware.Library.Base.kernel.dotnet.Impl
 		{
 			bool Result = default(bool);
 			// Equality compares only the first generic parameters of both descriptors.
-			Result = ((EiffelSoftware.Runtime.Types.RT_GENERIC_TYPE)ISE_RUNTIME.type_of_generic((object)(Current),1)).Equals(
+			Result = ((object)ISE_RUNTIME.type_of_generic((object)(Current),1)).Equals(
 			                                                        (object)ISE_RUNTIME.type_of_generic((object)(other),1));
 			return Result;
 		}
