@@ -2634,8 +2634,8 @@ namespace EhrReaders
             SetConstraint(cnstrt_uic);
         }
         /// <summary>
-        /// The word before "matches" selects the field. "issuer" and "id" both set
-        /// IdRegularExpression, and "type" sets TypeRegularExpression.
+        /// The word before "matches" selects the field: "issuer" sets IssuerRegularExpression, "id"
+        /// sets IdRegularExpression, and "type" sets TypeRegularExpression.
         /// </summary>
         private void BuildIdentifierConstraint()
         {
@@ -2662,7 +2662,7 @@ namespace EhrReaders
                                 switch (first_str)
                                 {
                                     case "issuer":
-                                        cnstrt_id.IdRegularExpression = str;
+                                        cnstrt_id.IssuerRegularExpression = str;
                                         break;
                                     case "id":
                                         cnstrt_id.IdRegularExpression = str;
