@@ -205,6 +205,7 @@ namespace EhrClasses.pelteTo.Data_types
             dvt._data_constraint = _data_constraint;
             dvt._defining_code = _defining_code;
             dvt._hyperlink = _hyperlink;
+            dvt.Formatting = Formatting;
             dvt._language = _language;
             dvt._list_mappings = _list_mappings;
             dvt._text = _text;
