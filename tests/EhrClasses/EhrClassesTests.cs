@@ -80,8 +80,25 @@ namespace Tests.EhrClasses
             Assert.Equal(new DateTime(2024, 2, 28, 22, 30, 0), start.SystemDateTime());
             Assert.Equal(72.5, quantity.Magnitude);
             Assert.Equal("kg", quantity.Unit);
+            Assert.Equal("72.5 kg", quantity.Clone().ToString());
             Assert.Equal("253", coded.DefiningCode.CodeString);
             Assert.Equal("Mild", coded.Text);
+        }
+
+        [Fact]
+        public void IntervalBoundsSetOneByOneLimitTheRange()
+        {
+            DV_QUANTITY light = new DV_QUANTITY(), heavy = new DV_QUANTITY(), weight = new DV_QUANTITY();
+            light.SetFromString("50 kg");
+            heavy.SetFromString("72.9 kg");
+            weight.SetFromString("72.5 kg");
+            DV_INTERVAL<DV_QUANTITY> normal = new DV_INTERVAL<DV_QUANTITY>();
+            normal.Lower = light;
+            normal.Upper = heavy;
+
+            Assert.True(normal.IsInRange(weight));
+            weight.SetFromString("72.95 kg");
+            Assert.False(normal.IsInRange(weight));
         }
 
         [Fact]
