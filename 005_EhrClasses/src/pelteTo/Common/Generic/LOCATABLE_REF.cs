@@ -25,6 +25,7 @@ namespace EhrClasses.pelteTo.Common.Generic
 		/// </summary>
 		public LOCATABLE_REF(string new_value)
 		{
+			this._id = new HIER_OBJECT_ID();
 			if (new_value.StartsWith("ehr://"))
 			{
 				new_value = new_value.Substring(6);
@@ -32,8 +33,6 @@ namespace EhrClasses.pelteTo.Common.Generic
 			int i = new_value.IndexOf("/");
 			if (i > -1)
 			{
-				// _id is never assigned before this line in any constructor, so this dereference
-				// throws.
 				this._id.Value = new_value.Substring(0, i);
 				this._path = new_value.Substring(i + 1);
 			}
