@@ -1,9 +1,11 @@
 using System;
 using EhrClasses;
 using EhrClasses.pelteTo.Common.Generic;
+using EhrClasses.pelteTo.Data_structures;
 using EhrClasses.pelteTo.Data_structures.Constraints;
 using EhrClasses.pelteTo.Data_types;
 using EhrClasses.pelteTo.Data_types.Constraints;
+using EhrClasses.pelteTo.WorkFlow;
 using Xunit;
 
 namespace Tests.EhrClasses
@@ -99,6 +101,32 @@ namespace Tests.EhrClasses
             Assert.True(normal.IsInRange(weight));
             weight.SetFromString("72.95 kg");
             Assert.False(normal.IsInRange(weight));
+        }
+
+        [Fact]
+        public void EventTimeIsHistoryOriginPlusOffset()
+        {
+            HISTORY history = new HISTORY(null, "data");
+            history.Origin = new DV_DATE_TIME();
+            history.Origin.SetFromString("2024-02-28T22:30:00");
+            POINT_EVENT reading = new POINT_EVENT(history, "events");
+            DV_DURATION offset = new DV_DURATION();
+            offset.SetFromString("P1DT2H");
+
+            reading.SetOffsetFromISO_Duration("PT30M");
+            Assert.Equal("2024-02-28T23:00:00", reading.Time.Value);
+            reading.Offset = offset;
+            Assert.Equal("2024-03-01T00:30:00", reading.Time.Value);
+        }
+
+        [Fact]
+        public void InstructionDetailsCloneKeepsTheInstructionReference()
+        {
+            INSTRUCTION_DETAILS details = new INSTRUCTION_DETAILS();
+            details.ActivityID = "at0002";
+            details.InstructionId = new LOCATABLE_REF("ehr://7f3a/activities[at0002]");
+
+            Assert.Equal("ehr://7f3a/activities[at0002]", details.Clone().InstructionId.as_uri());
         }
 
         [Fact]
