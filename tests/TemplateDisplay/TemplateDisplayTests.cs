@@ -294,13 +294,8 @@ namespace Tests.TemplateDisplay
         [Fact]
         public void ElementOfTwoDataTypesOffersThoseTwoAndItsNarrowedChoiceReopens()
         {
-            string adl = Path.Combine(folders.Folder("standard"), RepositoryFolders.Vitals + ".adl");
-            File.WriteAllText(adl, File.ReadAllText(adl).Replace("DV_TEXT matches {*}",
-                "DV_CODED_TEXT matches {\ndefining_code matches {[local::at0006, at0007]}\n}\nDV_TEXT matches {*}"));
-            templateDisplay two = Display(folders.Open());
-            two.AddArchetype(new ARCHETYPE_ID(RepositoryFolders.Vitals), two.tvTemplate.Nodes, -1, null, "", false);
-            NodeProperties grid = new NodeProperties();
-            grid.CurrentNode = Element(two, "at0004");
+            templateDisplay two;
+            NodeProperties grid = ElementOfTwoDataTypes(out two);
             ListValueItem[] types = grid.DataType;
             Assert.Equal(new[] { "Coded_text", "Text" }, types.Select(t => t.ToString()));
             types[1].StateOfValue = ListValueItem.ValueState.UnChecked;
@@ -317,13 +312,8 @@ namespace Tests.TemplateDisplay
         [Fact]
         public void ValueSetOfANarrowedTypeStaysWhenTheTypeIsChosenAgainAndGoesWhenItChanges()
         {
-            string adl = Path.Combine(folders.Folder("standard"), RepositoryFolders.Vitals + ".adl");
-            File.WriteAllText(adl, File.ReadAllText(adl).Replace("DV_TEXT matches {*}",
-                "DV_CODED_TEXT matches {\ndefining_code matches {[local::at0006, at0007]}\n}\nDV_TEXT matches {*}"));
-            templateDisplay two = Display(folders.Open());
-            two.AddArchetype(new ARCHETYPE_ID(RepositoryFolders.Vitals), two.tvTemplate.Nodes, -1, null, "", false);
-            NodeProperties grid = new NodeProperties();
-            grid.CurrentNode = Element(two, "at0004");
+            templateDisplay two;
+            NodeProperties grid = ElementOfTwoDataTypes(out two);
             ListValueItem[] types = grid.DataType;
             types[1].StateOfValue = ListValueItem.ValueState.UnChecked;
             grid.DataType = types;
@@ -336,6 +326,19 @@ namespace Tests.TemplateDisplay
             types[1].StateOfValue = ListValueItem.ValueState.Checked;
             grid.DataType = types;
             Assert.DoesNotContain(Element(two, "at0004").TemplateListValues, i => i.Value is DV_CODED_TEXT);
+        }
+
+        /// <summary>The vitals' comment element allowed as coded text or text, opened in a new template, in a property grid.</summary>
+        NodeProperties ElementOfTwoDataTypes(out templateDisplay two)
+        {
+            string adl = Path.Combine(folders.Folder("standard"), RepositoryFolders.Vitals + ".adl");
+            File.WriteAllText(adl, File.ReadAllText(adl).Replace("DV_TEXT matches {*}",
+                "DV_CODED_TEXT matches {\ndefining_code matches {[local::at0006, at0007]}\n}\nDV_TEXT matches {*}"));
+            two = Display(folders.Open());
+            two.AddArchetype(new ARCHETYPE_ID(RepositoryFolders.Vitals), two.tvTemplate.Nodes, -1, null, "", false);
+            NodeProperties grid = new NodeProperties();
+            grid.CurrentNode = Element(two, "at0004");
+            return grid;
         }
 
         /// <summary>A property's text from its converter, with the grid's entry as context (on Mono the instance is the NodeProperties).</summary>
