@@ -52,8 +52,8 @@ namespace TemplateTool.FormDesigner {
         public string VersionOwnerId {
             get {
                 if (SessionTicket != null) {
-                    ContextComposition comp = (ContextComposition) BindingContext[contextBindingSource].Current;
-                    return comp.ObjectId.Value;
+                    ContextComposition comp = (ContextComposition) contextBindingSource.Current;
+                    return comp != null ? comp.ObjectId.Value : string.Empty;
                 }
                 return string.Empty;
             }
@@ -78,6 +78,9 @@ namespace TemplateTool.FormDesigner {
                 HierObjectId objId = new HierObjectId(versionOwnerId);
                 // find the compostion position in the collection based on the Uid value
                 int pos = versionBindingSource.Find("Uid", objId);
+                if (pos < 0) {
+                    throw new ArgumentException("No version matches the given owner id.", "versionOwnerId");
+                }
 
                 BindingContext[versionBindingSource].Position = pos;
                 BindingContext[contextBindingSource].Position = pos;
