@@ -140,7 +140,7 @@ namespace TemplateTool.FormDesigner
                     if (!String.IsNullOrEmpty(dvText.TermName)
                         && !String.IsNullOrEmpty(dvText.TermQueryName))
                     {
-                        (textControl.ValueConstraint as CONSTRAINT_REF).reference = dvText.TermId + "::" + dvText.TermQueryName;
+                        (textControl.ValueConstraint as CONSTRAINT_REF).reference = dvText.TermName + "::" + dvText.TermQueryName;
                     }
                 }
                 catch (Exception ex)
