@@ -28,7 +28,13 @@ namespace TemplateTool
         public string[] ListValueSet
         {
             get { return listValueSet; }
-            set { listFinal.Items.AddRange(value); }
+            set
+            {
+                listValueSet = value;
+                listFinal.Items.Clear();
+                listRemoved.Items.Clear();
+                listFinal.Items.AddRange(value);
+            }
         }
 
         /// <summary>
