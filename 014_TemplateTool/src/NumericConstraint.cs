@@ -63,6 +63,7 @@ namespace TemplateTool
 					this.numPrecision.Maximum = Decimal.MaxValue;
 
 					this.chkPrecision.Checked = false;
+					this.chkPrecision.Enabled = true;
 
 					this.numPrecision.Visible = false;
 					this.chkPrecision.Visible = false;
@@ -175,9 +176,9 @@ namespace TemplateTool
 							if (iConstraint.ArchetypeRange.HasUpper)
 							{
 								this.numMaximum.Maximum = Convert.ToDecimal(iConstraint.ArchetypeRange.Upper);
-								this.numMinimum.Maximum = Convert.ToDecimal(iConstraint.ArchetypeRange.Upper);
 								this.chkMaximum.Checked = true;
 								this.chkMaximum.Enabled = false;
+								this.numMinimum.Maximum = Convert.ToDecimal(iConstraint.ArchetypeRange.Upper);
 								this.numMaximum.Value = Convert.ToDecimal(iConstraint.ArchetypeRange.Upper);
 							}
 							else
