@@ -129,7 +129,7 @@ namespace TemplateTool.Query
      private String GetCriteriaDataType()
             {
                 String criteriaType = null;
-                switch (dataType.ToLower())
+                switch ((dataType ?? "").ToLower())
                 {
                     case "quantity":
                         criteriaType = "Double";
@@ -464,7 +464,7 @@ namespace TemplateTool.Query
             }
             foreach (QueryTreeEhrNode n in Nodes)
             {
-                if (n.EhrObject.NodeID == an_atcode)
+                if (n.EhrObject != null && n.EhrObject.NodeID == an_atcode)
                 {
                     // if at start of slot node list add new node and return it
                     if (n.Index == 0)
