@@ -221,12 +221,13 @@ namespace TemplateTool
 
             // When no search is active, this also writes the new type into the text box as the
             // placeholder.
+            if (!this.SearchActive)
+                textBoxSearch.ForeColor = SystemColors.GrayText;
             this.SearchType = selectedSearchType;
 
             //if the search is not active dont search! Just turn off the delete button
             if (!this.SearchActive)
             {
-                textBoxSearch.ForeColor = SystemColors.GrayText;
                 buttonDeleteSearch.Visible = false;
                 // Focus leaves the text box, so a later click into it raises Enter again and
                 // clears the placeholder.
