@@ -42,6 +42,9 @@ namespace TemplateTool
                 // A new description always gets a details object too, because the getters
                 // dereference details directly.
                 currentTemplate.description = new EhrReaders.Template.RESOURCE_DESCRIPTION();
+            }
+            if (currentTemplate.description.details == null)
+            {
                 currentTemplate.description.details = new EhrReaders.Template.RESOURCE_DESCRIPTION_ITEM();
             }
             // Load the template metadata for this template
