@@ -784,9 +784,11 @@ namespace TemplateTool
                     DV_PARSABLE csOb = tdv as DV_PARSABLE;
                     Check.Require(csOb != null, "parsable must not be null");
                     
-                    // Unlike ordinals, parsable entries are appended to the existing list, so each
-                    // read of this property adds them again.
-                    foreach(string k in TemplateConstrainedListValues)
+                    // Unlike ordinals, the existing list is kept and refilled with the selected
+                    // entries on each read of this property.
+                    ArrayList selectedValues = TemplateConstrainedListValues;
+                    csOb.DataConstraint.List.Clear();
+                    foreach(string k in selectedValues)
                     {
                         csOb.DataConstraint.List.Add(k);
                     }
@@ -2823,15 +2825,15 @@ namespace TemplateTool
                 if (unit == constraintUnit)
                 {
                     double number;
-                    // The full bound text, unit letter included, is passed to TryParse, so "10H"
-                    // does not parse and no number is set.
-                    if (dc.HasMaximum() && double.TryParse(dc.Maximum, out number))
+                    // The unit letter is dropped from the bound text before parsing, so "10H"
+                    // gives 10.
+                    if (dc.HasMaximum() && TryParseDurationBound(dc.Maximum, out number))
                     {
                             ct.ArchetypeRange.HasUpper = true;
                             ct.ArchetypeRange.Upper = number;
                     }
 
-                    if (dc.HasMinimum() && double.TryParse(dc.Minimum, out number))
+                    if (dc.HasMinimum() && TryParseDurationBound(dc.Minimum, out number))
                     {
                             ct.ArchetypeRange.HasLower = true;
                             ct.ArchetypeRange.Lower = number;
@@ -2852,13 +2854,13 @@ namespace TemplateTool
                 if (unit == constraintUnit)
                 {
                     double number;
-                    if (dc.HasMaximum() && double.TryParse(dc.Maximum, out number))
+                    if (dc.HasMaximum() && TryParseDurationBound(dc.Maximum, out number))
                     {
                             ct.ArchetypeRange.HasUpper = true;
                             ct.ArchetypeRange.Upper = number;
                     }
 
-                    if (dc.HasMinimum() && double.TryParse(dc.Minimum, out number))
+                    if (dc.HasMinimum() && TryParseDurationBound(dc.Minimum, out number))
                     {
                             ct.ArchetypeRange.HasLower = true;
                             ct.ArchetypeRange.Lower = number;
@@ -2868,6 +2870,12 @@ namespace TemplateTool
                 lvi.Value = ct;
                 _listUnits.Add(lvi);
             }
+        }
+
+        private static bool TryParseDurationBound(string bound, out double number)
+        {
+            string digits = bound.Substring(0, bound.Length - 1).TrimStart('P', 'T');
+            return double.TryParse(digits, NumberStyles.Float, CultureInfo.InvariantCulture, out number);
         }
 
         private void AddLowerDurationConstraint(CONSTRAINT_DURATION dc)
@@ -2938,8 +2946,8 @@ namespace TemplateTool
             get
             {
                 // The range is built once. AddCountConstraint always sets it, but a quantity
-                // interval does not, and neither does a non-count element; the handler
-                // subscription below then throws on null.
+                // interval does not, and neither does a non-count element; the range then stays
+                // null and no handler is subscribed.
                 if (_numericRange == null)
                 {
                     if (EhrTypeAsString() == "ehrclasses.element")
@@ -2999,7 +3007,10 @@ namespace TemplateTool
                         }
                     }
                     // Later edits to the range mark the template dirty.
-                    _numericRange.AfterUpdate += new AbstractNumericConstraint.AfterUpdateHandler(NumericRangeUpdated);
+                    if (_numericRange != null)
+                    {
+                        _numericRange.AfterUpdate += new AbstractNumericConstraint.AfterUpdateHandler(NumericRangeUpdated);
+                    }
                 }
                 return _numericRange;
             }
@@ -3241,14 +3252,14 @@ namespace TemplateTool
             set
             {
                 // A negative value means unbounded. Children that were orphaned by an earlier max
-                // of 0 are orphaned again, which leaves them unchanged.
+                // of 0 are restored to this node's state.
                 if (value < 0)
                 {
                     _has_max_occurs = false;
 
                     if (FirstNode != null && !((TreeEhrNode)(FirstNode)).Enabled)
                     {
-                        this.SetChildNodesState(TreeEhrNode.NodeState.Orphan);
+                        this.SetChildNodesState(this.State);
                     }
                 }
                 else
