@@ -485,8 +485,10 @@ namespace TemplateTool
                 // added from artefact repository
                 l_node = AddArchetypeFromTemplate(l_archetype_id, an_item.path, a_parent_node, l_occurrences_constraint);
             }
-            // The result of the add is used without a null check. For clusters and elements,
-            // ProcessTemplate applies these attributes again.
+            // A null node means nothing was added, so the item is skipped. For clusters and
+            // elements, ProcessTemplate applies these attributes again.
+            if (l_node == null)
+                return;
             ProcessAttributes(l_node, an_item);
             // the rule of a cluster is processed with its inner part
             if (an_item.Rule != null && !(an_item is EhrReaders.Template.CLUSTER))
