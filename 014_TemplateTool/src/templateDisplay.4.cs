@@ -965,6 +965,10 @@ namespace TemplateTool
                 // possibly a file name ending in ".adl" or ".xml". The non-short-circuit "|"
                 // evaluates both EndsWith calls.
                 string archetypeid = e.Data.GetData(typeof(string)) as string;
+                if (archetypeid == null)
+                {
+                    return;
+                }
                 if (archetypeid.EndsWith(".adl") | archetypeid.EndsWith(".xml"))
                 {
                     // Strips the extension at the last dot, e.g.
