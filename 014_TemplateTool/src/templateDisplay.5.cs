@@ -54,6 +54,8 @@ namespace TemplateTool
             // These Font objects are created on every draw call.
             var italicFont = new Font(normalFont.FontFamily, (float) (normalFont.SizeInPoints*0.9), FontStyle.Italic);
             var boldFont = new Font(normalFont, FontStyle.Bold);
+            try
+            {
 
             // Non-short-circuit '|' evaluates both root checks. tn is a cast with 'as', so a node
             // that is not a TreeEhrNode throws NullReferenceException here.
@@ -359,6 +361,14 @@ namespace TemplateTool
                 rect.Width = (imageListEhrTypes.Images[82].Width - 4);
                 xOffset += rect.Size.Width;
                 e.Graphics.DrawImageUnscaled(imageListEhrTypes.Images[82], rect);
+            }
+            }
+            finally
+            {
+                italicFont.Dispose();
+                boldFont.Dispose();
+                if (!ReferenceEquals(normalFont, otherFont))
+                    normalFont.Dispose();
             }
         }
 
