@@ -263,6 +263,8 @@ namespace TemplateTool.FormDesigner
             codeMemberProperty.Name = VERSION_OWNER_ID_PROPERTY_NAME;
             codeMemberProperty.Type = new CodeTypeReference(typeof(string));
 
+            // The binding source's Current is null when the gate has no composition, where the
+            // currency manager's would throw.
             var negated = new List<CodeStatement>();
             negated.Add(new CodeVariableDeclarationStatement(
                 "TalroTor.EhrGateApi.EhrContext.ContextComposition",
@@ -270,24 +272,25 @@ namespace TemplateTool.FormDesigner
                 new CodeCastExpression(
                     "TalroTor.EhrGateApi.EhrContext.ContextComposition",
                     new CodePropertyReferenceExpression(
-                        new CodeArrayIndexerExpression(
-                            new CodePropertyReferenceExpression(
-                                new CodeThisReferenceExpression(),
-                                "BindingContext"),
-                            new CodePropertyReferenceExpression(
-                                new CodeThisReferenceExpression(),
-                                CONTEXT_BINDING_SOURCE_NAME)),
+                        new CodePropertyReferenceExpression(
+                            new CodeThisReferenceExpression(),
+                            CONTEXT_BINDING_SOURCE_NAME),
                         "Current"))));
 
-            negated.Add(new CodeMethodReturnStatement(
+            negated.Add(new CodeConditionStatement(
+                new CodeBinaryOperatorExpression(
+                    new CodeVariableReferenceExpression("contextComposition"),
+                    CodeBinaryOperatorType.IdentityInequality,
+                    new CodePrimitiveExpression(null)),
+                new CodeMethodReturnStatement(
                 new CodePropertyReferenceExpression(
                     new CodePropertyReferenceExpression(
                         new CodeVariableReferenceExpression("contextComposition"),
-                        "ObjectId"), "Value")));
+                        "ObjectId"), "Value"))));
 
 
-            // Without a session ticket the getter skips the cast of Current and falls through to
-            // return string.Empty.
+            // Without a session ticket, or with no current composition, the getter falls through
+            // to return string.Empty.
             codeMemberProperty.GetStatements.Add(
                 new CodeConditionStatement(
                     new CodeBinaryOperatorExpression(
