@@ -2893,7 +2893,7 @@ namespace TemplateTool
                     double number;
                     if (ct.Unit == constraintUnit)
                     {
-                        if (double.TryParse(dc.Minimum, out number))
+                        if (TryParseDurationBound(dc.Minimum, out number))
                         {
                             ct.ArchetypeRange.HasLower = true;
                             ct.ArchetypeRange.Lower = number;
