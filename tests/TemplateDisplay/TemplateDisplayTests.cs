@@ -116,6 +116,7 @@ namespace Tests.TemplateDisplay
         {
             if (Program.templateDesigner == null)
                 Program.templateDesigner = new TemplateTool.TemplateDesigner();
+            Drop(display.tvTemplate.Nodes[0], null);
             Drop(display.Repository.GetArchetypeListRegEx(new List<Regex> { new Regex("test_encounter") }).Single(), null);
             Assert.True(IsRootOf((TreeEhrNode)display.tvTemplate.Nodes[1], RepositoryFolders.Encounter));
 
@@ -206,6 +207,11 @@ namespace Tests.TemplateDisplay
             Assert.Equal(1, Element(reopened, "at0011").MinOccurs);
             Assert.Equal("Grade", Element(reopened, "at0012").Text);
             Assert.Equal(0, Element(reopened, "at0004").MaxOccurs);
+
+            reopened.tvTemplate.SelectedNode = Element(reopened, "at0002");
+            Call(reopened, "setNoOccurrenceToolStripMenuItem_Click", Field(reopened, "setNoOccurrenceToolStripMenuItem"), EventArgs.Empty);
+            Call(reopened, "setNoOccurrenceToolStripMenuItem_Click", Field(reopened, "setMultiOccurenceToolStripMenuItem"), EventArgs.Empty);
+            Assert.True(Element(reopened, "at0003").Enabled);
         }
 
         [Fact]
@@ -289,6 +295,14 @@ namespace Tests.TemplateDisplay
             Assert.True(reopened.SaveTemplate(again), DocumentErrors.GetErrors());
 
             Assert.Equal(File.ReadAllText(saved), File.ReadAllText(again));
+
+            string adl = Path.Combine(folders.Folder("standard"), RepositoryFolders.Vitals + ".adl");
+            File.WriteAllText(adl, File.ReadAllText(adl).Replace("value matches {PDTHM}", "value matches {|PT10H|}"));
+            templateDisplay ranged = Display(folders.Open());
+            ranged.AddArchetype(new ARCHETYPE_ID(RepositoryFolders.Vitals), ranged.tvTemplate.Nodes, -1, null, "", false);
+            grid.CurrentNode = Element(ranged, "at0011");
+            Interval<double> limits = grid.ValueUnits.Select(u => (NumberConstraint<double>)u.Value).Single(u => u.Unit == TemplateTool.InternationalisationText.Hours).ArchetypeRange;
+            Assert.Equal(new[] { 10.0, 10.0 }, new[] { limits.Lower, limits.Upper });
         }
 
         [Fact]
@@ -406,6 +420,17 @@ namespace Tests.TemplateDisplay
 
             Assert.Contains("pelteTo-EHR-OBSERVATION.missing.v1", DocumentErrors.GetErrors());
             Assert.Equal(1, display.tvTemplate.Nodes.Count);
+        }
+
+        [Fact]
+        public void ItemEmbeddingAMissingTemplateIsLeftOutAndTheNextItemIsAdded()
+        {
+            string missing = Path.Combine(folders.Root, "missing.oet");
+            File.WriteAllText(missing, File.ReadAllText(Vitals).Replace("<Items ", "<Items xsi:type=\"CLUSTER\" template_id=\"missing\" archetype_id=\"" + RepositoryFolders.Device + "\" path=\"/protocol[at0017]/items\" />\n    <Items "));
+
+            display.OpenTemplate(missing);
+
+            Assert.Single(All<TreeEhrNode>(display.tvTemplate.Nodes), n => IsRootOf(n, RepositoryFolders.Device));
         }
 
         [Fact]
