@@ -50,12 +50,14 @@ namespace Tests.Query
 			design.SetValueCriteria("<=x");
 			Select(design, "Severity");
 			design.SetNameCriteria("=y");
+			Select(design, "any event");
+			design.SetValueCriteria("=z");
 			Select(design, "Systolic").Checked = true;
 
 			Assert.Equal("SELECT c/data[at0001]/events[at0002]/data[at0003]/items[at0008]/value AS Systolic FROM EHR e CONTAINS COMPOSITION c[" + vitals.TemplateId + "]"
 				+ " WHERE c" + Items + "/items[at0008]/value/magnitude > $p1 AND c" + Items + "/items[at0016]/value/value <= $p2"
-				+ " AND c" + Items + "/items[at0012]/name/value = $p3", design.QueryStatement());
-			Assert.Equal(new Dictionary<string, string> { { "p1", "5" }, { "p2", "x" }, { "p3", "y" } }, design.QueryParameters);
+				+ " AND c" + Items + "/items[at0012]/name/value = $p3 AND c/data[at0001]/events[at0002 and name/value='any event'] = $p4", design.QueryStatement());
+			Assert.Equal(new Dictionary<string, string> { { "p1", "5" }, { "p2", "x" }, { "p3", "y" }, { "p4", "z" } }, design.QueryParameters);
 		}
 
 		[Fact]
