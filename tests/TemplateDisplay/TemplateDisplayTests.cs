@@ -296,11 +296,7 @@ namespace Tests.TemplateDisplay
 
             Assert.Equal(File.ReadAllText(saved), File.ReadAllText(again));
 
-            string adl = Path.Combine(folders.Folder("standard"), RepositoryFolders.Vitals + ".adl");
-            File.WriteAllText(adl, File.ReadAllText(adl).Replace("value matches {PDTHM}", "value matches {|PT10H|}"));
-            templateDisplay ranged = Display(folders.Open());
-            ranged.AddArchetype(new ARCHETYPE_ID(RepositoryFolders.Vitals), ranged.tvTemplate.Nodes, -1, null, "", false);
-            grid.CurrentNode = Element(ranged, "at0011");
+            grid.CurrentNode = Element(VitalsChanged("value matches {PDTHM}", "value matches {|PT10H|}"), "at0011");
             Interval<double> limits = grid.ValueUnits.Select(u => (NumberConstraint<double>)u.Value).Single(u => u.Unit == TemplateTool.InternationalisationText.Hours).ArchetypeRange;
             Assert.Equal(new[] { 10.0, 10.0 }, new[] { limits.Lower, limits.Upper });
         }
@@ -345,14 +341,21 @@ namespace Tests.TemplateDisplay
         /// <summary>The vitals' comment element allowed as coded text or text, opened in a new template, in a property grid.</summary>
         NodeProperties ElementOfTwoDataTypes(out templateDisplay two)
         {
-            string adl = Path.Combine(folders.Folder("standard"), RepositoryFolders.Vitals + ".adl");
-            File.WriteAllText(adl, File.ReadAllText(adl).Replace("DV_TEXT matches {*}",
-                "DV_CODED_TEXT matches {\ndefining_code matches {[local::at0006, at0007]}\n}\nDV_TEXT matches {*}"));
-            two = Display(folders.Open());
-            two.AddArchetype(new ARCHETYPE_ID(RepositoryFolders.Vitals), two.tvTemplate.Nodes, -1, null, "", false);
+            two = VitalsChanged("DV_TEXT matches {*}",
+                "DV_CODED_TEXT matches {\ndefining_code matches {[local::at0006, at0007]}\n}\nDV_TEXT matches {*}");
             NodeProperties grid = new NodeProperties();
             grid.CurrentNode = Element(two, "at0004");
             return grid;
+        }
+
+        /// <summary>The vitals archetype with one text replaced, added to a new template display.</summary>
+        templateDisplay VitalsChanged(string text, string replacement)
+        {
+            string adl = Path.Combine(folders.Folder("standard"), RepositoryFolders.Vitals + ".adl");
+            File.WriteAllText(adl, File.ReadAllText(adl).Replace(text, replacement));
+            templateDisplay changed = Display(folders.Open());
+            changed.AddArchetype(new ARCHETYPE_ID(RepositoryFolders.Vitals), changed.tvTemplate.Nodes, -1, null, "", false);
+            return changed;
         }
 
         /// <summary>A property's text from its converter, with the grid's entry as context (on Mono the instance is the NodeProperties).</summary>
