@@ -1,4 +1,4 @@
-// Stand-in for the ADL engine of the generated ADL parser (013_EiffelSoftware, out of the build):
+// Stand-in for the ADL engine of the generated ADL parser (EiffelSoftware, out of the build):
 // pelteto.adl_parser.syntax.adl.ADL_ENGINE, holding the result of ADL_INTERFACE.parse_archetype.
 using EiffelSoftware.Library.Base.kernel;
 

@@ -1,6 +1,6 @@
-// Stand-in for the ADL parser interface of the generated ADL parser (013_EiffelSoftware, out of the build):
+// Stand-in for the ADL parser interface of the generated ADL parser (EiffelSoftware, out of the build):
 // pelteto.adl_parser.@interface.ADL_INTERFACE and its factory, with the members ArchetypeMetaData calls.
-// It hands the file's ADL text to the project's own C# ADL reader in 006 (ArchetypeReader, ParsedBlock, dADL_Reader).
+// It hands the file's ADL text to the project's own C# ADL reader in EhrReaders (ArchetypeReader, ParsedBlock, dADL_Reader).
 using System;
 using System.Globalization;
 using System.IO;
@@ -37,8 +37,8 @@ namespace pelteto.adl_parser.@interface
 		}
 
 		/// <summary>
-		/// 006's ArchetypeReader reads the header, language, description and ontology sections; its ParsedBlock reads
-		/// the definition (cADL) and its dADL_Reader the dADL sections. Whatever 006 reports or throws becomes the status.
+		/// EhrReaders' ArchetypeReader reads the header, language, description and ontology sections; its ParsedBlock reads
+		/// the definition (cADL) and its dADL_Reader the dADL sections. Whatever EhrReaders reports or throws becomes the status.
 		/// </summary>
 		public void parse_archetype()
 		{
@@ -81,7 +81,7 @@ namespace pelteto.adl_parser.@interface
 
 		/// <summary>
 		/// The dADL text between the line <paramref name="section"/> and the line <paramref name="next"/> (or the end),
-		/// read by 006's dADL_Reader; null when the section is absent.
+		/// read by EhrReaders' dADL_Reader; null when the section is absent.
 		/// </summary>
 		private dADL_ComplexObject ReadSection(string section, string next)
 		{

@@ -1,6 +1,6 @@
-// Stand-in for the archetype object of the generated ADL parser (013_EiffelSoftware, out of the build):
-// pelteto.pelteto.am.archetype.ARCHETYPE, here the archetype as the project's own C# ADL reader in 006 read it.
-// XMLParser.PelteTo.V1.Its.Xml.AM.ArchetypeModelBuilder (001) turns it into the XML archetype model.
+// Stand-in for the archetype object of the generated ADL parser (EiffelSoftware, out of the build):
+// pelteto.pelteto.am.archetype.ARCHETYPE, here the archetype as the project's own C# ADL reader in EhrReaders read it.
+// XMLParser.PelteTo.V1.Its.Xml.AM.ArchetypeModelBuilder (ArchetypeBuilder) turns it into the XML archetype model.
 using System.Runtime.CompilerServices;
 using EhrReaders;
 

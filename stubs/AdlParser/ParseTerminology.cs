@@ -1,4 +1,4 @@
-// Part of the stand-in for the generated ADL parser (013_EiffelSoftware, out of the build): 006's EhrReader, which
+// Part of the stand-in for the generated ADL parser (EiffelSoftware, out of the build): EhrReaders' EhrReader, which
 // its ADL reader needs, asks a terminology for rubrics; an archetype keeps codes only, so the parse knows no rubrics.
 using System.Collections;
 using EhrClasses.pelteTo.Data_types;

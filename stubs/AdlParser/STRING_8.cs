@@ -1,4 +1,4 @@
-// Stand-in for the Eiffel base library string of the generated ADL parser (013_EiffelSoftware, out of the build):
+// Stand-in for the Eiffel base library string of the generated ADL parser (EiffelSoftware, out of the build):
 // EiffelSoftware.Library.Base.kernel.STRING_8 and its factory Create.STRING_8, as ArchetypeMetaData and
 // XMLParser.Eiffel call them. It only carries a .NET string.
 namespace EiffelSoftware.Library.Base.kernel

@@ -30,7 +30,7 @@ namespace Tests.Composer
 
         readonly EhrReader reader = new EhrReader(new Rubrics(), new Palette("en", new TERMINOLOGY_ID("SNOMED-CT")), new CODE_PHRASE("GB", "ISO_3166-1"));
 
-        // An encounter holding a vitals observation, built by 006 from the test archetypes (flat folder), written to XML and read back.
+        // An encounter holding a vitals observation, built by EhrReaders from the test archetypes (flat folder), written to XML and read back.
         XmlDocument EncounterWithVitals(Action<OBSERVATION> change)
         {
             Repository repository = new Repository(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data"));

@@ -11,7 +11,7 @@ using Ehr = EhrClasses.pelteTo.Data_types;
 namespace XMLParser.PelteTo.V1.Its.Xml.AM
 {
 	/// <summary>
-	/// Clones the constraint tree of a parsed definition (the blocks of 006's cADL reader with their
+	/// Clones the constraint tree of a parsed definition (the blocks of EhrReaders' cADL reader with their
 	/// EhrClasses constraints) into the constraint nodes of the XML archetype model.
 	/// A block named after an RM class becomes a C_COMPLEX_OBJECT, a lower-case block an attribute
 	/// (multiple when it has a cardinality), "allow_archetype" a slot and "Reference" an internal reference;
