@@ -13,12 +13,12 @@ namespace TalroTor.Demographics.Common
         /// </summary>
         protected override DemographicsData GetConfiguration(string name, IConfigurationSource configurationSource)
         {
-            DemographicsSettings authenticationSettings = 
+            DemographicsSettings demographicsSettings = 
                 (DemographicsSettings)configurationSource.GetSection(DemographicsSettings.SectionName);
 
             // Name is already mapped here, so a null request has become the configured default
             // name.
-            return authenticationSettings.DemographicsProviders.Get(name);
+            return demographicsSettings.DemographicsProviders.Get(name);
         }
     }
 }
