@@ -169,8 +169,7 @@ namespace TalroTor.ComposEhr
             {
                 try
                 {
-                    Font x = FormDefinition.SetFontFromString(value);
-                    this.Font = x;
+                    this.Font = FormDefinition.SetFontFromString(value);
                 }
                 catch
                 {
@@ -224,8 +223,7 @@ namespace TalroTor.ComposEhr
             {
                 try
                 {
-                    Font x = FormDefinition.SetFontFromString(value);
-                    this.LabelFont = x;
+                    this.LabelFont = FormDefinition.SetFontFromString(value);
                 }
                 catch
                 {

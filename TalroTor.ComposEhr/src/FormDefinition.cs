@@ -107,8 +107,7 @@ namespace TalroTor.ComposEhr
             {
                 try
                 {
-                    Font x = FormDefinition.SetFontFromString(value);
-                    this.Font = x;
+                    this.Font = FormDefinition.SetFontFromString(value);
                 }
                 catch
                 {
