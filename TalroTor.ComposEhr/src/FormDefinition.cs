@@ -207,8 +207,8 @@ namespace TalroTor.ComposEhr
         }
 
         /// <summary>
-        /// Pads each channel to two hex digits, e.g. R=10, G=255, B=0 gives "#0AFFFF00"... rather,
-        /// "#0AFF00". Alpha is not included.
+        /// Pads each channel to two hex digits, e.g. R=10, G=255, B=0 gives "#0AFF00".
+        /// Alpha is not included.
         /// </summary>
         public static string ToHtml(Color col)
         {
