@@ -143,7 +143,7 @@ namespace Tests.Editors
             EditorService svc = new EditorService();
             svc.Dialog = f =>
             {
-                ((ComboBox)f.Controls.OfType<ComboBox>().First()).SelectedIndex = 2;
+                f.Controls.OfType<ComboBox>().First().SelectedIndex = 2;
                 f.Controls.OfType<NumericUpDown>().First().Value = 18;
                 return DialogResult.OK;
             };

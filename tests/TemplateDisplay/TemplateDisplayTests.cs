@@ -91,7 +91,7 @@ namespace Tests.TemplateDisplay
 
         static bool IsRootOf(TreeEhrNode node, string archetypeId)
         {
-            return node.EhrObject != null && node.IsArchetypeRoot() && ((OBJECT_ID)((Archetyped)node.EhrObject).ArchetypeID).Value == archetypeId;
+            return node.EhrObject != null && node.IsArchetypeRoot() && ((Archetyped)node.EhrObject).ArchetypeID.Value == archetypeId;
         }
 
         [Fact]

@@ -36,7 +36,7 @@ namespace Tests.Start
             Guard();
             window.Show();
             Pump();
-            panel = (DockPanel)window.Controls.OfType<DockPanel>().Single();
+            panel = window.Controls.OfType<DockPanel>().Single();
         }
 
         public void Dispose()
