@@ -115,7 +115,7 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
                 // Text and coded text nodes get their terminology binding resolved whether or not
                 // a template constraint exists for them.
                 var builderTS = TsConstraintApplicator.GetBuilderForConstraintType("textConstraint") as TextConstraintApplicator;
-                builderTS.ResolveConstraintBinding(c_complexObject, archetypeRootVisitor, builder.Disable1279);
+                builderTS.ResolveConstraintBinding(c_complexObject, archetypeRootVisitor, builder.UseConstraintRefForTermSet);
             }
             if (currentT != null)
             {
@@ -311,7 +311,7 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
                 var tsBuilder = constraintBuilder as TextConstraintApplicator;
                 if (tsBuilder != null)
                 {
-                    tsBuilder.ApplyDataValueConstraint(child, templateNode, archetypeRootVisitor, builder.Disable1279);
+                    tsBuilder.ApplyDataValueConstraint(child, templateNode, archetypeRootVisitor, builder.UseConstraintRefForTermSet);
                 }
                 else
                 {
@@ -661,7 +661,7 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
                         var builderT = builderTS as TextConstraintApplicator;
                         if (builderT != null)
                         {
-                            builderT.ApplyDataValueConstraint(templateConstraints, templateNode, archetypeRootVisitor, builder.Disable1279);
+                            builderT.ApplyDataValueConstraint(templateConstraints, templateNode, archetypeRootVisitor, builder.UseConstraintRefForTermSet);
                         }
                         else
                         {
@@ -679,7 +679,7 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
                     }
                     else if (constraintType.Equals("nameconstraint", StringComparison.InvariantCultureIgnoreCase))
                     {
-                        TsLocatableConstraintApplicator.ApplyNameConstraint(templateConstraints, templateNode, builder.Disable1279);
+                        TsLocatableConstraintApplicator.ApplyNameConstraint(templateConstraints, templateNode, builder.UseConstraintRefForTermSet);
                     }
                 }
             }

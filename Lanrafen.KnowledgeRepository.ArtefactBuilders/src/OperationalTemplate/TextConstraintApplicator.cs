@@ -22,7 +22,7 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
 		/// allowed strings, open unless limitToList. A termQueryId binds the coded text to its term set.
 		/// </summary>
 		public void ApplyDataValueConstraint(XmlNode tsConstraintNode, C_COMPLEX_OBJECT archetypeComplexObj,
-			C_ArchetypeRootVisitor archetypeRootVisitor, bool disable1279)
+			C_ArchetypeRootVisitor archetypeRootVisitor, bool useConstraintRefForTermSet)
 		{
 			List<string> includedValues = new List<string>();
 			List<string> excludedValues = new List<string>();
@@ -132,7 +132,7 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
 			}
 			if (termsetUri != null)
 			{
-				if (disable1279)
+				if (useConstraintRefForTermSet)
 				{
 					OperationalTemplateUtilities.EnsureChild<CONSTRAINT_REF>(codedText, "defining_code", "CODE_PHRASE", true).reference = termsetUri;
 				}
@@ -145,10 +145,10 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
 
 		/// <summary>
 		/// An archetype constraint reference (ac code) under defining_code becomes the term set its archetype binds it
-		/// to: a C_CODE_REFERENCE, or with disable1279 the CONSTRAINT_REF keeps its place and takes the term set URI.
+		/// to: a C_CODE_REFERENCE, or with useConstraintRefForTermSet the CONSTRAINT_REF keeps its place and takes the term set URI.
 		/// References without a binding stay as they are.
 		/// </summary>
-		public void ResolveConstraintBinding(C_COMPLEX_OBJECT dvText, C_ArchetypeRootVisitor archetypeRootVisitor, bool disable1279)
+		public void ResolveConstraintBinding(C_COMPLEX_OBJECT dvText, C_ArchetypeRootVisitor archetypeRootVisitor, bool useConstraintRefForTermSet)
 		{
 			C_ATTRIBUTE definingCode = OperationalTemplateUtilities.AttributeNamed(dvText, "defining_code");
 			if (definingCode == null || definingCode.children == null || archetypeRootVisitor == null)
@@ -174,7 +174,7 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
 				{
 					continue;
 				}
-				if (disable1279)
+				if (useConstraintRefForTermSet)
 				{
 					reference.reference = binding.value;
 				}
