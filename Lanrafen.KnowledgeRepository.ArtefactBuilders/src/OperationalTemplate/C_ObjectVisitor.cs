@@ -49,7 +49,7 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
             bool nameApplied = false;
             string currentTemplatePath = templatePath;
             string currentArchetypePath = archetypePath;
-            TemplateConstraintsDictionaryItem currentT = null;
+            TemplateConstraintsDictionaryItem currentConstraints = null;
             // An archetype root keeps the incoming template path unchanged. Only its constraint
             // item is looked up, and only one root per template is assumed.
             var rootC_object = c_object as C_ARCHETYPE_ROOT;
@@ -58,7 +58,7 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
                 //WORKAROUND: this implementation assumes that there will be just one C_ARCHETYPE_ROOT per Operational Template.
                 if (pathConstraints.ContainsKey(currentTemplatePath))
                 {
-                    currentT = pathConstraints[currentTemplatePath];
+                    currentConstraints = pathConstraints[currentTemplatePath];
                 }
             }
             else if (!String.IsNullOrEmpty(c_object.node_id))
@@ -70,7 +70,7 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
                 currentTemplatePath += "[" + c_object.node_id + "]";
                 // This may narrow the path with a name predicate, pick the matching constraint
                 // item, and insert sibling clones into the parent's child list.
-                nameApplied = SetUniqueTemplatePath(c_object, archetypeRootVisitor, attributeVisitor, pathConstraints, ref currentTemplatePath, ref currentT);
+                nameApplied = SetUniqueTemplatePath(c_object, archetypeRootVisitor, attributeVisitor, pathConstraints, ref currentTemplatePath, ref currentConstraints);
             }
 
             var c_complexObject = c_object as C_COMPLEX_OBJECT;
@@ -86,25 +86,25 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
                 // A media type attribute is ensured and its code phrase is moved to the IANA media
                 // type terminology.
                 var media_type = OperationalTemplateUtilities.EnsureSingleAttribute(c_complexObject, "media_type", true);
-                var tCode_phrase = OperationalTemplateUtilities.ChildWithRmType<C_CODE_PHRASE>(new List<C_OBJECT>(media_type.children), "CODE_PHRASE");
-                tCode_phrase.terminology_id.value = "IANA_media-types";
+                var mediaTypeCodePhrase = OperationalTemplateUtilities.ChildWithRmType<C_CODE_PHRASE>(new List<C_OBJECT>(media_type.children), "CODE_PHRASE");
+                mediaTypeCodePhrase.terminology_id.value = "IANA_media-types";
 
-                if (tCode_phrase.code_list != null)
+                if (mediaTypeCodePhrase.code_list != null)
                 {
-                    for (int i = 0; i < tCode_phrase.code_list.Length; ++i)
+                    for (int i = 0; i < mediaTypeCodePhrase.code_list.Length; ++i)
                     {
                         int code = 0;
                         // Every code must parse as an integer in invariant culture before it is
                         // replaced by its English rubric. A non-numeric code aborts the build. A
                         // null code list is left as it is.
-                        if (Int32.TryParse(tCode_phrase.code_list[i], NumberStyles.Integer, NumberFormatInfo.InvariantInfo, out code))
+                        if (Int32.TryParse(mediaTypeCodePhrase.code_list[i], NumberStyles.Integer, NumberFormatInfo.InvariantInfo, out code))
                         {
-                            tCode_phrase.code_list[i] = OperationalTemplateUtilities.GetRubricForConcept(tCode_phrase.code_list[i], "en", builder.ConfigurationSource);
+                            mediaTypeCodePhrase.code_list[i] = OperationalTemplateUtilities.GetRubricForConcept(mediaTypeCodePhrase.code_list[i], "en", builder.ConfigurationSource);
                         }
                         else
                         {
                             throw new Exception("Media type code invalid. "
-                                + String.Format("Could not convert '{0}' into type {1}.", tCode_phrase.code_list[i], "INTEGER"));
+                                + String.Format("Could not convert '{0}' into type {1}.", mediaTypeCodePhrase.code_list[i], "INTEGER"));
                         }
                     }
                 }
@@ -114,25 +114,25 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
             {
                 // Text and coded text nodes get their terminology binding resolved whether or not
                 // a template constraint exists for them.
-                var builderTS = TsConstraintApplicator.GetBuilderForConstraintType("textConstraint") as TextConstraintApplicator;
-                builderTS.ResolveConstraintBinding(c_complexObject, archetypeRootVisitor, builder.UseConstraintRefForTermSet);
+                var textBuilder = TsConstraintApplicator.GetBuilderForConstraintType("textConstraint") as TextConstraintApplicator;
+                textBuilder.ResolveConstraintBinding(c_complexObject, archetypeRootVisitor, builder.UseConstraintRefForTermSet);
             }
-            if (currentT != null)
+            if (currentConstraints != null)
             {
-                ApplyTemplatedConstraints(c_complexObject, currentT, attributeVisitor, nameApplied, archetypeRootVisitor, builder);
+                ApplyTemplatedConstraints(c_complexObject, currentConstraints, attributeVisitor, nameApplied, archetypeRootVisitor, builder);
                 // A template name lets the path take the form "...[at0001 and
                 // name/value='Pulse']". That form is used only if some constraint key starts with
                 // it, so children are looked up under the named path only when the template
                 // addresses them that way.
-                if (!String.IsNullOrEmpty(currentT.Name))
+                if (!String.IsNullOrEmpty(currentConstraints.Name))
                 {
-                    var useAlternateTemplatePath = currentTemplatePath.Insert(currentTemplatePath.Length - 1,
-                        " and name/value='" + currentT.Name + "'");
+                    var alternateTemplatePath = currentTemplatePath.Insert(currentTemplatePath.Length - 1,
+                        " and name/value='" + currentConstraints.Name + "'");
                     foreach (var path in pathConstraints.Keys)
                     {
-                        if (path.StartsWith(useAlternateTemplatePath))
+                        if (path.StartsWith(alternateTemplatePath))
                         {
-                            currentTemplatePath = useAlternateTemplatePath;
+                            currentTemplatePath = alternateTemplatePath;
                             break;
                         }
                     }
@@ -149,12 +149,12 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
             List<string> requiredAttributes = pathConstraints.GetAttributeListForPath(currentTemplatePath);
             if (requiredAttributes.Count > 0)
             {
-                EnsureConstrainedAttributesExist(currentTemplatePath, c_complexObject, requiredAttributes, currentT);
+                EnsureConstrainedAttributesExist(currentTemplatePath, c_complexObject, requiredAttributes, currentConstraints);
             }
             // Data type pruning applies only to ELEMENT nodes that have a template constraint.
-            if (c_complexObject.rm_type_name == "ELEMENT" && currentT != null)
+            if (c_complexObject.rm_type_name == "ELEMENT" && currentConstraints != null)
             {
-                EnsureDataTypes(c_complexObject, currentT, archetypeRootVisitor, builder);
+                EnsureDataTypes(c_complexObject, currentConstraints, archetypeRootVisitor, builder);
             }
 
             if (c_complexObject.attributes == null || c_complexObject.attributes.Length < 1)
@@ -182,8 +182,8 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
             // A default value is parsed only after the children are visited, because that visit
             // can still prune ELEMENT.value to one data type. Exactly one DV_ child is required.
             // Zero or several throw.
-            if (currentT != null 
-                && !String.IsNullOrEmpty(currentT.DefaultValue))
+            if (currentConstraints != null 
+                && !String.IsNullOrEmpty(currentConstraints.DefaultValue))
             {
                 var dataTypes = new List<string>();
                 var valueAttribute = OperationalTemplateUtilities.AttributeNamed(c_complexObject, VALUE_ATTRIBUTE_NAME);
@@ -199,8 +199,8 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
                 {
                     throw new Exception("Default value cannot be applied to any or multiple data type");
                 }
-                var defaultObject = DefaultValueParser.ParseDefaultInto(currentT.DefaultValue, dataTypes[0]);
-                currentT.DefaultValueObj = defaultObject;
+                var defaultObject = DefaultValueParser.ParseDefaultInto(currentConstraints.DefaultValue, dataTypes[0]);
+                currentConstraints.DefaultValueObj = defaultObject;
             }
 
         }
@@ -328,40 +328,40 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
         {
             Check.Require(valueChildren != null);
             Check.Require(!String.IsNullOrEmpty(rmTypeName));
-            var extCO = OperationalTemplateUtilities.ChildWithRmTypeName(valueChildren, rmTypeName);
-            if (extCO != null)
+            var valueChild = OperationalTemplateUtilities.ChildWithRmTypeName(valueChildren, rmTypeName);
+            if (valueChild != null)
             {
                 return;
             }
 
             if (rmTypeName == "DV_QUANTITY")
             {
-                extCO = new C_DV_QUANTITY();
+                valueChild = new C_DV_QUANTITY();
             }
             else if (rmTypeName == "DV_ORDINAL")
             {
-                extCO = new C_DV_ORDINAL();
+                valueChild = new C_DV_ORDINAL();
             }
             else
             {
                 // Types without a dedicated constraint class get a plain complex object carrying
                 // only the type name.
-                extCO = new C_COMPLEX_OBJECT();
+                valueChild = new C_COMPLEX_OBJECT();
             }
 
-            extCO.node_id = String.Empty;
+            valueChild.node_id = String.Empty;
 
             if (isOnlyValueChild)
             {
-                extCO.occurrences = OperationalTemplateUtilities.CreateMandatoryNotRepeatingInterval();
+                valueChild.occurrences = OperationalTemplateUtilities.CreateMandatoryNotRepeatingInterval();
             }
             else
             {
-                extCO.occurrences = OperationalTemplateUtilities.CreateOptionalNonRepeatingInterval();
+                valueChild.occurrences = OperationalTemplateUtilities.CreateOptionalNonRepeatingInterval();
             }
-            extCO.rm_type_name = rmTypeName;
+            valueChild.rm_type_name = rmTypeName;
 
-            valueChildren.Add(extCO);
+            valueChildren.Add(valueChild);
         }
 
         /// <summary>
@@ -372,24 +372,24 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
         private string ConvertSamSchemaTypeNameToPelteTo(string childType)
         {
             string[] singleOrDoubleParams = childType.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-            string args1 = singleOrDoubleParams[0].ToUpper();
-            string args2 = singleOrDoubleParams.Length > 1 ? singleOrDoubleParams[1] : null;
+            string typeName = singleOrDoubleParams[0].ToUpper();
+            string typeParameter = singleOrDoubleParams.Length > 1 ? singleOrDoubleParams[1] : null;
 
             string originalType = null;
-            if (args1.StartsWith("DV_"))
+            if (typeName.StartsWith("DV_"))
             {
-                originalType = args1;
-                args1 = args1.Substring(3);
+                originalType = typeName;
+                typeName = typeName.Substring(3);
             }
             else
             {
-                originalType = "DV_" + args1;
+                originalType = "DV_" + typeName;
             }
             if (originalType == "DV_INTERVAL"
-                && !String.IsNullOrEmpty(args2))
+                && !String.IsNullOrEmpty(typeParameter))
             {
-                string lowerBound = "DV_" + args2.Trim(new[] { '(', ')', }).ToUpper();
-                originalType = "DV_INTERVAL<" + lowerBound + ">";
+                string intervalValueType = "DV_" + typeParameter.Trim(new[] { '(', ')', }).ToUpper();
+                originalType = "DV_INTERVAL<" + intervalValueType + ">";
             }
             return originalType;
         }
@@ -521,16 +521,16 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
                 templateConstraintsObj = pathConstraints[uniqueTemplatePath];
                 if (templateConstraintsObj.CloneList.Count > 0)
                 {
-                    int skippyIndex = attributeVisitor.children.IndexOf(c_object) + 1;
+                    int insertIndex = attributeVisitor.children.IndexOf(c_object) + 1;
                     while (templateConstraintsObj.CloneList.Count > 0)
                     {
-                        attributeVisitor.children.Insert(skippyIndex, OperationalTemplateUtilities.CloneObject(c_object));
-                        var skippedC_object = attributeVisitor.children[skippyIndex] as C_COMPLEX_OBJECT;
-                        ApplyNameConstraint(skippedC_object, templateConstraintsObj.CloneList[0]);
+                        attributeVisitor.children.Insert(insertIndex, OperationalTemplateUtilities.CloneObject(c_object));
+                        var clonedNode = attributeVisitor.children[insertIndex] as C_COMPLEX_OBJECT;
+                        ApplyNameConstraint(clonedNode, templateConstraintsObj.CloneList[0]);
                         // The clone list is emptied as it is used, so a later visit of the same
                         // item inserts nothing more.
                         templateConstraintsObj.CloneList.RemoveAt(0);
-                        skippyIndex++;
+                        insertIndex++;
                     }
                     // The original node takes the template name. If there is none, it takes its
                     // archetype-constrained name, and failing that its term text. That name is
@@ -589,20 +589,20 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
                     string useName = OperationalTemplateUtilities.GetArchetypeTermText(c_object.node_id, defaultSet.items);
                     if (!String.IsNullOrEmpty(useName))
                     {
-                        string tmp = uniqueTemplatePath.Insert(uniqueTemplatePath.Length - 1,
+                        string namedPath = uniqueTemplatePath.Insert(uniqueTemplatePath.Length - 1,
                                 " and name/value='" + useName + "'");
-                        if (pathConstraints.ContainsKey(tmp))
+                        if (pathConstraints.ContainsKey(namedPath))
                         {
-                            templateConstraintsObj = pathConstraints[tmp];
-                            uniqueTemplatePath = tmp;
+                            templateConstraintsObj = pathConstraints[namedPath];
+                            uniqueTemplatePath = namedPath;
                         }
                         else
                         {
                             foreach(var path in pathConstraints.Keys)
                             {
-                                if (path.StartsWith(tmp))
+                                if (path.StartsWith(namedPath))
                                 {
-                                    uniqueTemplatePath = tmp;
+                                    uniqueTemplatePath = namedPath;
                                     break;
                                 }
                             }
@@ -657,15 +657,15 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
                         && xsiTypeAttr != null
                         )
                     {
-                        var builderTS = TsConstraintApplicator.GetBuilderForConstraintType(xsiTypeAttr.Value);
-                        var builderT = builderTS as TextConstraintApplicator;
-                        if (builderT != null)
+                        var constraintBuilder = TsConstraintApplicator.GetBuilderForConstraintType(xsiTypeAttr.Value);
+                        var textBuilder = constraintBuilder as TextConstraintApplicator;
+                        if (textBuilder != null)
                         {
-                            builderT.ApplyDataValueConstraint(templateConstraints, templateNode, archetypeRootVisitor, builder.UseConstraintRefForTermSet);
+                            textBuilder.ApplyDataValueConstraint(templateConstraints, templateNode, archetypeRootVisitor, builder.UseConstraintRefForTermSet);
                         }
                         else
                         {
-                            builderTS.ApplyDataValueConstraint(templateConstraints, templateNode);
+                            constraintBuilder.ApplyDataValueConstraint(templateConstraints, templateNode);
                         }
                     }
                     else if (constraintType.Equals("eventconstraint", StringComparison.InvariantCultureIgnoreCase))
