@@ -178,11 +178,11 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders
                     throw new Exception(string.Format("Expected xslTransformName to be a fully qualified path to XSLT or a reference to an embedded resource beginnning with '{0}'", embeddedTransformsNamespace));
                 }
 
-                Assembly executingAss = System.Reflection.Assembly.GetExecutingAssembly();
+                Assembly executingAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 
                 // GetManifestResourceStream returns null for an unknown name even when the prefix
                 // matches.
-                using (Stream transformStream = executingAss.GetManifestResourceStream(xslTransformName))
+                using (Stream transformStream = executingAssembly.GetManifestResourceStream(xslTransformName))
                 using (XmlReader transformReader = XmlReader.Create(transformStream))
                 {
                     transform.Load(transformReader, settings, xslResolver);

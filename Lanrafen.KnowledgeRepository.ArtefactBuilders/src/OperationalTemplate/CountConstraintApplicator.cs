@@ -21,15 +21,15 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
 				switch (child.Name)
 				{
 				case "maxMagnitude":
-					int tempInt = 0;
+					int maxMagnitude = 0;
 					if (!String.IsNullOrEmpty(child.InnerText))
 					{
 						// Thousands separators and exponents are allowed under the invariant
 						// culture, so "1,000" and "1e3" both give 1000. A value that is not a
 						// whole number, or is outside Int32, fails and throws.
-						if (Int32.TryParse(child.InnerText, NumberStyles.Integer | NumberStyles.AllowThousands | NumberStyles.AllowExponent, CultureInfo.InvariantCulture.NumberFormat, out tempInt))
+						if (Int32.TryParse(child.InnerText, NumberStyles.Integer | NumberStyles.AllowThousands | NumberStyles.AllowExponent, CultureInfo.InvariantCulture.NumberFormat, out maxMagnitude))
 						{
-							magnitude.range.upper = tempInt;
+							magnitude.range.upper = maxMagnitude;
 							magnitude.range.upperSpecified = true;
 							magnitude.range.upper_unbounded = false;
 						}
@@ -40,12 +40,12 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
 					}
 					break;
 				case "minMagnitude":
-					int tempInt2 = 0;
+					int minMagnitude = 0;
 					if (!String.IsNullOrEmpty(child.InnerText))
 					{
-						if (Int32.TryParse(child.InnerText, NumberStyles.Integer | NumberStyles.AllowThousands | NumberStyles.AllowExponent, CultureInfo.InvariantCulture.NumberFormat, out tempInt2))
+						if (Int32.TryParse(child.InnerText, NumberStyles.Integer | NumberStyles.AllowThousands | NumberStyles.AllowExponent, CultureInfo.InvariantCulture.NumberFormat, out minMagnitude))
 						{
-							magnitude.range.lower = tempInt2;
+							magnitude.range.lower = minMagnitude;
 							magnitude.range.lowerSpecified = true;
 							magnitude.range.lower_unbounded = false;
 						}
@@ -83,8 +83,8 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
 			}
 
 			C_COMPLEX_OBJECT count = OperationalTemplateUtilities.EnsureChild<C_COMPLEX_OBJECT>(archetypeComplexObj, "value", "DV_COUNT", false);
-			C_ATTRIBUTE attrTempValue = OperationalTemplateUtilities.EnsureSingleAttribute(count, "magnitude", true);
-			C_PRIMITIVE_OBJECT primitiveObject = OperationalTemplateUtilities.EnsureChild<C_PRIMITIVE_OBJECT>(attrTempValue, "INTEGER");
+			C_ATTRIBUTE magnitudeAttribute = OperationalTemplateUtilities.EnsureSingleAttribute(count, "magnitude", true);
+			C_PRIMITIVE_OBJECT primitiveObject = OperationalTemplateUtilities.EnsureChild<C_PRIMITIVE_OBJECT>(magnitudeAttribute, "INTEGER");
 			primitiveObject.item = magnitude;
 		}
 	}

@@ -11,8 +11,8 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
 		{
 			// Both flags start true. When TryParse fails it sets them to false, so an unreadable
 			// includesMinimum or includesMaximum counts as an open end.
-			bool minValue = true;
-			bool maxValue = true;
+			bool includesMinimum = true;
+			bool includesMaximum = true;
 			bool includeMinSpecified = false;
 			bool includeMaxSpecified = false;
 			string minMagnitude = null;
@@ -24,11 +24,11 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
 				switch (childNode.Name)
 				{
 					case "includesMinimum":
-						bool.TryParse(childNode.InnerText, out minValue);
+						bool.TryParse(childNode.InnerText, out includesMinimum);
 						includeMinSpecified = true;
 						break;
 					case "includesMaximum":
-						bool.TryParse(childNode.InnerText, out maxValue);
+						bool.TryParse(childNode.InnerText, out includesMaximum);
 						includeMaxSpecified = true;
 						break;
 					case "minMagnitude":
@@ -89,12 +89,12 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
 
 				if(includeMinSpecified)
 				{
-					durationConstraint.range.lower_included = minValue;
+					durationConstraint.range.lower_included = includesMinimum;
 					durationConstraint.range.lower_includedSpecified=true;
 				}
 				if(includeMaxSpecified)
 				{
-					durationConstraint.range.upper_included=maxValue;
+					durationConstraint.range.upper_included=includesMaximum;
 					durationConstraint.range.upper_includedSpecified = true;
 				}
 			} 

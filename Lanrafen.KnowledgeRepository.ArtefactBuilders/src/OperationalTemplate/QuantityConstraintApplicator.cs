@@ -59,13 +59,13 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
 							}
 							else if (subNode.Name == "maxMagnitude")
 							{
-								float tempValue = 0.00f;
+								float maxMagnitude = 0.00f;
 								// The value is parsed as float and then stored in the real
 								// interval, so very precise values are rounded to single
 								// precision.
-								if (Single.TryParse(subNode.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture.NumberFormat, out tempValue))
+								if (Single.TryParse(subNode.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture.NumberFormat, out maxMagnitude))
 								{
-									magnitude.upper = tempValue;
+									magnitude.upper = maxMagnitude;
 									magnitude.upperSpecified = true;
 									magnitude.upper_unbounded = false;
 								}
@@ -77,10 +77,10 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
 							}
 							else if (subNode.Name == "minMagnitude")
 							{
-								float tempValue2 = 0.00f;
-								if (Single.TryParse(subNode.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture.NumberFormat, out tempValue2))
+								float minMagnitude = 0.00f;
+								if (Single.TryParse(subNode.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture.NumberFormat, out minMagnitude))
 								{
-									magnitude.lower = tempValue2;
+									magnitude.lower = minMagnitude;
 									magnitude.lowerSpecified = true;
 									magnitude.lower_unbounded = false;
 								}
@@ -107,11 +107,11 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
 								precision = new IntervalOfInteger();
 								precision.lowerSpecified = true;
 								precision.upperSpecified = true;
-								int tempPrecision = 0;
-								if (int.TryParse(subNode.InnerText, out tempPrecision))
+								int precisionValue = 0;
+								if (int.TryParse(subNode.InnerText, out precisionValue))
 								{
-									precision.lower = tempPrecision;
-									precision.upper = tempPrecision;
+									precision.lower = precisionValue;
+									precision.upper = precisionValue;
 								}
 								else
 								{

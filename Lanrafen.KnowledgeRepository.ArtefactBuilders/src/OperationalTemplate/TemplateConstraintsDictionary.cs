@@ -119,10 +119,10 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
                 else
                 {
                     string retVal = completeChildPath.Substring(0, atIndex);
-                    int lastFwdSlashIndex = retVal.IndexOf('/');
-                    if (lastFwdSlashIndex > -1)
+                    int slashIndex = retVal.IndexOf('/');
+                    if (slashIndex > -1)
                     {
-                        retVal = retVal.Substring(lastFwdSlashIndex + 1);
+                        retVal = retVal.Substring(slashIndex + 1);
                     }
                     return retVal;
                 }

@@ -377,8 +377,8 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
             // Interval events constrain width; every other event type constrains offset.
             string childName = templateEventNode.rm_type_name == "INTERVAL_EVENT" ? "width" : "offset";
 
-            C_COMPLEX_OBJECT widthObj = OperationalTemplateUtilities.EnsureChild<C_COMPLEX_OBJECT>(templateEventNode, childName, "DV_DURATION", true);
-            C_PRIMITIVE_OBJECT c_PrimitiveObject = OperationalTemplateUtilities.EnsureChild<C_PRIMITIVE_OBJECT>(widthObj, "value", "DURATION", true);
+            C_COMPLEX_OBJECT dvDuration = OperationalTemplateUtilities.EnsureChild<C_COMPLEX_OBJECT>(templateEventNode, childName, "DV_DURATION", true);
+            C_PRIMITIVE_OBJECT c_PrimitiveObject = OperationalTemplateUtilities.EnsureChild<C_PRIMITIVE_OBJECT>(dvDuration, "value", "DURATION", true);
             C_DURATION cDurationValuesSet = c_PrimitiveObject.item as C_DURATION;
             if (cDurationValuesSet == null)
             {
