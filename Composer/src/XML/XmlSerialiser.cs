@@ -143,7 +143,7 @@ namespace Composer.XML
     /// InvalidOperationException rather than silently producing nothing.
     /// </summary>
     public string SerialiseObjectToXML(EHR_OBJECT an_ehr_object, int indent_level){
-      string temp_str;
+      string result;
       if(an_ehr_object.Status != EHR_OBJECT.ObjectStatus.Deleted || ComposerResources.XML_OutPut == ComposerResources.XML_Out.Test){
         // Matching uses the full type name, lower-cased with the invariant culture. The invariant
         // culture keeps letters such as "I" from mapping to culture-specific forms on, for
@@ -153,25 +153,25 @@ namespace Composer.XML
         // EhrClasses.pelteTo.
         switch(an_ehr_object.GetType().ToString().ToLower(CultureInfo.InvariantCulture)){
           case "ehrclasses.composition":
-            temp_str = SerialiseToXml((COMPOSITION)an_ehr_object, indent_level);
+            result = SerialiseToXml((COMPOSITION)an_ehr_object, indent_level);
             break;
           case "ehrclasses.section":
-            temp_str = SerialiseToXml((SECTION)an_ehr_object, "items", indent_level);
+            result = SerialiseToXml((SECTION)an_ehr_object, "items", indent_level);
             break;
           case "ehrclasses.pelteto.observation":
-            temp_str = SerialiseToXml((OBSERVATION)an_ehr_object, "items", indent_level);
+            result = SerialiseToXml((OBSERVATION)an_ehr_object, "items", indent_level);
             break;
           case "ehrclasses.pelteto.evaluation":
-            temp_str = SerialiseToXml((EVALUATION)an_ehr_object, "items", indent_level);
+            result = SerialiseToXml((EVALUATION)an_ehr_object, "items", indent_level);
             break;
           case "ehrclasses.pelteto.admin_entry":
-            temp_str = SerialiseToXml((ADMIN_ENTRY)an_ehr_object, "items", indent_level);
+            result = SerialiseToXml((ADMIN_ENTRY)an_ehr_object, "items", indent_level);
             break;
           case "ehrclasses.pelteto.instruction":
-            temp_str = SerialiseToXml((INSTRUCTION)an_ehr_object, "items", indent_level);
+            result = SerialiseToXml((INSTRUCTION)an_ehr_object, "items", indent_level);
             break;
           case "ehrclasses.pelteto.action":
-            temp_str = SerialiseToXml((ACTION)an_ehr_object, "items", indent_level);
+            result = SerialiseToXml((ACTION)an_ehr_object, "items", indent_level);
             break;
           case "ehrclasses.pelteto.data_structures.item_single":
           case "ehrclasses.pelteto.data_structures.item_list":
@@ -179,16 +179,16 @@ namespace Composer.XML
           case "ehrclasses.pelteto.data_structures.item_table":
             // All four item structure kinds share one serialiser. That serialiser writes only the
             // contents, so the caller must supply the enclosing element.
-            temp_str = SerialiseToXml((ITEM_STRUCTURE)an_ehr_object, indent_level);
+            result = SerialiseToXml((ITEM_STRUCTURE)an_ehr_object, indent_level);
             break;
           default:
             throw new InvalidOperationException("unexpected type: " + an_ehr_object.GetType().ToString());
         }
       }
       else{
-        temp_str = "";
+        result = "";
       }
-      return temp_str;
+      return result;
     }
     /// <summary>
     /// Writes the attribute tail and body of a composition, not its start tag. The output begins
@@ -551,11 +551,11 @@ namespace Composer.XML
           // Each ACTIVITY becomes its own <activities> element. The LOCATABLE part is written
           // first, then the activity-specific fields, because name must precede description in the
           // schema.
-          foreach(ACTIVITY a in an_instruction.Activities.ToArray){
-          if(a.Status != EHR_OBJECT.ObjectStatus.Deleted || ComposerResources.XML_OutPut == ComposerResources.XML_Out.Test){
-              result = result + Environment.NewLine + "".PadLeft(indent_level) + "<activities archetype_node_id=\"" + a.NodeID + "\">";
-              result = result + SerialiseToXml((EHR_OBJECT)a,  indent_level + ComposerResources.XML_Spacer);
-              result = result + SerialiseToXml(a, indent_level + ComposerResources.XML_Spacer);
+          foreach(ACTIVITY activity in an_instruction.Activities.ToArray){
+          if(activity.Status != EHR_OBJECT.ObjectStatus.Deleted || ComposerResources.XML_OutPut == ComposerResources.XML_Out.Test){
+              result = result + Environment.NewLine + "".PadLeft(indent_level) + "<activities archetype_node_id=\"" + activity.NodeID + "\">";
+              result = result + SerialiseToXml((EHR_OBJECT)activity,  indent_level + ComposerResources.XML_Spacer);
+              result = result + SerialiseToXml(activity, indent_level + ComposerResources.XML_Spacer);
               result = result + Environment.NewLine + "".PadLeft(indent_level) + "</activities>";
             }
           }
@@ -622,8 +622,8 @@ namespace Composer.XML
       // ComposerResources.LanguageCode, so the text of current_state depends on that setting while
       // the code does not.
       string rubric = TermServer.RubricForCode((int)a_transition.CurrentState, ComposerResources.LanguageCode);
-      DV_CODED_TEXT act = new DV_CODED_TEXT(rubric.ToLowerInvariant(), ((int)a_transition.CurrentState).ToString(), "pelteto", "");
-      result = result + Environment.NewLine + SerialiseToXml(act, indent_level + ComposerResources.XML_Spacer);
+      DV_CODED_TEXT currentState = new DV_CODED_TEXT(rubric.ToLowerInvariant(), ((int)a_transition.CurrentState).ToString(), "pelteto", "");
+      result = result + Environment.NewLine + SerialiseToXml(currentState, indent_level + ComposerResources.XML_Spacer);
       result = result + Environment.NewLine + "".PadLeft(indent_level) + "</current_state>";
       if ((a_transition.Transition != null) && (!a_transition.Transition.isNull()) ){
         result = result + Environment.NewLine + "".PadLeft(indent_level) + "<transition>";
@@ -1065,12 +1065,12 @@ namespace Composer.XML
             result = result + Environment.NewLine + "".PadLeft(indent_level+ComposerResources.XML_Spacer) + "</links>";
           }
         }
-        Archetyped archetypedObjet = an_ehr_object as Archetyped;
+        Archetyped archetypedObject = an_ehr_object as Archetyped;
         // archetype_details is written only for archetyped objects that have a template id.
         // Archetyped objects without a template id get no archetype_details at all.
-        if(archetypedObjet != null && archetypedObjet.TemplateId != null){
+        if(archetypedObject != null && archetypedObject.TemplateId != null){
           result = result + Environment.NewLine + "".PadLeft(indent_level+ComposerResources.XML_Spacer) + "<archetype_details>";
-          result = result + SerialiseArchetypedToXml(archetypedObjet, indent_level + (ComposerResources.XML_Spacer*2));
+          result = result + SerialiseArchetypedToXml(archetypedObject, indent_level + (ComposerResources.XML_Spacer*2));
           result = result + Environment.NewLine + "".PadLeft(indent_level+ComposerResources.XML_Spacer) + "</archetype_details>";
 
         }
@@ -1222,8 +1222,8 @@ namespace Composer.XML
     /// empty.
     /// </summary>
     public string SerialiseToXml(DATA_VALUE a_data_value, int indent_level){
-      ConstraintType claz = a_data_value.DataConstraint.DataConstraintType;
-      if (claz == ConstraintType.Text){
+      ConstraintType constraintType = a_data_value.DataConstraint.DataConstraintType;
+      if (constraintType == ConstraintType.Text){
         // A Text constraint may hold either a coded or a plain text. The coded form is tried first
         // so that its defining_code is kept.
         DV_CODED_TEXT dv_coded_text = ((a_data_value as DV_CODED_TEXT));
@@ -1232,25 +1232,25 @@ namespace Composer.XML
         }
         return SerialiseToXml((DV_TEXT)a_data_value, indent_level);
       }
-      if ((claz == ConstraintType.Duration) ){
+      if ((constraintType == ConstraintType.Duration) ){
         return SerialiseToXml((DV_DURATION)a_data_value, indent_level);
       }
-      if ((claz == ConstraintType.Ordinal) ){
+      if ((constraintType == ConstraintType.Ordinal) ){
         return SerialiseToXml((DV_ORDINAL)a_data_value, indent_level);
       }
-      if ((claz == ConstraintType.Quantity) ){
+      if ((constraintType == ConstraintType.Quantity) ){
         return SerialiseToXml((DV_QUANTITY)a_data_value, indent_level);
       }
-      if ((claz == ConstraintType.Count) ){
+      if ((constraintType == ConstraintType.Count) ){
         return SerialiseToXml((DV_COUNT)a_data_value, indent_level);
       }
-      if ((claz == ConstraintType.Boolean) ){
+      if ((constraintType == ConstraintType.Boolean) ){
         return SerialiseToXml((DV_BOOLEAN)a_data_value, indent_level);
       }
-      if ((claz == ConstraintType.Date_Time) ){
+      if ((constraintType == ConstraintType.Date_Time) ){
         return SerialiseToXml((DV_DATE_TIME)a_data_value, indent_level);
       }
-      if ((claz == ConstraintType.Coded_text) ){
+      if ((constraintType == ConstraintType.Coded_text) ){
         // A CodedText constraint holding an exact DV_TEXT is rejected with a clear message instead
         // of failing on the cast below.
         if(a_data_value.GetType() == typeof(DV_TEXT)){
@@ -1258,25 +1258,25 @@ namespace Composer.XML
         }
         return SerialiseToXml((DV_CODED_TEXT)a_data_value, indent_level);
       }
-      if ((claz == ConstraintType.MultiMedia) ){
+      if ((constraintType == ConstraintType.MultiMedia) ){
         return SerialiseToXml((DV_MULTIMEDIA)a_data_value, indent_level);
       }
-      if ((claz == ConstraintType.Parsable) ){
+      if ((constraintType == ConstraintType.Parsable) ){
         return SerialiseToXml((DV_PARSABLE)a_data_value, indent_level);
       }
-      if ((claz == ConstraintType.State) ){
+      if ((constraintType == ConstraintType.State) ){
         return SerialiseToXml((DV_STATE)a_data_value, indent_level);
       }
-      if ((claz == ConstraintType.Proportion) ){
+      if ((constraintType == ConstraintType.Proportion) ){
         return SerialiseToXml((DV_PROPORTION)a_data_value, indent_level);
       }
-      if ((claz == ConstraintType.URI) ){
+      if ((constraintType == ConstraintType.URI) ){
         return SerialiseToXml((DV_URI)a_data_value, indent_level);
       }
-      if ((claz == ConstraintType.Identifier) ){
+      if ((constraintType == ConstraintType.Identifier) ){
         return SerialiseToXml((DV_IDENTIFIER)a_data_value, indent_level);
       }
-      if ((claz == ConstraintType.Interval) ){
+      if ((constraintType == ConstraintType.Interval) ){
         return SerialiseToXml((EhrClasses.pelteTo.Data_types.iInterval)a_data_value, indent_level);
       }
       return "";
@@ -1291,8 +1291,8 @@ namespace Composer.XML
       result = result + "".PadLeft(indent_level) + "<value>" + EhrClasses.XmlUtility.MarkUpToXml(a_text.Text) + "</value>";
       if(a_text.HasHyperLink){
         result = result + Environment.NewLine + "".PadLeft(indent_level) + "<hyperlink>";
-        DV_URI urixyz = new DV_URI(a_text.Hyperlink);
-        result = result + SerialiseToXml(urixyz, indent_level + ComposerResources.XML_Spacer);
+        DV_URI hyperlinkUri = new DV_URI(a_text.Hyperlink);
+        result = result + SerialiseToXml(hyperlinkUri, indent_level + ComposerResources.XML_Spacer);
         result = result + Environment.NewLine + "".PadLeft(indent_level) + "</hyperlink>";
       }
       if(!string.IsNullOrEmpty(a_text.Formatting)){
@@ -1472,20 +1472,20 @@ namespace Composer.XML
 
         return result ;
     }
-    public string SerialiseToXml(DV_PARSABLE parsableVlaue, int indent_level){
-      string result = SerialiseToXml((DV_ENCAPSULATED)parsableVlaue, indent_level);
+    public string SerialiseToXml(DV_PARSABLE parsableValue, int indent_level){
+      string result = SerialiseToXml((DV_ENCAPSULATED)parsableValue, indent_level);
       if(result != ""){
         result = result + Environment.NewLine;
       }
        result = result + Environment.NewLine + "".PadLeft(indent_level) + "<value>";
-       if(parsableVlaue.Value != null){
+       if(parsableValue.Value != null){
          // The ampersand and angle brackets are replaced in the parsable value, and a null value
          // leaves the element empty.
-         result += parsableVlaue.Value.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;");
+         result += parsableValue.Value.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;");
       }
        result = result + "</value>";
 
-      result = result + Environment.NewLine + "".PadLeft(indent_level) + "<formalism>" + EscapeXml(parsableVlaue.Formalism) + "</formalism>";
+      result = result + Environment.NewLine + "".PadLeft(indent_level) + "<formalism>" + EscapeXml(parsableValue.Formalism) + "</formalism>";
 
       return result ;
     }
@@ -1796,13 +1796,13 @@ namespace Composer.XML
 
     public string SerialiseToXml(LOCATABLE_REF a_reference, int indent_level){
       string result = "";
-      string hidId = "OBJECT_VERSION_ID";
+      string idType = "OBJECT_VERSION_ID";
       // Exactly HIER_OBJECT_ID is labelled as such. Any other id type is labelled
       // OBJECT_VERSION_ID.
       if(a_reference.Id.GetType() == typeof(HIER_OBJECT_ID)){
-        hidId = "HIER_OBJECT_ID";
+        idType = "HIER_OBJECT_ID";
       }
-      result = result + Environment.NewLine + "".PadLeft(indent_level) + "<id xsi:type=\"" + hidId + "\">";
+      result = result + Environment.NewLine + "".PadLeft(indent_level) + "<id xsi:type=\"" + idType + "\">";
       result = result + SerialiseToXml((OBJECT_ID)a_reference.Id, indent_level + ComposerResources.XML_Spacer);
       result = result + Environment.NewLine + "".PadLeft(indent_level) + "</id>";
       result = result + Environment.NewLine + "".PadLeft(indent_level) + "<namespace>" +  EscapeXml(a_reference.NameSpace) + "</namespace>";
