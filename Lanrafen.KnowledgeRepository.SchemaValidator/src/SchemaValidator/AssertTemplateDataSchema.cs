@@ -190,13 +190,13 @@ namespace SchemaValidator
         private static XmlReaderSettings GetReaderSettings()
         {
 
-            XmlReaderSettings readSettings2 = new XmlReaderSettings();
+            XmlReaderSettings readSettings = new XmlReaderSettings();
 
-            readSettings2.ConformanceLevel = ConformanceLevel.Auto;
-            readSettings2.IgnoreWhitespace = true;
-            readSettings2.IgnoreComments = true;
+            readSettings.ConformanceLevel = ConformanceLevel.Auto;
+            readSettings.IgnoreWhitespace = true;
+            readSettings.IgnoreComments = true;
 
-            return readSettings2;
+            return readSettings;
         }
 
         /// <summary>

@@ -45,17 +45,17 @@ namespace Lanrafen.KnowledgeRepository.SchemaValidator
         private static XmlReaderSettings GetReaderSettings()
         {
 
-            XmlReaderSettings readSettings2 = new XmlReaderSettings();
+            XmlReaderSettings readSettings = new XmlReaderSettings();
 
-            readSettings2.ConformanceLevel = ConformanceLevel.Auto;
-            readSettings2.IgnoreWhitespace = true;
-            readSettings2.IgnoreComments = true;
+            readSettings.ConformanceLevel = ConformanceLevel.Auto;
+            readSettings.IgnoreWhitespace = true;
+            readSettings.IgnoreComments = true;
                         
             // Validation problems are raised as exceptions only when the reader has a schema to
             // validate against.
-            readSettings2.ValidationType = ValidationType.Schema;
+            readSettings.ValidationType = ValidationType.Schema;
 
-            return readSettings2;
+            return readSettings;
         }
     }
 }
