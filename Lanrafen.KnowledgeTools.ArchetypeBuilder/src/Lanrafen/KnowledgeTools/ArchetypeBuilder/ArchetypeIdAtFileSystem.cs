@@ -15,10 +15,10 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder
 		private RepositoryArchetypeID archetypeID;
 		private string path;
 
-		public ArchetypeIdAtFileSystem(RepositoryArchetypeID A_ID, string Path)
+		public ArchetypeIdAtFileSystem(RepositoryArchetypeID repositoryArchetypeId, string path)
 		{
-			archetypeID = A_ID;
-			this.path = Path;
+			archetypeID = repositoryArchetypeId;
+			this.path = path;
 		}
 
 		public ArchetypeIdAtFileSystem(string fileName, bool pelteTo)
