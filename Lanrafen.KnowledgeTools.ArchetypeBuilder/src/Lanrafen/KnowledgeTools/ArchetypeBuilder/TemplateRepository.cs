@@ -160,8 +160,8 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder
 			RegistryKey HKCR = Registry.ClassesRoot;
 			// Only the presence of the extension key under HKEY_CLASSES_ROOT is checked, not which
 			// program it points to.
-			bool extensionKey = (HKCR.OpenSubKey(String.Format(".{0}", fileExt)) == null);
-			return !extensionKey;
+			bool extensionKeyMissing = (HKCR.OpenSubKey(String.Format(".{0}", fileExt)) == null);
+			return !extensionKeyMissing;
 
 		}
 		/// <summary>
@@ -222,20 +222,20 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder
 		public string GetTemplatePath(string templateFileName)
 		{
 			lock (cacheLock)
-			foreach (TemplateIdAtFileSystem aids in repositoryTemplateCache.Values)
+			foreach (TemplateIdAtFileSystem cachedTemplate in repositoryTemplateCache.Values)
 			{
 				// Every template before the match is checked on disk, so one missing file makes
 				// the whole lookup throw.
-				if (!File.Exists(aids.TemplatePath))
+				if (!File.Exists(cachedTemplate.TemplatePath))
 				{
-					throw new Exception(string.Format("Template path {0} expected to exist.", aids.TemplatePath));
+					throw new Exception(string.Format("Template path {0} expected to exist.", cachedTemplate.TemplatePath));
 				}
 				//ignore extension
-				string thisfilename = Path.GetFileNameWithoutExtension(aids.TemplatePath);
+				string thisfilename = Path.GetFileNameWithoutExtension(cachedTemplate.TemplatePath);
 				// The name is compared case-sensitively and without extension.
 				if (thisfilename == templateFileName)
 				{
-					return aids.TemplatePath;
+					return cachedTemplate.TemplatePath;
 				}
 			}
 			return null;
@@ -245,13 +245,13 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder
 			lock (cacheLock)
 			if (repositoryTemplateCache.ContainsKey(templateUid))
 			{
-				TemplateIdAtFileSystem aids = repositoryTemplateCache[templateUid];
+				TemplateIdAtFileSystem cachedTemplate = repositoryTemplateCache[templateUid];
 				//just check for a bad template file pointer
-				if (!File.Exists(aids.TemplatePath))
+				if (!File.Exists(cachedTemplate.TemplatePath))
 				{
-					throw new Exception(string.Format("Template path {0} expected to exist.", aids.TemplatePath));
+					throw new Exception(string.Format("Template path {0} expected to exist.", cachedTemplate.TemplatePath));
 				}
-				return aids.TemplatePath;
+				return cachedTemplate.TemplatePath;
 			}
 			return null;
 		}
@@ -562,20 +562,20 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder
 			lock (cacheLock)
 			if (repositoryTemplateCache.ContainsKey(template_identifier))
 			{
-				TemplateIdAtFileSystem aids = repositoryTemplateCache[template_identifier];
-				path = aids.TemplatePath;
+				TemplateIdAtFileSystem cachedTemplate = repositoryTemplateCache[template_identifier];
+				path = cachedTemplate.TemplatePath;
 			}
 			else
 			{
 				string message = string.IsNullOrEmpty(templateName) ? template_identifier : string.Format("{0} ({1})", templateName, template_identifier);
 				throw new Exception(string.Format(InternationalisationText.ErrorTemplateNotFound, message));
 			}
-			string OET = string.Empty;
+			string templateText = string.Empty;
 			if (File.Exists(path))
 			{
-				OET = TextFileReader.ReadFile(path);
+				templateText = TextFileReader.ReadFile(path);
 			}
-			return OET;
+			return templateText;
 		}
 
 		/// <summary>
@@ -586,9 +586,9 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder
 		{
 			List<TemplateIdAtFileSystem> result = new List<TemplateIdAtFileSystem>();
 			lock (cacheLock)
-			foreach (TemplateIdAtFileSystem aids in repositoryTemplateCache.Values)
+			foreach (TemplateIdAtFileSystem cachedTemplate in repositoryTemplateCache.Values)
 			{
-				result.Add(aids);
+				result.Add(cachedTemplate);
 			}
 			return result;
 		}
@@ -603,20 +603,20 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder
 			List<TemplateIdAtFileSystem> result = new List<TemplateIdAtFileSystem>();
 			string check_term = string.Empty;
 			lock (cacheLock)
-			foreach (TemplateIdAtFileSystem afs in repositoryTemplateCache.Values)
+			foreach (TemplateIdAtFileSystem cachedTemplate in repositoryTemplateCache.Values)
 			{
 				switch (criteria)
 				{
 					case RepositorySearchCriteria.TemplateRootArchetypeID:
 						// With a null root id, check_term keeps the value from the previous
 						// template in the loop, or empty for the first one.
-						if (afs.RootArchetypeId != null)
+						if (cachedTemplate.RootArchetypeId != null)
 						{
-							check_term = afs.RootArchetypeId.ToString().ToLowerInvariant();
+							check_term = cachedTemplate.RootArchetypeId.ToString().ToLowerInvariant();
 						}
 						break;
 					case RepositorySearchCriteria.TemplateName:
-						check_term = afs.Name.ToLowerInvariant();
+						check_term = cachedTemplate.Name.ToLowerInvariant();
 						break;
 				}
 				for (int i = 0; i < patterns.Count; i++)
@@ -626,7 +626,7 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder
 					// duplicates.
 					if (patterns[i].Match(check_term).Success || check_term == cNullRootMarker)
 					{
-						result.Add(afs);
+						result.Add(cachedTemplate);
 					}
 				}
 			}
@@ -723,11 +723,11 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder
 		/// <param name="fullFileName"></param>
 		private void PopulateRepositoryTemplateCache(string fullFileName)
 		{
-			TemplateIdAtFileSystem aids = new TemplateIdAtFileSystem(fullFileName);
+			TemplateIdAtFileSystem newTemplate = new TemplateIdAtFileSystem(fullFileName);
 			lock (cacheLock)
-			if (!repositoryTemplateCache.ContainsKey(aids.Guid))
+			if (!repositoryTemplateCache.ContainsKey(newTemplate.Guid))
 			{
-				repositoryTemplateCache.Add(aids.Guid, aids);
+				repositoryTemplateCache.Add(newTemplate.Guid, newTemplate);
 			}
 		}
 		/// <summary>
@@ -746,10 +746,10 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder
 				FileInfo[] fi = di.GetFiles("*.oet", System.IO.SearchOption.AllDirectories);
 				for (int i = 0; i < fi.GetLength(0); i++)
 				{
-					TemplateIdAtFileSystem aids = new TemplateIdAtFileSystem(fi[i].FullName);
-					if (!repositoryTemplateCache.ContainsKey(aids.Guid))
+					TemplateIdAtFileSystem newTemplate = new TemplateIdAtFileSystem(fi[i].FullName);
+					if (!repositoryTemplateCache.ContainsKey(newTemplate.Guid))
 					{
-						repositoryTemplateCache.Add(aids.Guid, aids);
+						repositoryTemplateCache.Add(newTemplate.Guid, newTemplate);
 					}
 				}
 			}
