@@ -108,7 +108,7 @@ namespace Lanrafen.KnowledgeRepositoryClient
             {
                 // Groups are scanned in order and the first group listing the name wins. The
                 // result is null if that entry is not a FileSystemRepositoryDataType.
-                foreach (KnowledeRepositoryGroupData group in repositorySettings.RepositoryGroups)
+                foreach (KnowledgeRepositoryGroupData group in repositorySettings.RepositoryGroups)
                 {
                     if (group.RepositoryProviders != null && group.RepositoryProviders.Contains(providerName))
                     {

@@ -15,7 +15,7 @@ namespace Lanrafen.KnowledgeRepositoryClient
     /// </summary>
     [ConfigurationNameMapper(typeof(KnowledgeRepositoryFactoryGroupDataRetriever))]
     [CustomFactory(typeof(FileSystemRepositoryGroupCustomFactory))]
-    [ConfigurationElementType(typeof(KnowledeRepositoryGroupData))]
+    [ConfigurationElementType(typeof(KnowledgeRepositoryGroupData))]
     public class KnowledgeRepositoryFactoryGroup : IKnowledgeRepositoryGroup
     {
         private readonly Dictionary<string, Lazy<IKnowledgeRepository>> repositories;

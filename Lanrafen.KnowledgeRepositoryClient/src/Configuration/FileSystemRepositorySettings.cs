@@ -23,11 +23,11 @@ namespace Lanrafen.KnowledgeRepositoryClient.Configuration
         }
 
         [ConfigurationProperty(repositoryGroupProvidersProperty, IsRequired = false)]
-        public NameTypeConfigurationElementCollection<KnowledeRepositoryGroupData> RepositoryGroups
+        public NameTypeConfigurationElementCollection<KnowledgeRepositoryGroupData> RepositoryGroups
         {
             get
             {
-                var collection = this[repositoryGroupProvidersProperty] as NameTypeConfigurationElementCollection<KnowledeRepositoryGroupData>;
+                var collection = this[repositoryGroupProvidersProperty] as NameTypeConfigurationElementCollection<KnowledgeRepositoryGroupData>;
                 return collection;
             }
             set { this[repositoryGroupProvidersProperty] = value; }

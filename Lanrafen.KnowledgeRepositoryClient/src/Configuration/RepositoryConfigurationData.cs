@@ -78,7 +78,7 @@ namespace Lanrafen.KnowledgeRepositoryClient.Configuration
     }
 
     /// <summary>A repository group entry, listing its repository providers.</summary>
-    public class KnowledeRepositoryGroupData : NameTypeConfigurationElement
+    public class KnowledgeRepositoryGroupData : NameTypeConfigurationElement
     {
         [ConfigurationProperty("repositoryProviders")]
         public NameTypeConfigurationElementCollection<KnowledgeRepositoryDataType> RepositoryProviders
