@@ -199,8 +199,7 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
                 {
                     throw new Exception("Default value cannot be applied to any or multiple data type");
                 }
-                var defaultObject = DefaultValueParser.ParseDefaultInto(currentConstraints.DefaultValue, dataTypes[0]);
-                currentConstraints.DefaultValueObj = defaultObject;
+                currentConstraints.DefaultValueObj = DefaultValueParser.ParseDefaultInto(currentConstraints.DefaultValue, dataTypes[0]);
             }
 
         }
