@@ -1459,9 +1459,9 @@ function toggleAnnotations()
         public string SerialiseToHTML(DV_COUNT a_count)
         {
             string result = "";           
-            if (((CONSTRAINT_COUNT)a_count.DataConstraint).HasMinimumValue)
+            if (a_count.DataConstraint.HasMinimumValue)
             {
-                if (((CONSTRAINT_COUNT)a_count.DataConstraint).IncludesMinimum)
+                if (a_count.DataConstraint.IncludesMinimum)
                 {
                     result = result + "<b>&gt;=</b> " + a_count.DataConstraint.MinimumValue.ToString();
                 }
@@ -1474,9 +1474,9 @@ function toggleAnnotations()
             {
                 result = result + "<br />";
             }
-            if (((CONSTRAINT_COUNT)a_count.DataConstraint).HasMaximumValue)
+            if (a_count.DataConstraint.HasMaximumValue)
             {
-                if (((CONSTRAINT_COUNT)a_count.DataConstraint).IncludesMaximum)
+                if (a_count.DataConstraint.IncludesMaximum)
                 {
                     result = result + "<b>&lt;=</b> " + a_count.DataConstraint.MaximumValue.ToString();
                 }
@@ -1556,13 +1556,13 @@ function toggleAnnotations()
                    
                 }               
             }
-            if (((CONSTRAINT_DURATION)a_duration.DataConstraint).HasRangeConstraint())
+            if (a_duration.DataConstraint.HasRangeConstraint())
             {
                 if (result.Length > 0)
                 {
                     result.Append("<br />"); 
                 }
-                result.AppendFormat("[{0}]", ((CONSTRAINT_DURATION)a_duration.DataConstraint).RangeToString());
+                result.AppendFormat("[{0}]", a_duration.DataConstraint.RangeToString());
             }
 
             if (result.Length > 0)
@@ -1720,7 +1720,7 @@ function toggleAnnotations()
                     }
                 }
             }
-            if (((CONSTRAINT_REAL)a_real_constraint).Precision != -1)
+            if (a_real_constraint.Precision != -1)
             {
                 if (result != "")
                 {

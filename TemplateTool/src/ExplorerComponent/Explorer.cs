@@ -527,7 +527,7 @@ namespace TemplateTool.ExplorerComponent
         private void editToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Uses the node under the last mouse-down point, which is the right-clicked one.
-            IRepositoryResource rnId = (IRepositoryResource)
+            IRepositoryResource rnId =
                 ((RepositoryTreeNode)tvDirectory.GetNodeAt(mousePosition)).
                 RepositoryId;
 

@@ -404,7 +404,7 @@ namespace TemplateTool.Query
                     case ("ITEM_SINGLE"):
                     case ("ITEM_TABLE"):
                     case ("CLUSTER"):
-                        DisplaySlots((EHR_OBJECT)this.EhrObject);
+                        DisplaySlots(this.EhrObject);
                         break;
                 }
             }
