@@ -47,7 +47,7 @@ namespace TemplateTool.Documentation
         {
             // Indexes 16 and 22 return an empty string before any path or tag is built, so these
             // nodes get no image in the page.
-            if (index == 16 || index == 22) return "";  //invisible items
+            if (index == (int)DataTreeIndexes.EVENT || index == (int)DataTreeIndexes.ELEMENT) return "";  //invisible items
 
             // The settings path is made absolute, so the src attribute still resolves when the
             // generated HTML is opened from another folder.
