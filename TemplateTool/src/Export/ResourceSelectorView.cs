@@ -180,8 +180,7 @@ namespace TemplateTool.Export
         if (!string.IsNullOrEmpty(secondColumnValue))
         {
           // The final argument is false for list entries and true for a file picked from disk.
-          XslTransformInfo currentResource = new XslTransformInfo(resourceNameGrid.SelectedRows[0].Cells[0].Value as string, resourceNameGrid.SelectedRows[0].Cells[1].Value as string, false);
-          CurrentResource = currentResource;
+          CurrentResource = new XslTransformInfo(resourceNameGrid.SelectedRows[0].Cells[0].Value as string, resourceNameGrid.SelectedRows[0].Cells[1].Value as string, false);
         }
 			}
 		}

@@ -18,10 +18,9 @@ namespace TemplateTool.FormDesigner
         {
 
             //Get the IDesignerHost service.
-            IDesignerHost idh = (IDesignerHost)host.GetService(typeof(IDesignerHost));
             // The host is asked for itself as a service, so the result is expected to be the same
             // designer host.
-            IDesignerHost designerHost = idh;
+            IDesignerHost designerHost = (IDesignerHost)host.GetService(typeof(IDesignerHost));
 
             // Get the root component in the designer.
             IComponent baseComponentSite = designerHost.RootComponent;

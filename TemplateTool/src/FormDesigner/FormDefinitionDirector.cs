@@ -135,8 +135,7 @@ namespace TemplateTool.FormDesigner
 			if (builders.ContainsKey(inputWinControl.GetType()))
 			{
 				FormDefinitionBuilder builder = builders[inputWinControl.GetType()];
-				FormControl formControl = builder.Build(inputWinControl);
-				return formControl;
+				return builder.Build(inputWinControl);
 			}
 			if (inputWinControl is GroupBox || inputWinControl is Panel)
 			{

@@ -242,8 +242,7 @@ namespace TemplateTool.Query
             // Closing flushes the writer. Reading the StringBuilder before this could miss
             // buffered output.
             writer.Close();
-            string theXml = sb.ToString();
-            return theXml;
+            return sb.ToString();
         }
 
         private XmlReaderSettings GetReaderSettings()
