@@ -607,27 +607,27 @@ function toggleAnnotations()
 
                 case CONSTRAINT.ConstraintType.Ordinal:
                     CONSTRAINT_ORDINAL ordinal;
-                    string assumedValue0;
-                    assumedValue0 = "";
+                    string assumedAttribute;
+                    assumedAttribute = "";
                     ordinal = (CONSTRAINT_ORDINAL)dataValue.DataConstraint;
                     if (ordinal.hasAssumedValue())
                     {
-                        assumedValue0 = " style=\"border: 2px solid red\"";
+                        assumedAttribute = " style=\"border: 2px solid red\"";
                     }
                     if (ordinal.AllowableValues.Count > 0)
                     {
-                        result.AppendFormat("<select size=\"1\" name=\"{0}\"{1}>", inputName, assumedValue0);
+                        result.AppendFormat("<select size=\"1\" name=\"{0}\"{1}>", inputName, assumedAttribute);
                         foreach (DV_ORDINAL item in ordinal.AllowableValues)
                         {
-                            assumedValue0 = "";
+                            assumedAttribute = "";
                             if (ordinal.hasAssumedValue())
                             {
                                 if (item.Value == Convert.ToInt32(ordinal.AssumedValue))
                                 {
-                                    assumedValue0 = " selected";
+                                    assumedAttribute = " selected";
                                 }
                             }
-                            result.AppendFormat("<option{0}>[{1}] - {2}</option>", assumedValue0, item.Value, item.Text);
+                            result.AppendFormat("<option{0}>[{1}] - {2}</option>", assumedAttribute, item.Value, item.Text);
                         }
                         result.Append("</select>");
                     }
@@ -924,12 +924,12 @@ function toggleAnnotations()
                 {                    
                     rowArray[10] = aNode.TemplateArchetypePath(true);                    
                     rowArray[11] = "N/A";
-                    string nodeMeaning2 = WebUtility.HtmlEncode(aNode.EhrObject.Meaning);
+                    string sectionMeaning = WebUtility.HtmlEncode(aNode.EhrObject.Meaning);
                     if (aNode.ItemName != String.Empty)
                     {
-                        nodeMeaning2 = String.Format("{0} ({1})", WebUtility.HtmlEncode(aNode.ItemName), nodeMeaning2);
+                        sectionMeaning = String.Format("{0} ({1})", WebUtility.HtmlEncode(aNode.ItemName), sectionMeaning);
                     }  
-                    rowArray[0] = nodeMeaning2;
+                    rowArray[0] = sectionMeaning;
                     rowArray[1] = WebUtility.HtmlEncode(aNode.EhrObject.DescriptionInArchetype);
                     rowArray[3] = "N/A";
                     rowArray[4] = "N/A";

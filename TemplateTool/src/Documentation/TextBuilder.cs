@@ -147,18 +147,18 @@ namespace TemplateTool.Documentation
 
         private void ProcessTemplateNode(TreeEhrNode aNode, string currentArchetype)
         {
-            TEMPLATE unknownTemplate;
+            TEMPLATE embeddedTemplate;
             string archetypeIdValue = currentArchetype;
 
             // A node with a declared maximum of zero is disabled. Unless the setting asks to show
             // disabled nodes, the node and its whole subtree are skipped. Even when it is shown,
             // its children are still not visited (see the foreach at the end).
-            bool noMaxOccurs = aNode.HasMaxOccurs && aNode.MaxOccurs == 0;
+            bool isExcluded = aNode.HasMaxOccurs && aNode.MaxOccurs == 0;
             // Image indexes 16 and 26 are treated as cluster nodes, and these emit no row of their
             // own at this level. Their children are still processed.
             bool isCluster = aNode.ImageIndex == 16 | aNode.ImageIndex == 26;
 
-            if (noMaxOccurs & !TemplateTool.Properties.Settings.Default.ShowDisabledNodesInHTML)
+            if (isExcluded & !TemplateTool.Properties.Settings.Default.ShowDisabledNodesInHTML)
             {
                 return;
             }
@@ -207,13 +207,13 @@ namespace TemplateTool.Documentation
 
                         // This assumes the tree view's parent is a templateDisplay. A null result
                         // leaves the name and purpose cells empty but still writes the row.
-                        unknownTemplate = ((templateDisplay)this._templateTreeView.Parent).GetTemplateFromId(templateId, null);
-                        if (unknownTemplate != null)
+                        embeddedTemplate = ((templateDisplay)this._templateTreeView.Parent).GetTemplateFromId(templateId, null);
+                        if (embeddedTemplate != null)
                         {
-                            output[0] = unknownTemplate.name;
+                            output[0] = embeddedTemplate.name;
                             try
                             {
-                                output[1] = unknownTemplate.description.details.purpose;
+                                output[1] = embeddedTemplate.description.details.purpose;
                                 // The metadata cells come from the template being documented, not
                                 // from the embedded template that was looked up. Only the name and
                                 // purpose come from the embedded one.
@@ -367,15 +367,15 @@ namespace TemplateTool.Documentation
                             outputItems[1] = aNode.EhrObject.DescriptionInArchetype;
                         }
 
-                        string anEhrObject = aNode.EhrTypeAsString();
+                        string ehrType = aNode.EhrTypeAsString();
                         
                         // History nodes write no item row, but their children, such as events, are
                         // still processed.
-                        if (anEhrObject != "ehrclasses.pelteto.data_structures.history")
+                        if (ehrType != "ehrclasses.pelteto.data_structures.history")
                         {
                             // Node types not listed here still write a row with only the name,
                             // description, annotation, path and section cells filled.
-                            switch (anEhrObject)
+                            switch (ehrType)
                             {
                                 // Element Nodes
                                 case "ehrclasses.cluster":
@@ -568,7 +568,7 @@ namespace TemplateTool.Documentation
             // Children are visited in tree order, which sets both the row order and the section
             // numbering. A disabled node is listed when the setting allows it, but it is never
             // expanded.
-            if (!noMaxOccurs) foreach (TreeEhrNode childNode in aNode.Nodes)
+            if (!isExcluded) foreach (TreeEhrNode childNode in aNode.Nodes)
                 {
                     // Process the Children
                     ProcessTemplateNode(childNode, archetypeIdValue);
@@ -648,7 +648,7 @@ namespace TemplateTool.Documentation
         private string SerialiseToText(EVENT an_event)
         {
             string result = "";
-            string termResult = "";
+            string mathFunction = "";
             // A point event writes nothing when its offset is zero. An interval event always
             // writes its math function and writes its width only when the width is non-zero.
             if (an_event.IsPointInTime())
@@ -662,15 +662,15 @@ namespace TemplateTool.Documentation
             {
                 // Any event that is not a point in time is assumed to be an INTERVAL_EVENT, so the
                 // cast throws for anything else.
-                termResult = ((INTERVAL_EVENT)an_event).MathFunction.Text;
+                mathFunction = ((INTERVAL_EVENT)an_event).MathFunction.Text;
                 // Code 521 gets an extra rubric appended after the function text. The codes passed
                 // to RubricForCode are looked up in the terminology service in the current
                 // language.
                 if (((INTERVAL_EVENT)an_event).MathFunction.DefiningCode.CodeString == "521")
                 {
-                    termResult = termResult + " (" + _termServer.RubricForCode(182, _language) + ")";
+                    mathFunction = mathFunction + " (" + _termServer.RubricForCode(182, _language) + ")";
                 }
-                result = result + _termServer.RubricForCode(266, _language) + " = " + termResult;
+                result = result + _termServer.RubricForCode(266, _language) + " = " + mathFunction;
                 if (((INTERVAL_EVENT)an_event).Width.Value.Ticks != 0)
                 {
                     result = result + "; " + _termServer.RubricForCode(142, _language) + " = " + ((INTERVAL_EVENT)an_event).Width.Value;
@@ -887,18 +887,18 @@ namespace TemplateTool.Documentation
                 if ( result.Length > 0 && ! result.ToString().EndsWith(", "))
                     result.Append(", ");
 
-                string workingDone = currentPattern.Substring(0, 1);
+                string unitLetter = currentPattern.Substring(0, 1);
 
-                switch (workingDone)
+                switch (unitLetter)
                 {
                     case "M":
                         if (isTime)
                         {
-                            result.Append(TemplateTool.Internationalisation.InternationalisationUnits.GetInternationalTimeDurationUnit(workingDone));
+                            result.Append(TemplateTool.Internationalisation.InternationalisationUnits.GetInternationalTimeDurationUnit(unitLetter));
                         }
                         else
                         {
-                            result.Append(TemplateTool.Internationalisation.InternationalisationUnits.GetInternationalPeriodDurationUnit(workingDone));
+                            result.Append(TemplateTool.Internationalisation.InternationalisationUnits.GetInternationalPeriodDurationUnit(unitLetter));
                         }
                         break;
                     case "T":
@@ -907,11 +907,11 @@ namespace TemplateTool.Documentation
                     case "Y":
                     case "W":
                     case "D":
-                        result.Append(TemplateTool.Internationalisation.InternationalisationUnits.GetInternationalPeriodDurationUnit(workingDone));
+                        result.Append(TemplateTool.Internationalisation.InternationalisationUnits.GetInternationalPeriodDurationUnit(unitLetter));
                         break;
                     case "H":
                     case "S":
-                        result.Append(TemplateTool.Internationalisation.InternationalisationUnits.GetInternationalTimeDurationUnit(workingDone));
+                        result.Append(TemplateTool.Internationalisation.InternationalisationUnits.GetInternationalTimeDurationUnit(unitLetter));
                         break;
                     default:
                         break;
