@@ -68,9 +68,9 @@ namespace TemplateTool.Export
                     // not remain.
                     Settings.Default.OptAdditionalLanguages = new StringCollection();
 
-                    foreach (CultureInfo cult in value)
+                    foreach (CultureInfo culture in value)
                     {
-                        Settings.Default.OptAdditionalLanguages.Add(cult.Name);
+                        Settings.Default.OptAdditionalLanguages.Add(culture.Name);
                     }
                 }
 

@@ -79,11 +79,11 @@ namespace TemplateTool.Export
     /// is still null or names a file that no longer exists. Returns true whenever that search ran,
     /// whether or not the value changed.
     /// </summary>
-    public static bool InitialiseXslTransformProperty(ref XslTransformInfo localXsltInfo, XslTransformInfo setttingsXsltInfo, string pattern)
+    public static bool InitialiseXslTransformProperty(ref XslTransformInfo localXsltInfo, XslTransformInfo settingsXsltInfo, string pattern)
     {
-      if (localXsltInfo == null && setttingsXsltInfo != null)
+      if (localXsltInfo == null && settingsXsltInfo != null)
       {
-        localXsltInfo = setttingsXsltInfo;
+        localXsltInfo = settingsXsltInfo;
       }
 
       if (localXsltInfo == null || (localXsltInfo.IsFile && !File.Exists(localXsltInfo.XslTransformName)))
@@ -306,24 +306,24 @@ namespace TemplateTool.Export
     {
       Check.Require(xsltInfo != null);
 
-      string tmpFileExt, tmpCodeLang;
+      string xslFileExt, xslCodeLang;
 
-      TryGetMetaData(xsltInfo, out tmpFileExt, out tmpCodeLang);
+      TryGetMetaData(xsltInfo, out xslFileExt, out xslCodeLang);
 
-      if (!string.IsNullOrEmpty(tmpFileExt))
+      if (!string.IsNullOrEmpty(xslFileExt))
       {
-        fileExtension = tmpFileExt;
+        fileExtension = xslFileExt;
         // For example, "form.xml" with "cs" becomes "form.cs".
         this.filenameTextBox.Text = Path.ChangeExtension(this.filenameTextBox.Text, fileExtension);
       }
 
       // A stylesheet with no target language leaves the previous label text and visibility
       // unchanged.
-      if (!string.IsNullOrEmpty(tmpCodeLang))
+      if (!string.IsNullOrEmpty(xslCodeLang))
       {
         exportLanguageHeading.Visible = true;
         exportLangLabel.Visible = true;
-        this.exportLangLabel.Text = tmpCodeLang;
+        this.exportLangLabel.Text = xslCodeLang;
       }
     }
 

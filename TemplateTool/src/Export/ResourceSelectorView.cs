@@ -174,10 +174,10 @@ namespace TemplateTool.Export
       // When no full row is selected, CurrentResource keeps its previous value.
       if (resourceNameGrid.SelectedCells.Count > 0 && resourceNameGrid.SelectedRows.Count > 0)
 			{
-        string secondColumnValue = resourceNameGrid.SelectedRows[0].Cells[0].Value as string;
-        object fullPath = resourceNameGrid.SelectedRows[0].Cells[1].Value;
+        string transformName = resourceNameGrid.SelectedRows[0].Cells[0].Value as string;
+        object displayName = resourceNameGrid.SelectedRows[0].Cells[1].Value;
 
-        if (!string.IsNullOrEmpty(secondColumnValue))
+        if (!string.IsNullOrEmpty(transformName))
         {
           // The final argument is false for list entries and true for a file picked from disk.
           CurrentResource = new XslTransformInfo(resourceNameGrid.SelectedRows[0].Cells[0].Value as string, resourceNameGrid.SelectedRows[0].Cells[1].Value as string, false);
@@ -195,8 +195,8 @@ namespace TemplateTool.Export
 			{
 				foreach (DataGridViewRow row in resourceNameGrid.Rows)
 				{
-          string e = row.Cells[0].Value as string;
-					if (!string.IsNullOrEmpty(e) && e == currentResource.XslTransformName)
+          string transformName = row.Cells[0].Value as string;
+					if (!string.IsNullOrEmpty(transformName) && transformName == currentResource.XslTransformName)
 					{
 						row.Selected = true;
 						break;
