@@ -29,7 +29,7 @@ namespace TemplateTool.FormDesigner
             Hashtable instantiatedComponents = new Hashtable(designerHost.Container.Components.Count);
 
             //Create a new namespace to hold the class.
-            CodeNamespace spaghettiMamaSpace = new CodeNamespace("TalroTor.ComposEhr.WinControls");
+            CodeNamespace codeNamespace = new CodeNamespace("TalroTor.ComposEhr.WinControls");
 
             //A Type represented as a TypeDeclaration
             //to be added to the CodeNamespace.Types collection.
@@ -40,7 +40,7 @@ namespace TemplateTool.FormDesigner
 
             //A CodeDom compile unit that contains
             //a single namespace.
-            CodeCompileUnit generatedNamespace = new CodeCompileUnit();
+            CodeCompileUnit compileUnit = new CodeCompileUnit();
 
             // Add the following code to the namespace to resemble the
             // following code.
@@ -48,13 +48,13 @@ namespace TemplateTool.FormDesigner
             // using System;
             // using System.ComponentModel;
             // using System.Windows.Forms;
-            spaghettiMamaSpace.Imports.Add(new CodeNamespaceImport("System"));
-            spaghettiMamaSpace.Imports.Add(new CodeNamespaceImport("System.ComponentModel"));
-            spaghettiMamaSpace.Imports.Add(new CodeNamespaceImport("System.Windows.Forms"));
+            codeNamespace.Imports.Add(new CodeNamespaceImport("System"));
+            codeNamespace.Imports.Add(new CodeNamespaceImport("System.ComponentModel"));
+            codeNamespace.Imports.Add(new CodeNamespaceImport("System.Windows.Forms"));
             // The generated class refers to pelteTo types, so this import must stay with the
             // framework ones.
-            spaghettiMamaSpace.Imports.Add(new CodeNamespaceImport("TalroTor.PelteToV1"));
-            generatedNamespace.Namespaces.Add(spaghettiMamaSpace);
+            codeNamespace.Imports.Add(new CodeNamespaceImport("TalroTor.PelteToV1"));
+            compileUnit.Namespaces.Add(codeNamespace);
 
             // Add a Type to the namespace to resemble the following code.
             //
@@ -63,7 +63,7 @@ namespace TemplateTool.FormDesigner
             // The base type is given by full name so the generated source compiles without relying
             // on the imports above.
             generatedClass.BaseTypes.Add(typeof(UserControl).FullName);
-            spaghettiMamaSpace.Types.Add(generatedClass);
+            codeNamespace.Types.Add(generatedClass);
 
             // We don't need to generate components, constructors,
             // Dispose(), or InitializeComponent() since the default
@@ -75,14 +75,14 @@ namespace TemplateTool.FormDesigner
             // {
             //		InitializeComponent();
             // }
-            CodeConstructor constructor1 = new CodeConstructor();
-            constructor1.Attributes = MemberAttributes.Public;
+            CodeConstructor constructor = new CodeConstructor();
+            constructor.Attributes = MemberAttributes.Public;
             // The generated constructor must call InitializeComponent, because the code provider
             // adds that method but no constructor.
-            constructor1.Statements.Add( new CodeMethodInvokeExpression( new CodeMethodReferenceExpression( new CodeThisReferenceExpression(), "InitializeComponent")));
-            generatedClass.Members.Add(constructor1);
+            constructor.Statements.Add( new CodeMethodInvokeExpression( new CodeMethodReferenceExpression( new CodeThisReferenceExpression(), "InitializeComponent")));
+            generatedClass.Members.Add(constructor);
 
-            return generatedNamespace;
+            return compileUnit;
         }
 	}
 }

@@ -89,21 +89,21 @@ namespace TemplateTool.FormDesigner
         /// </summary>
         private void Build() 
         {
-            var newMemberFileds = new List<CodeMemberField>();
-            BuildMemberVariables(newMemberFileds);
+            var newMemberFields = new List<CodeMemberField>();
+            BuildMemberVariables(newMemberFields);
 
-            foreach (var field in newMemberFileds)
+            foreach (var field in newMemberFields)
             {
                 formDeclaration.Members.Add(field);
             }
 
             // Binding setup is appended to the existing InitializeComponent method, not to a
             // constructor.
-            var constructor =
+            var initializeComponent =
                 CodeDomUtils.GetCodeMemberMethod("InitializeComponent", formDeclaration)
                 as CodeMemberMethod;
 
-            BuildInitializeBindings(constructor);
+            BuildInitializeBindings(initializeComponent);
 
             {
                 CodeMemberProperty codeMemberProperty = new CodeMemberProperty();
@@ -140,8 +140,8 @@ namespace TemplateTool.FormDesigner
                     new CodeTypeReference(typeof(string))
                     , "versionOwnerId"));
 
-            List<CodeStatement> negated = new List<CodeStatement>();
-            negated.Add(new CodeVariableDeclarationStatement(
+            List<CodeStatement> whenSessionTicketSet = new List<CodeStatement>();
+            whenSessionTicketSet.Add(new CodeVariableDeclarationStatement(
                 "TalroTor.PelteToV1.Support.Identification.HierObjectId",
                 "newVersionOwnerId",
                 new CodeObjectCreateExpression(
@@ -150,7 +150,7 @@ namespace TemplateTool.FormDesigner
 
             // BindingSource.Find returns -1 when no version has this Uid; the generated code
             // throws in that case instead of passing it on to the Position setters.
-            negated.Add(new CodeVariableDeclarationStatement(
+            whenSessionTicketSet.Add(new CodeVariableDeclarationStatement(
                 typeof(int),
                 "pos",
                 new CodeMethodInvokeExpression(
@@ -159,7 +159,7 @@ namespace TemplateTool.FormDesigner
                     new CodePrimitiveExpression("Uid"),
                     new CodeVariableReferenceExpression("newVersionOwnerId"))));
 
-            negated.Add(new CodeConditionStatement(
+            whenSessionTicketSet.Add(new CodeConditionStatement(
                 new CodeBinaryOperatorExpression(
                     new CodeVariableReferenceExpression("pos"),
                     CodeBinaryOperatorType.LessThan,
@@ -173,7 +173,7 @@ namespace TemplateTool.FormDesigner
             // The version source is moved first so the matching Position can be applied to the
             // context source next; both positions are set from the same index, which assumes the
             // two lists are in the same order.
-            negated.Add(new CodeAssignStatement(
+            whenSessionTicketSet.Add(new CodeAssignStatement(
                 new CodeFieldReferenceExpression(
                     new CodeArrayIndexerExpression(
                         new CodeFieldReferenceExpression(
@@ -186,7 +186,7 @@ namespace TemplateTool.FormDesigner
                 new CodeVariableReferenceExpression("pos")));
 
 
-            negated.Add(new CodeAssignStatement(
+            whenSessionTicketSet.Add(new CodeAssignStatement(
                 new CodeFieldReferenceExpression(
                     new CodeArrayIndexerExpression(
                         new CodeFieldReferenceExpression(
@@ -198,7 +198,7 @@ namespace TemplateTool.FormDesigner
                     "Position"),
                 new CodeVariableReferenceExpression("pos")));
 
-            negated.Add(new CodeVariableDeclarationStatement(
+            whenSessionTicketSet.Add(new CodeVariableDeclarationStatement(
                 "TalroTor.EhrGateApi.EhrContext.ContextComposition",
                 "contextComposition",
                 new CodeCastExpression(
@@ -223,7 +223,7 @@ namespace TemplateTool.FormDesigner
 
             // The form is enabled only when the current composition's Data implements
             // ICompositionBuilder, i.e. GetInterface did not return null.
-            negated.Add(new CodeAssignStatement(
+            whenSessionTicketSet.Add(new CodeAssignStatement(
                 new CodeFieldReferenceExpression(
                     new CodeThisReferenceExpression(),
                     "Enabled"),
@@ -246,7 +246,7 @@ namespace TemplateTool.FormDesigner
                                 CodeBinaryOperatorType.ValueEquality,
                             new CodePrimitiveExpression(null)),
                     CodeBinaryOperatorType.ValueEquality,
-                    new CodePrimitiveExpression(false)), negated.ToArray()));
+                    new CodePrimitiveExpression(false)), whenSessionTicketSet.ToArray()));
         }
 
 
@@ -265,8 +265,8 @@ namespace TemplateTool.FormDesigner
 
             // The binding source's Current is null when the gate has no composition, where the
             // currency manager's would throw.
-            var negated = new List<CodeStatement>();
-            negated.Add(new CodeVariableDeclarationStatement(
+            var whenSessionTicketSet = new List<CodeStatement>();
+            whenSessionTicketSet.Add(new CodeVariableDeclarationStatement(
                 "TalroTor.EhrGateApi.EhrContext.ContextComposition",
                 "contextComposition",
                 new CodeCastExpression(
@@ -277,7 +277,7 @@ namespace TemplateTool.FormDesigner
                             CONTEXT_BINDING_SOURCE_NAME),
                         "Current"))));
 
-            negated.Add(new CodeConditionStatement(
+            whenSessionTicketSet.Add(new CodeConditionStatement(
                 new CodeBinaryOperatorExpression(
                     new CodeVariableReferenceExpression("contextComposition"),
                     CodeBinaryOperatorType.IdentityInequality,
@@ -301,7 +301,7 @@ namespace TemplateTool.FormDesigner
                                 CodeBinaryOperatorType.ValueEquality,
                             new CodePrimitiveExpression(null)),
                     CodeBinaryOperatorType.ValueEquality,
-                    new CodePrimitiveExpression(false)), negated.ToArray()));
+                    new CodePrimitiveExpression(false)), whenSessionTicketSet.ToArray()));
 
             codeMemberProperty.GetStatements.Add(
                 new CodeMethodReturnStatement(
@@ -421,7 +421,7 @@ namespace TemplateTool.FormDesigner
 
             // Generated as "!(components == null)"; disposing is tested first, so components is
             // only inspected on an explicit Dispose.
-            var componentsEqualsNoll = new CodeBinaryOperatorExpression(
+            var componentsNotNull = new CodeBinaryOperatorExpression(
                 new CodeBinaryOperatorExpression(
                     new CodeMethodReferenceExpression(new CodeThisReferenceExpression(),
                     "components"),
@@ -433,7 +433,7 @@ namespace TemplateTool.FormDesigner
             var booleanAnd = new CodeBinaryOperatorExpression(
                              new CodeVariableReferenceExpression("disposing"),
                              CodeBinaryOperatorType.BooleanAnd,
-                             componentsEqualsNoll);
+                             componentsNotNull);
 
             codeMemberMethod.Statements.Add(
                 new CodeConditionStatement(booleanAnd, disposeInner));

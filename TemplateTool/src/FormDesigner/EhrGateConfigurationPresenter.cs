@@ -194,19 +194,19 @@ namespace TemplateTool.FormDesigner
 			// ignored.
 			if (versionUidValue != null && versionUidValue.Contains("'")) { return; }
 			
-			EhrGate tempGate = EhrGate;
+			EhrGate gate = EhrGate;
 			ObjectVersionId versionUid = new ObjectVersionId(versionUidValue);
 
 			// The query runs only when the composition is not already loaded in the gate's
 			// context.
-			if (!tempGate.ContextCompositions.Contains(new HierObjectId(versionUid.ObjectId.Value)))
+			if (!gate.ContextCompositions.Contains(new HierObjectId(versionUid.ObjectId.Value)))
 			{
-				string aqlQuery ="SELECT v FROM EHR[UID='" + tempGate.CurrentEhr + "'] CONTAINS Version v[uid='" + versionUid + "'] CONTAINS COMPOSITION c";
-				EhrGateFacade.CreateQuery(tempGate, "VersionByUid", aqlQuery, null);
+				string aqlQuery ="SELECT v FROM EHR[UID='" + gate.CurrentEhr + "'] CONTAINS Version v[uid='" + versionUid + "'] CONTAINS COMPOSITION c";
+				EhrGateFacade.CreateQuery(gate, "VersionByUid", aqlQuery, null);
 
 				// A failed retrieval logs the user out, but the change event below is still
 				// raised.
-				try	{ tempGate.ExecuteAndRetrieveCompositions("VersionByUid");}
+				try	{ gate.ExecuteAndRetrieveCompositions("VersionByUid");}
 				catch (Exception){LogOut();}
 			}
 			

@@ -89,9 +89,9 @@ namespace TemplateTool.FormDesigner
 			maxSize = TextRenderer.MeasureText(GetElementName(ehrNode), ((Control)iComponent).Font).Width + 12;
 
 			int size;
-			foreach (TreeEhrNode csNode in ehrNode.Nodes)
+			foreach (TreeEhrNode childNode in ehrNode.Nodes)
 			{
-				size = GetControlGroupSize(iComponent, csNode);
+				size = GetControlGroupSize(iComponent, childNode);
 				if (size > maxSize)
 					maxSize = size;
 			}			
@@ -110,9 +110,9 @@ namespace TemplateTool.FormDesigner
 			if (ehrNode.EhrObject is EVENT || ehrNode.EhrNodeType == TreeEhrNode.EhrType.EventContext)
 				newLocation.Y += 20;
 
-			foreach (FormBuilderTreeNode csNode in formNode.Nodes)
+			foreach (FormBuilderTreeNode childNode in formNode.Nodes)
 			{
-				TreeEhrNode templateNode = csNode.TemplateNode;
+				TreeEhrNode templateNode = childNode.TemplateNode;
 
 				System.Type ctlType = GetControlTypeFromEhrNode(templateNode);
 
@@ -129,7 +129,7 @@ namespace TemplateTool.FormDesigner
 				if (controlWidth > maxWidth)
 					maxWidth = controlWidth;
 
-				controlWidth = ProcessChildNodes(newControl, csNode, host, controlPos, templateNode);
+				controlWidth = ProcessChildNodes(newControl, childNode, host, controlPos, templateNode);
 				if (controlWidth > maxWidth)
 					maxWidth = controlWidth;
 
@@ -228,8 +228,8 @@ namespace TemplateTool.FormDesigner
                 typeConstraint = ehrNode.EhrObject.Name.DataConstraint;
 
 
-            Type constraintType = newControl.GetType();
-			switch (constraintType.Name.ToLowerInvariant())
+            Type controlType = newControl.GetType();
+			switch (controlType.Name.ToLowerInvariant())
 			{
 				case "dv_any":
 
@@ -524,11 +524,11 @@ namespace TemplateTool.FormDesigner
 						}
 						else
 						{
-							CONSTRAINT_MULTIPLE typeConstraint2 = typeConstraint as CONSTRAINT_MULTIPLE;
+							CONSTRAINT_MULTIPLE multipleConstraint = typeConstraint as CONSTRAINT_MULTIPLE;
 							// The chosen control is configured again by recursing with the
 							// constraint of the selected type, so its label and limits come from
 							// that type, not from the multiple constraint.
-							return CreateControlGroup(typeConstraint2.SelectedTypeWithConstraints(selectedIndex), multipleControl, ehrNode, host, controlPos);
+							return CreateControlGroup(multipleConstraint.SelectedTypeWithConstraints(selectedIndex), multipleControl, ehrNode, host, controlPos);
 						}
 					}
 					else
@@ -615,13 +615,13 @@ namespace TemplateTool.FormDesigner
 
 		private string GetNewElementName(IContainer Container, string elementName)
 		{
-			ComponentCollection cc = Container.Components;
+			ComponentCollection components = Container.Components;
 			int nameDups = 0;
 
 			// Create new name, ensuring no controls share a name
-			for (int i = 0; i < cc.Count; i++)
+			for (int i = 0; i < components.Count; i++)
 			{
-				IDV_Common control = cc[i] as IDV_Common;
+				IDV_Common control = components[i] as IDV_Common;
 				if (control != null)
 				{
 					string controlName = control.ElementName;
@@ -641,20 +641,20 @@ namespace TemplateTool.FormDesigner
 
 		private Label GetControlLabel(string elementName, Control control, IDesignerHost host, bool labelBefore, int controlPos)
 		{
-			Label label1 = (Label)host.CreateComponent(typeof(Label));
-			label1.Parent = control.Parent;
-			label1.Text = elementName;
-			label1.AutoSize = true;
-			label1.Top = control.Top + 3;
+			Label label = (Label)host.CreateComponent(typeof(Label));
+			label.Parent = control.Parent;
+			label.Text = elementName;
+			label.AutoSize = true;
+			label.Top = control.Top + 3;
 			// The control is moved to the shared column position before the label is placed, so
 			// that every label ends right at the column where its control starts.
 			control.Left = controlPos;
 			if (labelBefore)
-				label1.Left = control.Left - label1.Width;
+				label.Left = control.Left - label.Width;
 			else
-				label1.Left = control.Left + control.Width + 6;
+				label.Left = control.Left + control.Width + 6;
 
-			return label1;
+			return label;
 		}
 	}
 

@@ -96,9 +96,9 @@ namespace TemplateTool.FormDesigner
 			}
 			// After size-1 picks exactly one control remains, so it is appended without another
 			// comparison.
-			FormControl temp= controls[0];
-			newControlList.Add(temp);
-			controls.Remove(temp);
+			FormControl lastControl= controls[0];
+			newControlList.Add(lastControl);
+			controls.Remove(lastControl);
 			return newControlList;
 		}
 		
@@ -122,9 +122,9 @@ namespace TemplateTool.FormDesigner
 				newControlList.Add(controls[newIndex]);
 				controls.RemoveAt(newIndex);
 			}
-			FormControlGroup temp= controls[0];
-			newControlList.Add(temp);
-			controls.Remove(temp);
+			FormControlGroup lastControl= controls[0];
+			newControlList.Add(lastControl);
+			controls.Remove(lastControl);
 			return newControlList;
 		}
 		

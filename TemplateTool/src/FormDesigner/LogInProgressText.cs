@@ -14,27 +14,27 @@ namespace TemplateTool.FormDesigner
 		/// The dot count cycles 1..8 then 0, giving text such as "Logging in" followed by three
 		/// dots on the third tick.
 		/// </summary>
-		private const int MAX_ELIPSES = 8;
+		private const int MAX_ELLIPSES = 8;
 
 		private WeifenLuo.WinFormsUI.Docking.DockContent parentDockContent;
 		private string originalTabText = string.Empty;
 		private string progressMessage = string.Empty;
 		
-		private System.Windows.Forms.Timer notifcationTimer = new System.Windows.Forms.Timer();
-		private int numberOfElipses;
+		private System.Windows.Forms.Timer notificationTimer = new System.Windows.Forms.Timer();
+		private int numberOfEllipses;
 		
 		public LogInProgressText(WeifenLuo.WinFormsUI.Docking.DockContent parent, string progressText)
 		{
 			progressMessage = progressText;
 			parentDockContent = parent;
 			originalTabText = parent.TabText;
-			notifcationTimer.Interval = NOTIFICATION_INTERVAL ;// 1 second.
-			notifcationTimer.Tick += new System.EventHandler(notifcationTimer_Tick);
+			notificationTimer.Interval = NOTIFICATION_INTERVAL ;// 1 second.
+			notificationTimer.Tick += new System.EventHandler(notificationTimer_Tick);
 		}
 
 		public void BeginNotification()
 		{
-			notifcationTimer.Start();
+			notificationTimer.Start();
 		}
 
 		/// <summary>
@@ -42,19 +42,19 @@ namespace TemplateTool.FormDesigner
 		/// </summary>
 		public void EndNotification()
 		{
-			notifcationTimer.Stop();
+			notificationTimer.Stop();
 			parentDockContent.TabText = originalTabText;
 		}
 		
-		private void notifcationTimer_Tick(object sender, EventArgs e)
+		private void notificationTimer_Tick(object sender, EventArgs e)
 		{
-			numberOfElipses++;
-			if (numberOfElipses > MAX_ELIPSES) { numberOfElipses = 0; }
+			numberOfEllipses++;
+			if (numberOfEllipses > MAX_ELLIPSES) { numberOfEllipses = 0; }
 			
 			
-			StringBuilder stringOfElipses = new StringBuilder(progressMessage);
-			stringOfElipses.Append('.',numberOfElipses);
-			parentDockContent.TabText = stringOfElipses.ToString();
+			StringBuilder stringOfEllipses = new StringBuilder(progressMessage);
+			stringOfEllipses.Append('.',numberOfEllipses);
+			parentDockContent.TabText = stringOfEllipses.ToString();
 		}
 
 		#region IDisposable Members

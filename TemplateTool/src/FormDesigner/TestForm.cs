@@ -73,11 +73,11 @@ namespace TemplateTool.FormDesigner
 			// disabled one allows only New and Edit.
 			if (!this.mainMenuStrip.Enabled) this.mainMenuStrip.Enabled = true;
 
-			bool b = this.panel.Controls[0].Enabled;
-			this.editToolStripMenuItem.Enabled = !b;
-			this.saveToolStripMenuItem.Enabled = b;
-			this.cancelToolStripMenuItem.Enabled = b;
-			this.newToolStripMenuItem.Enabled = !b;
+			bool controlEnabled = this.panel.Controls[0].Enabled;
+			this.editToolStripMenuItem.Enabled = !controlEnabled;
+			this.saveToolStripMenuItem.Enabled = controlEnabled;
+			this.cancelToolStripMenuItem.Enabled = controlEnabled;
+			this.newToolStripMenuItem.Enabled = !controlEnabled;
 		}
 
 		void EhrGateConfigurationPresenter_SessionClosed()
@@ -206,11 +206,11 @@ namespace TemplateTool.FormDesigner
 				EhrGate gate = new EhrGate(GetControlProperty(SESSION_TICKET));
 				if (gate.HasContribution)
 				{
-					TalroTor.PelteToV1.Common.Generic.PartyProxy commiter
+					TalroTor.PelteToV1.Common.Generic.PartyProxy committer
 						= new TalroTor.PelteToV1.Common.Generic.PartyIdentified(EhrGateConfigurationPresenter.CurrentUserName);
 					// The commit is recorded against the current user name, with an empty
 					// description.
-					gate.CommitContribution(commiter, "", null);
+					gate.CommitContribution(committer, "", null);
 					builder.EventAdded -= new CompositionBuilderEventHandler(builder_EventAdded);
 					SetControlProperty(VERSION_OWNER_ID, GetControlProperty(VERSION_OWNER_ID));
 					EhrGateConfigurationPresenter.GotoNewComposition(new HierObjectId(GetControlProperty(VERSION_OWNER_ID)));

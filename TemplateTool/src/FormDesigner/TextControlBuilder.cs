@@ -50,21 +50,21 @@ namespace TemplateTool.FormDesigner
                 textControl.Value = new DV_TEXT();
                 (textControl.Value as DV_TEXT).value = dvText.Text;
                 textControl.ValueConstraint = new C_PRIMITIVE_OBJECT();
-                C_STRING cs = new C_STRING();
-                (textControl.ValueConstraint as C_PRIMITIVE_OBJECT).item = cs;
+                C_STRING stringConstraint = new C_STRING();
+                (textControl.ValueConstraint as C_PRIMITIVE_OBJECT).item = stringConstraint;
                 // A fixed string list is built only when the first item is a string; later
                 // non-string items become null entries.
                 if (dvText.Items != null && dvText.Items.Count > 0 && dvText.Items[0] is string)
                 {
-                    cs.list = new string[dvText.Items.Count];
+                    stringConstraint.list = new string[dvText.Items.Count];
                     for (int i = 0; i < dvText.Items.Count; i++)
                     {
-                        cs.list[i] = (dvText.Items[i] as string);
+                        stringConstraint.list[i] = (dvText.Items[i] as string);
                     }
                     // list_open only reaches the output when list_openSpecified is true, so both
                     // are set together.
-                    cs.list_open = false;
-                    cs.list_openSpecified = true;
+                    stringConstraint.list_open = false;
+                    stringConstraint.list_openSpecified = true;
                 }
             }
             else if (dvText.TextConstraintType ==
@@ -79,27 +79,27 @@ namespace TemplateTool.FormDesigner
                     // gets an empty string in both rather than being dropped.
                     for (int i = 0; i < dvText.Items.Count; i++)
                     {
-                        EhrClasses.pelteTo.Data_types.DV_CODED_TEXT t = (dvText.Items[i] as EhrClasses.pelteTo.Data_types.DV_CODED_TEXT);
-                        if (t == null || t.Text == null)
+                        EhrClasses.pelteTo.Data_types.DV_CODED_TEXT codedText = (dvText.Items[i] as EhrClasses.pelteTo.Data_types.DV_CODED_TEXT);
+                        if (codedText == null || codedText.Text == null)
                         {
                             ccPhrase.code_list[i] = "";
                             textControl.List[i] = "";
                             continue;
                         }
-                        ccPhrase.code_list[i] = t.DefiningCode.CodeString;
-                        textControl.List[i] = t.Text;
+                        ccPhrase.code_list[i] = codedText.DefiningCode.CodeString;
+                        textControl.List[i] = codedText.Text;
                     }
 
                     // The first item becomes the default value, and its terminology is shared by
                     // the whole code list. The first item must be coded text with a defining code,
                     // otherwise this throws.
-                    EhrClasses.pelteTo.Data_types.DV_CODED_TEXT v = (dvText.Items[0] as EhrClasses.pelteTo.Data_types.DV_CODED_TEXT);
+                    EhrClasses.pelteTo.Data_types.DV_CODED_TEXT firstCodedText = (dvText.Items[0] as EhrClasses.pelteTo.Data_types.DV_CODED_TEXT);
                     textControl.Value = new DV_CODED_TEXT();
-                    (textControl.Value as DV_CODED_TEXT).value = v.Text;
+                    (textControl.Value as DV_CODED_TEXT).value = firstCodedText.Text;
                     (textControl.Value as DV_CODED_TEXT).defining_code = new CODE_PHRASE();
-                    (textControl.Value as DV_CODED_TEXT).defining_code.code_string = v.DefiningCode.CodeString;
+                    (textControl.Value as DV_CODED_TEXT).defining_code.code_string = firstCodedText.DefiningCode.CodeString;
                     (textControl.Value as DV_CODED_TEXT).defining_code.terminology_id = new TERMINOLOGY_ID();
-                    (textControl.Value as DV_CODED_TEXT).defining_code.terminology_id.value = v.DefiningCode.TerminologyID.ID;
+                    (textControl.Value as DV_CODED_TEXT).defining_code.terminology_id.value = firstCodedText.DefiningCode.TerminologyID.ID;
                     ccPhrase.terminology_id = (textControl.Value as DV_CODED_TEXT).defining_code.terminology_id;
                     textControl.ValueConstraint = ccPhrase;
                 }

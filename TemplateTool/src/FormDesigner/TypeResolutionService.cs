@@ -11,7 +11,7 @@ namespace TemplateTool.FormDesigner
 	/// </summary>
 	public class TypeResolutionService : System.ComponentModel.Design.ITypeResolutionService
 	{
-		System.Collections.Hashtable ht = new System.Collections.Hashtable();
+		System.Collections.Hashtable typeCache = new System.Collections.Hashtable();
 
 		public TypeResolutionService()
 		{
@@ -47,13 +47,13 @@ namespace TemplateTool.FormDesigner
 		public Type GetType(string name, bool throwOnError, bool ignoreCase)
 		{
 			//* if I've done this before, return the last Type value 
-			if (ht.ContainsKey(name))
+			if (typeCache.ContainsKey(name))
 			{
-				return (Type)ht[name];
+				return (Type)typeCache[name];
 			}
 
-			Assembly asb = Assembly.GetAssembly(typeof(System.Windows.Forms.Button));
-			Type[] types = asb.GetTypes();
+			Assembly assembly = Assembly.GetAssembly(typeof(System.Windows.Forms.Button));
+			Type[] types = assembly.GetTypes();
 			string fullname = string.Empty;
       foreach (Type type in types)
 			{
@@ -66,20 +66,20 @@ namespace TemplateTool.FormDesigner
 				{
 					// The cache key is the name exactly as given, so each casing gets its own
 					// entry.
-					ht[name] = type;
+					typeCache[name] = type;
 					return type;
 				}
 			}
 
-			asb = Assembly.GetAssembly(typeof(DV_Text));
-			types = asb.GetTypes();
+			assembly = Assembly.GetAssembly(typeof(DV_Text));
+			types = assembly.GetTypes();
 			foreach (Type type in types)
 			{
 				// Types from this assembly are matched on their full name, ignoring case.
 				fullname = type.FullName.ToLower();
 				if (fullname == name.ToLower())
 				{
-					ht[name] = type;
+					typeCache[name] = type;
 					return type;
 				}
 			}
