@@ -162,9 +162,9 @@ namespace TemplateTool.ExplorerComponent
             {
                 // Only category nodes (image 0 or 1) and placeholders are walked. Specialised
                 // items nested under an item are rebuilt with their category.
-                foreach (TreeNode tn2 in tn.Nodes)
-                    if (tn2.ImageIndex < 2)
-                        UpdateNodes(tn2);
+                foreach (TreeNode child in tn.Nodes)
+                    if (child.ImageIndex < 2)
+                        UpdateNodes(child);
                 // A lone unnamed child is the load-on-expand placeholder, so the branch was never
                 // opened and has nothing to refresh.
                 if (tn.GetNodeCount(false) == 1 && tn.Nodes[0].Name == "")
@@ -197,11 +197,11 @@ namespace TemplateTool.ExplorerComponent
             tvDirectory.SuspendLayout();
             parent.Nodes.Clear();
             List<Regex> specialisations = new List<Regex>();
-            string s = parent.Name;
+            string classPattern = parent.Name;
             // The structure category covers the four item structure classes.
-            if (s == "structure") s = "item_(tree|list|single|table)";
+            if (classPattern == "structure") classPattern = "item_(tree|list|single|table)";
             specialisations.Add(new 
-                Regex(".*" + s + ".*", 
+                Regex(".*" + classPattern + ".*", 
                 RegexOptions.IgnoreCase | RegexOptions.CultureInvariant));
             List<TemplateIdAtFileSystem> templates = 
                 repository.GetTemplateListRegEx(specialisations);
@@ -221,9 +221,9 @@ namespace TemplateTool.ExplorerComponent
             tvDirectory.SuspendLayout();
             parent.Nodes.Clear();
             List<Regex> specialisations = new List<Regex>();
-            string s = parent.Name;
-            if (s == "structure") s = "item_(tree|list|single|table)";
-            specialisations.Add(new Regex("-" + s + "\\.", 
+            string classPattern = parent.Name;
+            if (classPattern == "structure") classPattern = "item_(tree|list|single|table)";
+            specialisations.Add(new Regex("-" + classPattern + "\\.", 
                 RegexOptions.IgnoreCase | RegexOptions.CultureInvariant));
             List<ARCHETYPE_ID> archetypes = 
                 repository.GetArchetypeListRegEx(specialisations);
@@ -241,8 +241,8 @@ namespace TemplateTool.ExplorerComponent
                 string specialize = ((RepositoryArchetypeID)archetypes[i]).Specialize.ToLowerInvariant();
                 if (specialize != string.Empty)
                 {
-                    TreeNode[] nParent = tvDirectory.Nodes.Find(specialize, true);
-                    if (nParent.Length > 0)
+                    TreeNode[] parentNodes = tvDirectory.Nodes.Find(specialize, true);
+                    if (parentNodes.Length > 0)
                     {
                         TreeNode[] tn = tvDirectory.Nodes.Find(archetypes[i].Value, true);
                         if (tn != null && tn.Length > 0)
@@ -250,7 +250,7 @@ namespace TemplateTool.ExplorerComponent
                             // Remove detaches the node from whichever parent holds it, not only
                             // from the root collection.
                             tvDirectory.Nodes.Remove(tn[0]);
-                            nParent[0].Nodes.Add(tn[0]);
+                            parentNodes[0].Nodes.Add(tn[0]);
                         }
                     }
                 }
@@ -268,10 +268,10 @@ namespace TemplateTool.ExplorerComponent
         /// categories, so every result is 2 or above. This is how the class tells items from
         /// categories. entry and admin_entry fall to 2.
         /// </summary>
-        protected int getImageIndex(string p)
+        protected int getImageIndex(string categoryKey)
         {
             int imageindex = 0;
-            switch (p)
+            switch (categoryKey)
             {
                 case "composition":
                     imageindex = 3;
@@ -527,11 +527,11 @@ namespace TemplateTool.ExplorerComponent
         private void editToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Uses the node under the last mouse-down point, which is the right-clicked one.
-            IRepositoryResource rnId =
+            IRepositoryResource resourceId =
                 ((RepositoryTreeNode)tvDirectory.GetNodeAt(mousePosition)).
                 RepositoryId;
 
-            if (rnId != null)
+            if (resourceId != null)
             {
                 OpenFileEventArgs ofe = new OpenFileEventArgs();
                 // Archetypes open only when the repository reports an ADL editor registered.
@@ -543,7 +543,7 @@ namespace TemplateTool.ExplorerComponent
                     ofe.FileTypeToOpen = FileType.Template;
                 else
                     return;
-                ofe.FileId = rnId;
+                ofe.FileId = resourceId;
                 OnOpenFile(this, ofe);
             }
         }

@@ -295,18 +295,18 @@ namespace TemplateTool.Metadata
                 int id = Convert.ToInt32((this.bindingSourceMetaData.Current as DataRowView)["ID"]);
                 // add a row for whole metadata
                 List<DataRow> list = new List<DataRow>(templateMetadataDS.Tables["Nodes"].Select(string.Format("ID = {0}", id)));
-                DataRow[] dr = templateMetadataDS.Tables["MetaDataSet"].Select(string.Format("ID = {0}", id));
-                if (dr != null)
+                DataRow[] setRows = templateMetadataDS.Tables["MetaDataSet"].Select(string.Format("ID = {0}", id));
+                if (setRows != null)
                 {
                     // add dummy row to describe entire MetaData
-                    DataRow r = templateMetadataDS.Tables["Nodes"].NewRow();
+                    DataRow summaryRow = templateMetadataDS.Tables["Nodes"].NewRow();
                     // Columns are positional: Nodes column 0 takes the ID, column 1 the set row's
                     // column 0 prefixed "MetaDataSet:", column 2 the set row's column 1. The row
                     // comes from NewRow and is never added to the table, so it is not saved.
-                    r[0] = id;
-                    r[1] = "MetaDataSet:" + dr[0][0];
-                    r[2] = dr[0][1];
-                    list.Insert(0, r);
+                    summaryRow[0] = id;
+                    summaryRow[1] = "MetaDataSet:" + setRows[0][0];
+                    summaryRow[2] = setRows[0][1];
+                    list.Insert(0, summaryRow);
                 }
                 return list.ToArray();
                 
@@ -356,14 +356,14 @@ namespace TemplateTool.Metadata
         /// </summary>
         private void bindingSourceNodes_AddingNew(object sender, AddingNewEventArgs e)
         {
-            DataRowView dv = (DataRowView)this.bindingSourceMetaData.Current;
-            if (dv.IsEdit)
+            DataRowView currentSet = (DataRowView)this.bindingSourceMetaData.Current;
+            if (currentSet.IsEdit)
             {
-                dv.EndEdit();
+                currentSet.EndEdit();
             }
-            if (dv.IsNew)
+            if (currentSet.IsNew)
             {
-                dv.Row.AcceptChanges();
+                currentSet.Row.AcceptChanges();
             }
             DataRowView node = bindingSourceNodes.Current as DataRowView;
             if (Type.GetType("Mono.Runtime") != null && node != null && node["Name"] is DBNull && node["Description"] is DBNull)
@@ -416,7 +416,7 @@ namespace TemplateTool.Metadata
             ListBox listbox = (ListBox)sender;
             listbox.DrawMode = DrawMode.OwnerDrawFixed;
             e.DrawBackground();
-            Brush myBrush = Brushes.Black;
+            Brush brush = Brushes.Black;
 
             DataRowView item = listBox1.Items[e.Index] as DataRowView;
             // Draw the current item text based on the current Font and the custom brush settings.
@@ -424,11 +424,11 @@ namespace TemplateTool.Metadata
             {
                 e.Graphics.DrawString(
                                         string.Format("{0} ({1})", item["Name"].ToString(), InternationalisationText.Default),
-                                        e.Font, myBrush, e.Bounds, StringFormat.GenericDefault);
+                                        e.Font, brush, e.Bounds, StringFormat.GenericDefault);
             }
             else
             {
-                e.Graphics.DrawString(item["Name"].ToString(), e.Font, myBrush, e.Bounds, StringFormat.GenericDefault);
+                e.Graphics.DrawString(item["Name"].ToString(), e.Font, brush, e.Bounds, StringFormat.GenericDefault);
             }
             // If the ListBox has focus, draw a focus rectangle around the selected item.
             e.DrawFocusRectangle();

@@ -228,9 +228,9 @@ namespace TemplateTool.Query
             string modelName = ((IRmType)locatable).GetRmTypeName();
             // Lowercases the whole RM type name, not only its first character, for the root tag.
             // The xsi:type attribute keeps the original case.
-            string firstCharacterLowered = modelName.ToLower();
+            string rootElementName = modelName.ToLower();
             writer.WriteStartDocument();
-            writer.WriteStartElement(firstCharacterLowered, "http://schemas.pelteto.org/v1");
+            writer.WriteStartElement(rootElementName, "http://schemas.pelteto.org/v1");
             string xsiPrefix = TalroTor.PelteToV1.XmlSerializer.UseXsiPrefix(writer);
             if (!String.IsNullOrEmpty(modelName))
             {
