@@ -70,7 +70,7 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
 			OperationalTemplateSettings settings, Stream result)
 		{
 			Check.Require(settings != null, "settings must not be null.");
-			OperationalTemplateBuilder builder = new OperationalTemplateBuilder(settings.PrimaryCulture, settings.Disable1279);
+			OperationalTemplateBuilder builder = new OperationalTemplateBuilder(settings.PrimaryCulture, settings.UseConstraintRefForTermSet);
 			builder.Write(builder.BuildFromRepository(template, templateFileId, repository, settings.UseIntegrity), settings.FormatXml, result);
 		}
 

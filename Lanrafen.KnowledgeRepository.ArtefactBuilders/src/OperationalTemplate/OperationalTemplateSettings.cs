@@ -25,7 +25,7 @@ namespace Lanrafen.KnowledgeRepository.ArtefactBuilders.OperationalTemplate
 
 		public bool FormatXml { get; private set; }
 
-		/// <summary>True: term sets are written as CONSTRAINT_REF.reference (the output before TMP-1279), not C_CODE_REFERENCE.</summary>
-		public bool Disable1279 { get; set; }
+		/// <summary>True: term sets are written as CONSTRAINT_REF.reference, not C_CODE_REFERENCE.</summary>
+		public bool UseConstraintRefForTermSet { get; set; }
 	}
 }

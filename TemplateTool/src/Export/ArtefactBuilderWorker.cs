@@ -229,7 +229,7 @@ namespace TemplateTool.Export
 
                     // This flag is set only for this export. The CSV path leaves it at its
                     // default.
-                    opt.Disable1279 = Properties.Settings.Default.DisableTmp1279Output;
+                    opt.UseConstraintRefForTermSet = Properties.Settings.Default.DisableTmp1279Output;
                                                                                                     
                     OperationalTemplateBuilder.Build(settings.Template,
                                                      this.settings.TemplateFileId,
