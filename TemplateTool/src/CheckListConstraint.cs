@@ -23,7 +23,7 @@ namespace TemplateTool
 			{
 				// The add panel stays visible only when no value is Original or UnChecked. A null
 				// or empty set leaves it visible.
-				bool flag = true;
+				bool buttonsVisible = true;
 				if (value != null && value.Length > 0)
 				{
 					this.chkListValues.Items.AddRange(value);
@@ -45,7 +45,7 @@ namespace TemplateTool
 						if (item.StateOfValue == ListValueItem.ValueState.Checked)
 						{
 							this.chkListValues.SetItemChecked(j, true);
-							flag = false;
+							buttonsVisible = false;
 						}
 						else
 						{
@@ -57,7 +57,7 @@ namespace TemplateTool
 							{
 								if (item.StateOfValue == ListValueItem.ValueState.UnChecked)
 								{
-									flag = false;
+									buttonsVisible = false;
 								}
 							}
 						}
@@ -67,7 +67,7 @@ namespace TemplateTool
 				// Sorting comes after the check marks are applied by index, so the pairing above
 				// still holds while checking.
 				this.chkListValues.Sorted = true;
-				this.panelButtons.Visible = flag;
+				this.panelButtons.Visible = buttonsVisible;
 			}
 		}
 		public CheckListConstraint()
@@ -132,12 +132,12 @@ namespace TemplateTool
 			if (this.txtInput.Text != string.Empty)
 			{
 				DV_TEXT value = new DV_TEXT(this.txtInput.Text);
-				ListValueItem value2 = new ListValueItem
+				ListValueItem newItem = new ListValueItem
 				{
 					Value = value,
 					StateOfValue = ListValueItem.ValueState.Added
 				};
-				int index = this.chkListValues.Items.Add(value2);
+				int index = this.chkListValues.Items.Add(newItem);
 				// Suppresses the handler so the new text item keeps its Added state and the
 				// numeric panel is not touched.
 				this._isLoading = true;

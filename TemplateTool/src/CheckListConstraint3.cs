@@ -202,12 +202,12 @@ namespace TemplateTool
                 DV_CODED_TEXT result = null;
                 // Example: terminology "snomed", code "1234", value "Foo" give
                 // "SNOMED-CT::1234::Foo".
-                string str = string.Format("{0}::{1}::{2}", SelectedTerminology, termCodeTextBox.Text, termValueTextBox.Text);
+                string codedString = string.Format("{0}::{1}::{2}", SelectedTerminology, termCodeTextBox.Text, termValueTextBox.Text);
 
-                if (DV_CODED_TEXT.ValidStringFormat(str))
+                if (DV_CODED_TEXT.ValidStringFormat(codedString))
                 {
                     result = new DV_CODED_TEXT();
-                    ((DATA_VALUE)result).SetFromString(str);
+                    ((DATA_VALUE)result).SetFromString(codedString);
                 }
 
                 // Null when the parts don't form a valid coded string.
@@ -220,10 +220,10 @@ namespace TemplateTool
             get
             {
                 if (string.IsNullOrEmpty(comboTerminologies.Text)) return string.Empty;
-                string rc = comboTerminologies.Text.ToLowerInvariant();
-                if (termMap.ContainsKey(rc)) return termMap[rc];
+                string lowerName = comboTerminologies.Text.ToLowerInvariant();
+                if (termMap.ContainsKey(lowerName)) return termMap[lowerName];
                 // Unmapped names pass through lower-cased.
-                return rc;
+                return lowerName;
 
             }
         }
@@ -242,9 +242,9 @@ namespace TemplateTool
             else if (txtInput.Text != string.Empty)
             {
                 // Each line (CRLF or LF ended) becomes its own Added item; empty lines are dropped.
-                string[] tempStr = txtInput.Text.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
+                string[] lines = txtInput.Text.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
 
-                foreach (string s in tempStr)
+                foreach (string s in lines)
                 {
                     if (!string.IsNullOrEmpty(s))
                         AddListValueItem(new DV_TEXT(s.Trim()));
@@ -288,17 +288,17 @@ namespace TemplateTool
 
         private void loadText()
         {
-            OpenFileDialog openFileDialog1 = new OpenFileDialog();
+            OpenFileDialog openFileDialog = new OpenFileDialog();
 
-            openFileDialog1.Filter = InternationalisationText.TextFilesFilter;
-            openFileDialog1.FilterIndex = 0;
-            openFileDialog1.RestoreDirectory = true;
+            openFileDialog.Filter = InternationalisationText.TextFilesFilter;
+            openFileDialog.FilterIndex = 0;
+            openFileDialog.RestoreDirectory = true;
 
-            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
-                    using (StreamReader reader = new StreamReader(openFileDialog1.FileName))
+                    using (StreamReader reader = new StreamReader(openFileDialog.FileName))
                     {
                         if (chkCoded.Checked)
                         {

@@ -100,10 +100,10 @@ namespace TemplateTool
                     if (templateToolWindow.WindowType == dockedFormType.TemplateDisplay)
                     {
                         templateDisplay displayTree = ((DockedTemplateDisplay)templateToolWindow).TemplateDisplay;
-                        TreeNode temp = displayTree.tvTemplate.SelectedNode;
-                        if (null != temp)
+                        TreeNode selectedNode = displayTree.tvTemplate.SelectedNode;
+                        if (null != selectedNode)
                         {
-                            RefreshPropertiesNode((TreeEhrNode)temp);
+                            RefreshPropertiesNode((TreeEhrNode)selectedNode);
                         }
                     }
                 }
@@ -445,13 +445,13 @@ namespace TemplateTool
                 try
                 {
                     // open the file with its associated application
-                    System.Diagnostics.Process process1 = new System.Diagnostics.Process();
+                    System.Diagnostics.Process process = new System.Diagnostics.Process();
                     if (string.IsNullOrEmpty(e.FilePath))
                         e.FilePath = repository.GetArchetypePath(e.FileId.IdentifierAsString());
                     if (System.IO.File.Exists(e.FilePath))
                     {
-                        process1.StartInfo.FileName = e.FilePath;
-                        process1.Start();
+                        process.StartInfo.FileName = e.FilePath;
+                        process.Start();
                     }
                     else
                     {

@@ -271,15 +271,15 @@ namespace TemplateTool
                 // only allow the value that has the correct time configuration to be set.
                 foreach (ListValueItem value in node.TemplateUnits)
                 {
-                    NumberConstraint<double> NUmberC = (NumberConstraint<double>)value.Value;
+                    NumberConstraint<double> numberConstraint = (NumberConstraint<double>)value.Value;
                     bool time = true;
-                    if (NUmberC.Unit == InternationalisationText.Years | NUmberC.Unit == InternationalisationText.Months 
-                        | NUmberC.Unit == InternationalisationText.Weeks | NUmberC.Unit == InternationalisationText.Days) time = false;
+                    if (numberConstraint.Unit == InternationalisationText.Years | numberConstraint.Unit == InternationalisationText.Months 
+                        | numberConstraint.Unit == InternationalisationText.Weeks | numberConstraint.Unit == InternationalisationText.Days) time = false;
                         // The pattern is split at "T" so that date parts (years, months, weeks,
                         // days) are looked up before the T and time parts after it. A pattern with
                         // no "T" leaves every time unit unchecked.
                         string[] datetime = durationConstraint.pattern.Split("T".ToCharArray());
-                    string standard = InternationalisationUnits.GetStandardDurationCharacter(NUmberC.Unit);
+                    string standard = InternationalisationUnits.GetStandardDurationCharacter(numberConstraint.Unit);
                     // A time unit stays checked only if its standard character appears after the
                     // T, and a date unit only if its character appears before it. Units not found
                     // in the pattern are unchecked but kept in the list.
@@ -294,7 +294,7 @@ namespace TemplateTool
                         value.StateOfValue = ListValueItem.ValueState.UnChecked;
                     // all need the same durationUnit, limitation of approach
                     if (standard == durationUnit)
-                        NUmberC.TemplateRange = parsedValues;
+                        numberConstraint.TemplateRange = parsedValues;
                 }
             }
             else if (constraintOnValue is parsableConstraint)

@@ -213,7 +213,7 @@ namespace TemplateTool
                             if (!clickNode.IsEvent() || !(clickNode.PrevNode == null & clickNode.NextNode == null))
                             {
                                 RefreshContextMenuMandatoryOption(clickNode);
-                                RefreshContextMenuOcurrenceOptions(clickNode);
+                                RefreshContextMenuOccurrenceOptions(clickNode);
                             }
                         }
 
@@ -268,7 +268,7 @@ namespace TemplateTool
             }
         }
 
-        private void RefreshContextMenuOcurrenceOptions(TreeEhrNode clickNode)
+        private void RefreshContextMenuOccurrenceOptions(TreeEhrNode clickNode)
         {
             EHR_OBJECT ehrObject = null;
 

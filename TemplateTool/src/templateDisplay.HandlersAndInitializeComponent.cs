@@ -79,10 +79,10 @@ namespace TemplateTool
         private void archetypeToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Point pt;
-            Rectangle temp = tvTemplate.SelectedNode.Bounds;
+            Rectangle nodeBounds = tvTemplate.SelectedNode.Bounds;
             // Places the archetype search popup 100 pixels right of and 10 pixels above the
             // selected node.
-            pt = new Point(temp.Left+100, tvTemplate.SelectedNode.Bounds.Top-10);
+            pt = new Point(nodeBounds.Left+100, tvTemplate.SelectedNode.Bounds.Top-10);
 
             // The new archetype goes into the selected node's parent at the selected node's own
             // index.

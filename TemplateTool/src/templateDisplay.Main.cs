@@ -60,7 +60,7 @@ namespace TemplateTool
         #region Fields
 
         private ToolStripStatusLabel toolStripDragStatusLabel = new ToolStripStatusLabel();
-        private BeginDragHandler av;
+        private BeginDragHandler beginDragHandlers;
         private TreeEhrNode activeSlotNode;
         private bool showCardinalityConstraint;
         /// <summary>Puts each entry of a node's change summary apart from the text before it.</summary>

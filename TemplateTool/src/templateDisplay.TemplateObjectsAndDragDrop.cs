@@ -519,15 +519,15 @@ namespace TemplateTool
 
         public event BeginDragHandler BeginDrag
         {
-            add { av += value; }
-            remove { av -= value; }
+            add { beginDragHandlers += value; }
+            remove { beginDragHandlers -= value; }
         }
 
         protected void OnBeginDrag(object sender, ItemDragEventArgs e )
         {
-            // The event's handlers are kept in the backing delegate av, and a null check skips
+            // The event's handlers are kept in the backing delegate beginDragHandlers, and a null check skips
             // raising it when no handler is attached.
-            av?.Invoke(sender, e );
+            beginDragHandlers?.Invoke(sender, e );
         }
         
         private void tvTemplate_DragEnter(object sender, DragEventArgs e)

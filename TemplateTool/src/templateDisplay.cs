@@ -534,22 +534,22 @@ namespace TemplateTool
                                     duration.Append(charRep);
                                     if (quan.HasTemplateConstraint() && quan.HasUnit())
                                     {
-                                        string tStr = string.Empty;
+                                        string timeDesignator = string.Empty;
                                         if (hasTime)
                                         {
-                                            tStr = "T";
+                                            timeDesignator = "T";
                                         }
                                         // Each limited unit overwrites dc's min and max, so only
                                         // the last such unit in the list counts. For example, an
                                         // upper limit of 3 in hours gives "PT3H".
                                         if (quan.TemplateRange.HasUpper)
                                         {
-                                            dc.maxMagnitude = string.Format("P{0}{1}{2}", tStr, quan.TemplateRange.Upper, charRep);
+                                            dc.maxMagnitude = string.Format("P{0}{1}{2}", timeDesignator, quan.TemplateRange.Upper, charRep);
                                             dc.includesMaximum = quan.TemplateRange.IncludesUpper;
                                         }
                                         if (quan.TemplateRange.HasLower)
                                         {
-                                            dc.minMagnitude = string.Format("P{0}{1}{2}", tStr, quan.TemplateRange.Lower, charRep);
+                                            dc.minMagnitude = string.Format("P{0}{1}{2}", timeDesignator, quan.TemplateRange.Lower, charRep);
                                             dc.includesMinimum = quan.TemplateRange.IncludesLower;
                                         }
                                     }
