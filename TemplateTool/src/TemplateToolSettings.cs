@@ -355,7 +355,7 @@ namespace TemplateTool
 					// alone would not mark the section modified.
 					ehrSettings.SectionInformation.ForceSave = true;
 
-					this.ehrServiceClientData= ehrSettings.EhrServerProviders.Get(serverName) as EhrServiceClientData;
+					this.ehrServiceClientData= ehrSettings.EhrServerProviders.Get(serverName);
 
 				}
 				return this.ehrServiceClientData;

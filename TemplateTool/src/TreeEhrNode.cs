@@ -1005,7 +1005,7 @@ namespace TemplateTool
             // Operator precedence matters here: `&&` binds tighter than `|`. So the result is "is
             // coded text" OR ("is text" AND both ids set). A coded-text element counts as having a
             // query even when no ids are set.
-            return element == null ? false : ((((object)(((ELEMENT)element).DataValue)).GetType() == typeof(DV_CODED_TEXT)) | ((((object)(((ELEMENT)element).DataValue)).GetType() == typeof(DV_TEXT))) && (_data_constraint_query_id != null && _data_constraint_terminology_id != null));
+            return element == null ? false : ((((object)(element.DataValue)).GetType() == typeof(DV_CODED_TEXT)) | ((((object)(element.DataValue)).GetType() == typeof(DV_TEXT))) && (_data_constraint_query_id != null && _data_constraint_terminology_id != null));
         }
 
         public bool DataConstraintQueryFromTemplate

@@ -140,7 +140,7 @@ namespace TemplateTool
                         // don't include details if included...
                         if (((SECTION)item).template_id != null) break;
                         GetSectionContents((SECTION)item, node);
-                        ((content_item)item).Rule = GetRules(node);
+                        item.Rule = GetRules(node);
                         break;
 
                     case "ehrclasses.pelteto.action":
