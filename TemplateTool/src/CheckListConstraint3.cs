@@ -367,7 +367,7 @@ namespace TemplateTool
             saveText();
         }
 
-        private void txtDelimeter_Leave(object sender, EventArgs e)
+        private void txtDelimiter_Leave(object sender, EventArgs e)
         {
         }
 

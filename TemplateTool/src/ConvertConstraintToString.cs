@@ -15,12 +15,12 @@ namespace TemplateTool
             // been written.
             if (condition.gender != null && condition.gender != string.Empty)
             {
-                string genderComd;
+                string genderText;
                 if (condition.gender.ToLowerInvariant() == "m")
-                    genderComd = InternationalisationText.Male;
+                    genderText = InternationalisationText.Male;
                 else
-                    genderComd = InternationalisationText.Female;
-                sb.AppendFormat("{0}{1}", commaString, genderComd);
+                    genderText = InternationalisationText.Female;
+                sb.AppendFormat("{0}{1}", commaString, genderText);
                 commaString = ", ";
             }
             // Age 0 as minimum and 150 as maximum count as unbounded and are left out of the text.

@@ -679,7 +679,7 @@ namespace TemplateTool
                     && this.CurrentNode.EhrObject.IsArchetyped
                     && this.CurrentNode.Parent != null)
                 {
-                    templateDisplay tempform = (templateDisplay)this._currentnode.TreeView.Parent;
+                    templateDisplay owningDisplay = (templateDisplay)this._currentnode.TreeView.Parent;
                     if (string.IsNullOrEmpty(itemname)){
                         itemname = this._currentnode.EhrObject.Meaning;
                     }
@@ -918,8 +918,8 @@ namespace TemplateTool
         /// </summary>
         private void SetTemplateDisplayIsDirty(TreeEhrNode node)
         {
-            templateDisplay tempform = (templateDisplay)node.TreeView.Parent; 
-            tempform.IsDirty = true;
+            templateDisplay owningDisplay = (templateDisplay)node.TreeView.Parent; 
+            owningDisplay.IsDirty = true;
         }
         #endregion
         #endregion

@@ -90,9 +90,9 @@ namespace TemplateTool
                 currentTemplate.name = value;
 
                 // Make the tab header update with the new name
-                DockedTemplateDisplay tempForm = (DockedTemplateDisplay)currentNode.TreeView.FindForm();
+                DockedTemplateDisplay pane = (DockedTemplateDisplay)currentNode.TreeView.FindForm();
                 // The tab header follows the template name.
-                tempForm.TabText = value;
+                pane.TabText = value;
                 SetTemplateDisplayIsDirty(currentNode);
                 currentNode.TreeView.Refresh();
             }

@@ -2388,7 +2388,7 @@ namespace TemplateTool
             {
                 if (lvi.StateOfValue == ListValueItem.ValueState.Checked | lvi.StateOfValue == ListValueItem.ValueState.Added)
                 {
-                    string leash = String.Empty;
+                    string unitCharacter = String.Empty;
                     NumberConstraint<double> nc = (NumberConstraint<double>)(lvi.Value);
                     // "T" is written once, before the first time unit, so that date units come
                     // before it. This relies on the list order: date units first, then hours,
@@ -2399,13 +2399,13 @@ namespace TemplateTool
                         sb.Append("T");
                     }
 
-                    leash = InternationalisationUnits.GetStandardDurationCharacter(nc.Unit);
+                    unitCharacter = InternationalisationUnits.GetStandardDurationCharacter(nc.Unit);
                     if (nc.HasTemplateConstraint() && nc.HasUnit())
                     {
-                        string extraT = string.Empty;
+                        string timeDesignator = string.Empty;
                         if (hadTime)
                         {
-                            extraT = "T";
+                            timeDesignator = "T";
                         }
 
                         if (nc.TemplateRange.HasLower)
@@ -2414,21 +2414,21 @@ namespace TemplateTool
                             {
                                 // A closed range is written as "P{lower}{unit}..P{upper}{unit}",
                                 // with "T" after P for time units. Example: "PT2H..PT8H".
-                                constraints.AppendFormat("P{0}{1}{2}..", extraT, nc.TemplateRange.Lower,  leash);
-                                constraints.AppendFormat("P{0}{1}{2}", extraT , nc.TemplateRange.Upper , leash);
+                                constraints.AppendFormat("P{0}{1}{2}..", timeDesignator, nc.TemplateRange.Lower,  unitCharacter);
+                                constraints.AppendFormat("P{0}{1}{2}", timeDesignator , nc.TemplateRange.Upper , unitCharacter);
                             }
                             else
                             {
-                                constraints.AppendFormat(">P{0}{1}{2}", extraT, nc.TemplateRange.Lower, leash);
+                                constraints.AppendFormat(">P{0}{1}{2}", timeDesignator, nc.TemplateRange.Lower, unitCharacter);
                             }
                         }
                         else if (nc.TemplateRange.HasUpper)
                         {
-                            constraints.AppendFormat("<P{0}{1}{2}", extraT, nc.TemplateRange.Upper, leash);
+                            constraints.AppendFormat("<P{0}{1}{2}", timeDesignator, nc.TemplateRange.Upper, unitCharacter);
                         }
                     }
 
-                    sb.Append(leash);
+                    sb.Append(unitCharacter);
                 }
             }
 
@@ -3383,7 +3383,7 @@ namespace TemplateTool
             string id = "";
 
             id = ((OBJECT_ID)(((Archetyped)EhrObject).ArchetypeID)).Value;
-            string temp_name = a_new_name;
+            string candidate_name = a_new_name;
 
             int count = 0;
             int initial_count = -1;
@@ -3406,7 +3406,7 @@ namespace TemplateTool
                     {
                         if (aNode.IsSlot())
                         {
-                            SetNameAndCounter(aNode.Nodes, id, temp_name, ref count);
+                            SetNameAndCounter(aNode.Nodes, id, candidate_name, ref count);
                             if (count != initial_count)
                             {
                                 break;
@@ -3417,14 +3417,14 @@ namespace TemplateTool
                 }
                 else // we're at the top node, so just iterate through the top nodes
                 {
-                    SetNameAndCounter(Parent.Nodes, id, temp_name, ref count);
+                    SetNameAndCounter(Parent.Nodes, id, candidate_name, ref count);
                 }
 
                 if (initial_count != count)
-                    temp_name = string.Format("{0} #{1}", a_new_name, count.ToString());
+                    candidate_name = string.Format("{0} #{1}", a_new_name, count.ToString());
             }
 
-            return temp_name;
+            return candidate_name;
         }
 
         private void SetNameAndCounter(TreeNodeCollection treeCollection, string id, string newName, ref int counter)

@@ -282,14 +282,14 @@ namespace TemplateTool
                 minVal = clickNode.EhrObject.Occurrences.MinVal;
             }
 
-            bool maxValTest = true;
+            bool hasMaxVal = true;
             if (ehrObject != null)
             {
-                maxValTest = clickNode.EhrObject.Occurrences.HasMaxVal;
+                hasMaxVal = clickNode.EhrObject.Occurrences.HasMaxVal;
             }
 
             bool unConstrained = minVal == 0 && clickNode.MinOccurs == 0;
-            bool multiAllowed = !maxValTest && string.IsNullOrEmpty(clickNode.ItemName);
+            bool multiAllowed = !hasMaxVal && string.IsNullOrEmpty(clickNode.ItemName);
 
             if (unConstrained)
             {

@@ -650,8 +650,8 @@ namespace TemplateTool
             else if(e.Data.GetDataPresent(typeof(RepositoryTemplateID)))
             {
                 // Template from the repository
-                RepositoryTemplateID tE = e.Data.GetData(typeof(RepositoryTemplateID)) as RepositoryTemplateID;
-                archetypeid = tE.RootArchetypeID.ToString();
+                RepositoryTemplateID templateId = e.Data.GetData(typeof(RepositoryTemplateID)) as RepositoryTemplateID;
+                archetypeid = templateId.RootArchetypeID.ToString();
             }
             else if (e.Data.GetDataPresent("FileNameW"))
             {
