@@ -50,7 +50,7 @@ namespace TemplateTool
             }
             set
             {
-                bool hideButtonPanel = true;
+                bool buttonsVisible = true;
                 if (value != null && value.Length > 0)
                 {
                     // Items are appended; the list is not cleared first.
@@ -73,7 +73,7 @@ namespace TemplateTool
                         if (value[i].StateOfValue == ListValueItem.ValueState.Checked)
                         {
                             chkListValues.SetItemChecked(firstIndex + i, true);
-                            hideButtonPanel = false;
+                            buttonsVisible = false;
                         }
                         else if (value[i].StateOfValue == ListValueItem.ValueState.Added)
                         {
@@ -81,13 +81,13 @@ namespace TemplateTool
                         }
                         else if (value[i].StateOfValue == ListValueItem.ValueState.UnChecked)
                         {
-                            hideButtonPanel = false;
+                            buttonsVisible = false;
                         }
                     }
                     _isLoading = false;
                 }
 
-                panelButtons.Visible = hideButtonPanel;
+                panelButtons.Visible = buttonsVisible;
                 butRemove.Enabled = false;
                 butSave.Enabled = chkListValues.Items.Count > 0;
                 butAdd.Enabled = txtInput.Text != string.Empty;

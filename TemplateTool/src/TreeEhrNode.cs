@@ -2499,7 +2499,7 @@ namespace TemplateTool
                 if (_eventTypes == null)
                 {
                     _eventTypes = new List<ListValueItem>();
-                    bool beOpen = true;
+                    bool intervalAllowed = true;
                     ListValueItem eventType;
 
                     string typeName = EhrTypeAsString();
@@ -2514,13 +2514,13 @@ namespace TemplateTool
                             eventType.Value = new DV_CODED_TEXT(rubric, "566", PelteToTerminologyAccess.Id, "");
                             _eventTypes.Add(eventType);
                             // IntervalSubAllowed decides whether the second event type is offered.
-                            beOpen = ((POINT_EVENT)EhrObject).IntervalSubAllowed;
+                            intervalAllowed = ((POINT_EVENT)EhrObject).IntervalSubAllowed;
                             break;
                         default:
                             break;
                     }
 
-                    if (beOpen | typeName == "ehrclasses.pelteto.data_structures.interval_event")
+                    if (intervalAllowed | typeName == "ehrclasses.pelteto.data_structures.interval_event")
                     {
                         eventType = new ListValueItem();
                         string rubric = PelteToTerminologyAccess.RubricForCode("565", CultureInfo.CurrentCulture.TwoLetterISOLanguageName);
