@@ -155,12 +155,12 @@ namespace TemplateTool
         /// Adds a string to the list of value sets. 
         /// Assumes the value is already LTrimmed and RTrimmed
         /// </summary>
-        /// <param name="st"></param>
-        private void AddListValueItem(string st)
+        /// <param name="text"></param>
+        private void AddListValueItem(string text)
         {
-            DV_TEXT iDV_TEXT = new DV_TEXT(st.Trim());
+            DV_TEXT textValue = new DV_TEXT(text.Trim());
             ListValueItem newListValueItem = new ListValueItem();
-            newListValueItem.Value = iDV_TEXT;
+            newListValueItem.Value = textValue;
             newListValueItem.StateOfValue = ListValueItem.ValueState.Added;
             int index = chkListValues.Items.Add(newListValueItem);
             // Set the new options value to checked
