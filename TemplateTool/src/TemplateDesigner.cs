@@ -136,7 +136,7 @@ namespace TemplateTool
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            MessageBox.Show(this, ApplicatonVersion.LongValue, InternationalisationText.LanrafenTemplateDesigner, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show(this, ApplicationVersion.LongValue, InternationalisationText.LanrafenTemplateDesigner, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         #endregion

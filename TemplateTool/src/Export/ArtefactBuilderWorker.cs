@@ -138,7 +138,7 @@ namespace TemplateTool.Export
         {
             // Static and set on every run, so every operational template built in this process
             // records this tool version.
-            OperationalTemplateBuilder.CallingSoftwareVersion = String.Format("Lanrafen Template Designer {0}", ApplicatonVersion.LongValue);
+            OperationalTemplateBuilder.CallingSoftwareVersion = String.Format("Lanrafen Template Designer {0}", ApplicationVersion.LongValue);
 
             // set up the xslt args
             XsltArgumentList args = new XsltArgumentList();

@@ -3,7 +3,7 @@ namespace TemplateTool {
   using System.Reflection;
   using System.Text;
 
-  public static class ApplicatonVersion {
+  public static class ApplicationVersion {
 
     private static string VersionLabel {
       get {
