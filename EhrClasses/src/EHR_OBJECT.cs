@@ -300,7 +300,7 @@ namespace EhrClasses
 		protected void CloneObject(EHR_OBJECT clone)
 		{
 			if (this._feeder_audit != null)
-				clone._feeder_audit = (FEEDER_AUDIT)this._feeder_audit.Clone();
+				clone._feeder_audit = this._feeder_audit.Clone();
 			if (this._name != null)
 				clone._name = (DV_TEXT)this._name.Clone();
 			clone._description_in_archetype = this._description_in_archetype;

@@ -683,7 +683,7 @@ namespace EhrReaders
                         case "invariant":
                             break;
                         case "name":
-                            text = (CONSTRAINT_TEXT) _xmlConstraintFactory.MakeTextConstraint((C_COMPLEX_OBJECT)attr.children[0], an_ontology);
+                            text = _xmlConstraintFactory.MakeTextConstraint((C_COMPLEX_OBJECT)attr.children[0], an_ontology);
                             the_element.Name = GetText(text);
                             break;
                         case "value":
@@ -755,7 +755,7 @@ namespace EhrReaders
 					case "invariant":
 						break;
 					case "cardinality":
-						items.Cardinality = (Cardinality) the_block.Occurrences;
+						items.Cardinality = the_block.Occurrences;
 						break;
 					case "element":
 						items.AddItem(MakeElement(the_block));
@@ -1313,7 +1313,7 @@ namespace EhrReaders
                     case "invariant":
                         break;
                     case "cardinality":
-                        events.Cardinality = (Cardinality) the_block.Occurrences;
+                        events.Cardinality = the_block.Occurrences;
                         break;
                     case "event":
                     case "point_event":
@@ -1786,7 +1786,7 @@ namespace EhrReaders
 						items.AddSlot(MakeSlot(the_block));
 						break;
 					case "cardinality":
-						items.Cardinality = (Cardinality) the_block.Occurrences;
+						items.Cardinality = the_block.Occurrences;
 						break;
 					default:
 						break;
@@ -2135,7 +2135,7 @@ namespace EhrReaders
                 switch (the_block.Token.ToLower(CultureInfo.InvariantCulture))
                 {
                     case "cardinality":
-                        new_instruction.Activities.Cardinality = (Cardinality) the_block.Occurrences;
+                        new_instruction.Activities.Cardinality = the_block.Occurrences;
                         break;
                     case "activity":
                         // The last activity read becomes the prototype. A clone of each activity,

@@ -597,7 +597,7 @@ namespace EhrReaders
                 if (hasMax && max == 0)
                 {
                     // Perform operation
-                    PathedObject indexed_obj = (PathedObject)((EHR_OBJECT)an_ehr_object).ItemAtPath(rule_node.path);
+                    PathedObject indexed_obj = (PathedObject)an_ehr_object.ItemAtPath(rule_node.path);
                     if (indexed_obj != null && indexed_obj.IsEhrObject())
                     {
                         ((EHR_OBJECT)indexed_obj).Occurrences.MaxVal = 0;
@@ -663,7 +663,7 @@ namespace EhrReaders
                     // normal constrollable object as element in rule 
                     else if (!string.IsNullOrEmpty(rule_node.path))
                     {
-                        PathedObject existing_object = (PathedObject)((EHR_OBJECT)an_ehr_object).ItemAtPath(rule_node.path);
+                        PathedObject existing_object = (PathedObject)an_ehr_object.ItemAtPath(rule_node.path);
 
                         if (existing_object != null && existing_object.IsEhrObject())
                         {
@@ -940,7 +940,7 @@ namespace EhrReaders
                                 throw new ApplicationException("history.Events.IndexOf(indexed_obj) must not less than zero");
                             }
                             theHistory.Events.RemoveItem(theEvent);
-                            theHistory.Events.InsertItem(idx, (EVENT)newEvent);
+                            theHistory.Events.InsertItem(idx, newEvent);
                         }
                     }
                     else
@@ -956,7 +956,7 @@ namespace EhrReaders
         private object GetContainer(EHR_OBJECT an_ehr_object, EhrReaders.Template.statement rule_node)
         {
             string pathToContainer = GetPathToContainer(rule_node);
-            return ((EHR_OBJECT)an_ehr_object).ItemAtPath(pathToContainer);
+            return an_ehr_object.ItemAtPath(pathToContainer);
         }
 
         private string GetPathToContainer(EhrReaders.Template.statement rule_node)

@@ -158,7 +158,7 @@ namespace EhrClasses.pelteTo.Data_types {
 		
 			XmlElement search_node = (XmlElement) node.SelectSingleNode ("pelteTo:meaning", a_name_space_manager);
 			if (search_node != null)
-				new_range.Meaning = (DV_TEXT) DV_TEXT.MakeTextFromXML (search_node, a_name_space_manager);
+				new_range.Meaning = DV_TEXT.MakeTextFromXML (search_node, a_name_space_manager);
 
 			search_node = (XmlElement) node.SelectSingleNode ("pelteTo:range", a_name_space_manager);
 			// A reference range without a range element is dropped, even when it has a meaning.
