@@ -6,7 +6,7 @@ namespace EhrReaders
 	/// <summary>
 	/// Summary description for ArchetypeXmlOutputAdapter.
 	/// </summary>
-	public class AchetypeXmlOutputAdapter : IOutputAdapter
+	public class ArchetypeXmlOutputAdapter : IOutputAdapter
 	{
 		#region IOutputAdapter Members
 
