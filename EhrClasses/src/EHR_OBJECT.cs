@@ -65,11 +65,11 @@ namespace EhrClasses
 		public abstract bool PathExists(string path );
 
 		/// <summary>
-		/// Propogate status change up the tree. Concrete instances of this class must override this method
+		/// Propagate status change up the tree. Concrete instances of this class must override this method
 		/// appropriately.
 		/// </summary>
 		/// <param name="a_status"></param>
-		public abstract void PropogateStatus(EHR_OBJECT.ObjectStatus a_status);
+		public abstract void PropagateStatus(EHR_OBJECT.ObjectStatus a_status);
 
 		public PathedObject()
 		{
@@ -291,7 +291,7 @@ namespace EhrClasses
 		{
 			if (this._parent != null)
 			{
-				this._parent.PropogateStatus(newStatus);
+				this._parent.PropagateStatus(newStatus);
 			}
 		}
 
@@ -327,7 +327,7 @@ namespace EhrClasses
 
 		}
 
-		public override void PropogateStatus(EHR_OBJECT.ObjectStatus a_status)
+		public override void PropagateStatus(EHR_OBJECT.ObjectStatus a_status)
 		{
 			// Parents never fall back to Prototype because a child did; they only take Populated
 			// or Updated.

@@ -287,7 +287,7 @@ namespace EhrClasses {
 
       // The status is pushed to the parent before any uniqueness check, so it is propagated even
       // when a later check throws.
-      _parent.PropogateStatus(an_item.Status);
+      _parent.PropagateStatus(an_item.Status);
 
       if (an_item.IsArchetyped) {
         // GetInsertPosition also registers the item in its slot. A name clash thrown afterwards
@@ -345,7 +345,7 @@ namespace EhrClasses {
         _prototypes.Add((T)an_item.Clone (_parent, _path_prefix_of_children));
       }
 
-      _parent.PropogateStatus (an_item.Status);
+      _parent.PropagateStatus (an_item.Status);
 
       int insert_pos = GetInsertPosition(an_item, slotID);
       if (insert_pos < 0)

@@ -55,22 +55,22 @@ namespace EhrClasses.pelteTo
 			{
 				case ActivityState.Loading:
 				{
-					_parent.PropogateStatus(EHR_OBJECT.ObjectStatus.Populated);
+					_parent.PropagateStatus(EHR_OBJECT.ObjectStatus.Populated);
 					break;
 				}
 				case ActivityState.Initialising:
 				{
-					_parent.PropogateStatus(EHR_OBJECT.ObjectStatus.Prototype);
+					_parent.PropagateStatus(EHR_OBJECT.ObjectStatus.Prototype);
 					break;
 				}
 				case ActivityState.Editing:
 				{
-					_parent.PropogateStatus(EHR_OBJECT.ObjectStatus.Updated);
+					_parent.PropagateStatus(EHR_OBJECT.ObjectStatus.Updated);
 					break;
 				}
 				default:
 				{
-					_parent.PropogateStatus(EHR_OBJECT.ObjectStatus.Updated);
+					_parent.PropagateStatus(EHR_OBJECT.ObjectStatus.Updated);
 					break;
 				}
 			}
@@ -315,11 +315,11 @@ namespace EhrClasses.pelteTo
 			}
 		}
 
-		public override void PropogateStatus(EHR_OBJECT.ObjectStatus a_status)
+		public override void PropagateStatus(EHR_OBJECT.ObjectStatus a_status)
 		{
 			if (_parent != null)
 			{
-				_parent.PropogateStatus(a_status);
+				_parent.PropagateStatus(a_status);
 			}
 		}
 

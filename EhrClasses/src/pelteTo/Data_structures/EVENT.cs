@@ -347,14 +347,14 @@ namespace EhrClasses.pelteTo.Data_structures
         }
 
         /// <summary>
-        /// Propogate the supplied status of this object and any objects it contains.
+        /// Propagate the supplied status of this object and any objects it contains.
         /// </summary>
         /// <param name="newStatus">Status to propogate to objects contained.</param>
         protected override void OnStatusChanged(ObjectStatus newStatus)
         {
             base.OnStatusChanged(newStatus);
             // Only data is propagated; state keeps its own status.
-            _data.PropogateStatus(newStatus);
+            _data.PropagateStatus(newStatus);
         }
         #endregion EHR_OBJECT methods
     }

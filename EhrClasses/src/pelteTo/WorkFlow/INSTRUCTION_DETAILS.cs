@@ -69,14 +69,14 @@ namespace EhrClasses.pelteTo.WorkFlow
 			return false;
         }
         /// <summary>
-        /// Propogate status to other main classes.
+        /// Propagate status to other main classes.
         /// </summary>
         /// <param name="a_status"></param>
-        public override void PropogateStatus(EHR_OBJECT.ObjectStatus
+        public override void PropagateStatus(EHR_OBJECT.ObjectStatus
                                                      a_status)
         {
             // No status is held here; it is passed straight to the parent.
-            _parent.PropogateStatus(a_status);
+            _parent.PropagateStatus(a_status);
         }
 		/// <summary>
 		/// Gets archetypePath.

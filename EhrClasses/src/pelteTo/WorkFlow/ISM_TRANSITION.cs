@@ -360,10 +360,10 @@ namespace EhrClasses.pelteTo.WorkFlow
 			return false;
 		}
 
-		public override void PropogateStatus(EHR_OBJECT.ObjectStatus a_status)
+		public override void PropagateStatus(EHR_OBJECT.ObjectStatus a_status)
 		{
 			// This object keeps no status of its own; status changes are passed up to the parent.
-			_parent.PropogateStatus(a_status);
+			_parent.PropagateStatus(a_status);
 		}
 
 		public static InstructionState GetInstructionState(string pelteToCodeString)

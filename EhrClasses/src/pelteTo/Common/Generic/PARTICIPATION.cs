@@ -381,7 +381,7 @@ namespace EhrClasses.pelteTo.Common.Generic
                 if (_status != value)
                 {
                     _status = value;
-                    this._parent.PropogateStatus(this.Status);
+                    this._parent.PropagateStatus(this.Status);
                 }
             }
         }
