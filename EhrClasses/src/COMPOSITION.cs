@@ -211,10 +211,10 @@ namespace EhrClasses
                     foreach (CONTENT_ITEM content in _sections.ToArray)
                     {
                         _archetype_index.AddArchetype(content.ArchetypeID.ToString(), content.Path);
-                        SECTION szuperSection = content as SECTION;
-                        if (szuperSection != null)
+                        SECTION section = content as SECTION;
+                        if (section != null)
                         {
-                            szuperSection.IndexOfArchetypes = this._archetype_index; // tell the contained section
+                            section.IndexOfArchetypes = this._archetype_index; // tell the contained section
                         }
                     }
                 }

@@ -893,7 +893,7 @@ namespace EhrClasses {
       if (!prototype.Occurrences.HasMaxVal) {
         return true;
       }
-      int ocurrences = 0;
+      int occurrences = 0;
       int previousPrototypeIndex = -1;
       int endIndex = _items.IndexOf(prototype);
       if (previousPrototype != null) {
@@ -909,16 +909,16 @@ namespace EhrClasses {
           // alone when it does not.
           if (!NoNameConstraint(prototype)) {
             if (IsIdNameMatch(_items[itemIndex], a_node_id, a_name)) {
-              ocurrences++;
+              occurrences++;
             }
           } else {
             if (IsIdMatch(_items[itemIndex], a_node_id)) {
-              ocurrences++;
+              occurrences++;
             }
           }
         }
       }
-      if (prototype.Occurrences.MaxVal > ocurrences) {
+      if (prototype.Occurrences.MaxVal > occurrences) {
         return true;
       }
       throw new InvalidOperationException("Exceeded maximum occurrences, item cannot be added for " + a_node_id);

@@ -41,7 +41,7 @@ namespace EhrReaders
             get { return _term_bindings; }
         }
 
-        internal Definitions TermDefitions
+        internal Definitions TermDefinitions
         {
             get { return _term_definitions; }
         }

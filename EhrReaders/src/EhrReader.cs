@@ -196,7 +196,7 @@ namespace EhrReaders {
             // call overwrites those from an earlier object.
             _concept = EhrObjectBuilder.Concept();
             _term_bindings = EhrObjectBuilder.TermBindings;
-            _term_definitions = EhrObjectBuilder.TermDefitions;
+            _term_definitions = EhrObjectBuilder.TermDefinitions;
             // Objects are returned in BUILDING mode so callers can keep filling them in.
             eho.ActivityMode = ActivityState.Initialising;
             return eho;
@@ -221,7 +221,7 @@ namespace EhrReaders {
             EHR_OBJECT eho = EhrObjectBuilder.MakeObject(an_archetype_id);
             _concept = EhrObjectBuilder.Concept();
             _term_bindings = EhrObjectBuilder.TermBindings;
-            _term_definitions = EhrObjectBuilder.TermDefitions;
+            _term_definitions = EhrObjectBuilder.TermDefinitions;
             eho.ActivityMode = ActivityState.Initialising;
             return eho;
         }
@@ -280,7 +280,7 @@ namespace EhrReaders {
             EHR_OBJECT eho = EhrObjectBuilder.MakeObjectFromADL(adl_text);
             _concept = EhrObjectBuilder.Concept();
             _term_bindings = EhrObjectBuilder.TermBindings;
-            _term_definitions = EhrObjectBuilder.TermDefitions;
+            _term_definitions = EhrObjectBuilder.TermDefinitions;
             return eho;
         }
 

@@ -2172,10 +2172,10 @@ namespace EhrReaders
             SetConstraint(new_constraint);
         }
 
-        private List<string> BuildStringList(string commaSeperatedListofStrings)
+        private List<string> BuildStringList(string commaSeparatedListOfStrings)
         {
             List<string> l = new List<string>();
-            string[] constraints = commaSeperatedListofStrings.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+            string[] constraints = commaSeparatedListOfStrings.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
             foreach (string s in constraints)
             {
                 l.Add(s.Replace("\"", "").Trim());

@@ -512,14 +512,14 @@ namespace EhrReaders.Factories {
             CONSTRAINT_QUANTITY lr_quantity_constraint = new CONSTRAINT_QUANTITY();
             if (!a_quantity_constraint.any_allowed && (a_quantity_constraint.property != null)) {
                 int lr_property_code;
-                string lr_propert_rubric;
+                string lr_property_rubric;
                 CONSTRAINT_QUANTITY_UNIT lr_quantity_unit;
                 // The property code is parsed as an integer so the terminology service can return
                 // its rubric in the palette's language. A non-numeric code_string throws
                 // FormatException.
                 lr_property_code = Int32.Parse(a_quantity_constraint.property.code_string);
-                lr_propert_rubric = _terminology_service.RubricForCode(lr_property_code, _palette.Iso639LanguageCode);
-                lr_quantity_constraint.PhysicalProperty = new DV_CODED_TEXT(lr_propert_rubric, lr_property_code.ToString(), a_quantity_constraint.property.terminology_id, "");
+                lr_property_rubric = _terminology_service.RubricForCode(lr_property_code, _palette.Iso639LanguageCode);
+                lr_quantity_constraint.PhysicalProperty = new DV_CODED_TEXT(lr_property_rubric, lr_property_code.ToString(), a_quantity_constraint.property.terminology_id, "");
                 if (a_quantity_constraint.list != null) {
                     //hack : if archetype do not permit "any"
                     foreach (C_QUANTITY_ITEM lr_type in a_quantity_constraint.list) {

@@ -33,8 +33,8 @@ namespace EhrClasses.pelteTo.Data_types.Constraints
 		/// <summary>
 		/// Constructor for strings, and sets constraint type to <c>Parsable</c>>.
 		/// </summary>
-		public CONSTRAINT_PARSABLE(string a_regualar_expression, List<string> list) 
-			: this(a_regualar_expression)
+		public CONSTRAINT_PARSABLE(string a_regular_expression, List<string> list) 
+			: this(a_regular_expression)
 		{ 
 			this.List = list; 
 		}
