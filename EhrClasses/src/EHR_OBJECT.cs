@@ -317,10 +317,10 @@ namespace EhrClasses
 				if (this_archetype != null)
 				{
 					// The cast assumes a clone of an archetyped object is itself Archetyped.
-					Archetyped dump = (Archetyped)clone;
-					dump.ArchetypeID = this_archetype.ArchetypeID;
-					dump.RmVersion = this_archetype.RmVersion;
-					dump.TemplateId = this_archetype.TemplateId;
+					Archetyped archetyped_clone = (Archetyped)clone;
+					archetyped_clone.ArchetypeID = this_archetype.ArchetypeID;
+					archetyped_clone.RmVersion = this_archetype.RmVersion;
+					archetyped_clone.TemplateId = this_archetype.TemplateId;
 				}
 			}
 
@@ -646,11 +646,11 @@ namespace EhrClasses
 				string thePath = "";
 				if (this.Parent != null)
 				{
-					string thesPath = PathPart();
+					string pathPart = PathPart();
 					// A node with no id contributes nothing, and its path then stays empty.
-					if (thesPath != "")
+					if (pathPart != "")
 					{
-						thePath = this.Parent.Path + _path_separator + thesPath; // context
+						thePath = this.Parent.Path + _path_separator + pathPart; // context
 					}
 				}
 				return thePath;
@@ -699,10 +699,10 @@ namespace EhrClasses
 						{
 							if (_name.DataConstraint.DataConstraintType == EhrClasses.pelteTo.Data_types.Constraints.CONSTRAINT.ConstraintType.Coded_text)
 							{
-								DV_CODED_TEXT cTContraint = (DV_CODED_TEXT)_name;
+								DV_CODED_TEXT codedName = (DV_CODED_TEXT)_name;
 								return this.Parent.UniquePath + _path_separator
 									+ string.Format("{0}[{1} and name/defining_code/code_string='{2}']", _path_prefix,
-															  _node_id, cTContraint.DefiningCode.CodeString); // multiple sibling instances with same an_id 
+															  _node_id, codedName.DefiningCode.CodeString); // multiple sibling instances with same an_id 
 							}
 							else
 							{

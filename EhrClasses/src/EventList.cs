@@ -14,11 +14,11 @@ namespace EhrClasses
         public static void ProcessOriginTime(EVENT anEvent)
         {
             DesignByContract.Check.Require(anEvent != null, "anEvent must not be null.");
-            DV_DATE_TIME tempTime = anEvent.Time;
+            DV_DATE_TIME startTime = anEvent.Time;
             if (anEvent is INTERVAL_EVENT) //handle interval event
             {
                 // Interval events are aligned by their start, not by Time.
-                tempTime = ((INTERVAL_EVENT)anEvent).IntervalStartTime;
+                startTime = ((INTERVAL_EVENT)anEvent).IntervalStartTime;
             }
             HISTORY rlHistory = anEvent.Parent as HISTORY;
             if (rlHistory == null)
@@ -31,22 +31,22 @@ namespace EhrClasses
             {
                 if (rlHistory.originSet) //Origin is set => set time
                 {
-                    DV_DATE_TIME temp = rlHistory.Origin.Add(anEvent.Offset);
+                    DV_DATE_TIME newTime = rlHistory.Origin.Add(anEvent.Offset);
                     if (anEvent is INTERVAL_EVENT)
                     {
                         // The start only moves later. Then Width is added, because Time holds the
                         // end: with origin 08:00, offset 2h and width 30min, the start becomes
                         // 10:00 and Time becomes 10:30.
-                        if (temp.SystemDateTime() > ((INTERVAL_EVENT)anEvent).IntervalStartTime.SystemDateTime())
+                        if (newTime.SystemDateTime() > ((INTERVAL_EVENT)anEvent).IntervalStartTime.SystemDateTime())
                         {
-                            ((INTERVAL_EVENT)anEvent).IntervalStartTime = temp;
+                            ((INTERVAL_EVENT)anEvent).IntervalStartTime = newTime;
                         }
-                        temp = temp.Add(((INTERVAL_EVENT)anEvent).Width);
+                        newTime = newTime.Add(((INTERVAL_EVENT)anEvent).Width);
                     }
                     // Time is assigned only when the value differs.
-                    if (temp.Value != anEvent.Time.Value)
+                    if (newTime.Value != anEvent.Time.Value)
                     {
-                        anEvent.Time = temp;
+                        anEvent.Time = newTime;
                     }
                 }
                 else if (rlHistory.originReferenceEvent == null) //origin is not set and I am the first event that was added to the history
@@ -58,7 +58,7 @@ namespace EhrClasses
                 {
                     //Offset of new event together with its time value says what the origin should be.
                     //This may require an update of origin
-                    DV_DATE_TIME calcOrigin = tempTime.Subtract(anEvent.Offset);
+                    DV_DATE_TIME calcOrigin = startTime.Subtract(anEvent.Offset);
                     //Is the existing origin earlier than the calculated one, or else:
                     //Is the existing reference event actually dated? If so, the new event with the offset
                     //is the earliest with determined absolute date/time
@@ -75,17 +75,17 @@ namespace EhrClasses
                     else //Origin stays the same, i.e. the new event is not the event which has the earliest date and defines the origin
                     {
                         //Create the new date from the variable offset and the origin
-                        DV_DATE_TIME t = rlHistory.Origin.Add(anEvent.Offset);
+                        DV_DATE_TIME newTime = rlHistory.Origin.Add(anEvent.Offset);
 
                         // The comparison is made on the start, before the width is added for
                         // interval events.
-                        if (tempTime.Value != t.Value)
+                        if (startTime.Value != newTime.Value)
                         {
                             if (anEvent is INTERVAL_EVENT) 
                             {
-                                t = t.Add(((INTERVAL_EVENT)anEvent).Width);
+                                newTime = newTime.Add(((INTERVAL_EVENT)anEvent).Width);
                             }
-                            anEvent.Time = t;
+                            anEvent.Time = newTime;
                         }
                     }
                 }
@@ -107,7 +107,7 @@ namespace EhrClasses
                     {
                         // An event earlier than the current origin becomes the new reference
                         // event.
-                        if (rlHistory.Origin.SystemDateTime() > tempTime.SystemDateTime())
+                        if (rlHistory.Origin.SystemDateTime() > startTime.SystemDateTime())
                         //The new event is earlier than the existing origin => update origin reference event.
                         {
                             rlHistory.originReferenceEvent = anEvent;

@@ -220,45 +220,45 @@ namespace EhrReaders
                                     string[] strArray = line.Split("{}".ToCharArray());
                                     
                                     // strip '/ /' so that open EHR archetype reference can then be parsed
-                                    string str2 = strArray[1].Trim("/".ToCharArray());
+                                    string archetype_id_pattern = strArray[1].Trim("/".ToCharArray());
 
                                     // remove trailing '.*' if present
-                                    if (str2 != ".*")
+                                    if (archetype_id_pattern != ".*")
                                     {
                                         // TrimEnd removes every trailing '.' and '*' character,
                                         // not only the two-character suffix. The exact text ".*"
                                         // is kept so that it still matches anything.
-                                        str2 = str2.TrimEnd(".*".ToCharArray());
+                                        archetype_id_pattern = archetype_id_pattern.TrimEnd(".*".ToCharArray());
                                     }
 
                                     // A short pattern with no "pelteTo-EHR" prefix is widened to
                                     // full archetype ids of every concrete class the slot class
                                     // allows. For example, "device" under ITEM becomes
                                     // "pelteTo-EHR-(CLUSTER|ELEMENT)\.(device)".
-                                    if (!str2.StartsWith("pelteTo-EHR"))
+                                    if (!archetype_id_pattern.StartsWith("pelteTo-EHR"))
                                     {
                                         switch (slot.Class)
                                         {
                                             case CONSTRAINT_SLOT.SlotClasses.CONTENT_ITEM :
-                                                str2 = String.Format(@"pelteTo-EHR-(SECTION|OBSERVATION|EVALUATION|ADMIN_ENTRY|INSTRUCTION|ACTION)\.({0})", str2);
+                                                archetype_id_pattern = String.Format(@"pelteTo-EHR-(SECTION|OBSERVATION|EVALUATION|ADMIN_ENTRY|INSTRUCTION|ACTION)\.({0})", archetype_id_pattern);
                                                 break;
                                             case CONSTRAINT_SLOT.SlotClasses.ENTRY :
-                                                str2 = String.Format(@"pelteTo-EHR-(OBSERVATION|EVALUATION|ADMIN_ENTRY|INSTRUCTION|ACTION)\.({0})", str2);
+                                                archetype_id_pattern = String.Format(@"pelteTo-EHR-(OBSERVATION|EVALUATION|ADMIN_ENTRY|INSTRUCTION|ACTION)\.({0})", archetype_id_pattern);
                                                 break;
                                             case CONSTRAINT_SLOT.SlotClasses.CARE_ENTRY:
-                                                str2 = String.Format(@"pelteTo-EHR-(OBSERVATION|EVALUATION|INSTRUCTION|ACTION)\.({0})", str2);
+                                                archetype_id_pattern = String.Format(@"pelteTo-EHR-(OBSERVATION|EVALUATION|INSTRUCTION|ACTION)\.({0})", archetype_id_pattern);
                                                 break;
                                             case CONSTRAINT_SLOT.SlotClasses.ITEM :
-                                                str2 = String.Format(@"pelteTo-EHR-(CLUSTER|ELEMENT)\.({0})", str2);
+                                                archetype_id_pattern = String.Format(@"pelteTo-EHR-(CLUSTER|ELEMENT)\.({0})", archetype_id_pattern);
                                                 break;
                                             default :
-                                                str2 = String.Format(@"pelteTo-EHR-{0}\.({1})", slot.Class.ToString(), str2);
+                                                archetype_id_pattern = String.Format(@"pelteTo-EHR-{0}\.({1})", slot.Class.ToString(), archetype_id_pattern);
                                                 break;
                                         }
                                     }
                                    // The statements are compiled to match case-insensitively,
                                    // using the invariant culture.
-                                   _slot_statements.Add(new Regex(str2, RegexOptions.IgnoreCase | RegexOptions.CultureInvariant));
+                                   _slot_statements.Add(new Regex(archetype_id_pattern, RegexOptions.IgnoreCase | RegexOptions.CultureInvariant));
                                 }
                             }
                             SetConstraint(slot);
@@ -1605,13 +1605,13 @@ namespace EhrReaders
 
                     if (o.HasAttribute("magnitude"))
                     {
-                        string aa = (string)(o.AttributeByName("magnitude").Items[0]);
+                        string magnitude = (string)(o.AttributeByName("magnitude").Items[0]);
                         // A magnitude "0.0..200.0;80.0" gives the limits "0.0..200.0" and the
                         // assumed value 80.0, parsed with the invariant culture.
-                        string[] tmp = aa.Split(";".ToCharArray());
-                        quantity_unit.SetLimitsFromString(tmp[0].Trim());
-                        if (tmp.Length == 2)
-                            quantity_unit.AssumedValue = double.Parse(tmp[1].Trim(), CultureInfo.InvariantCulture.NumberFormat);
+                        string[] magnitude_parts = magnitude.Split(";".ToCharArray());
+                        quantity_unit.SetLimitsFromString(magnitude_parts[0].Trim());
+                        if (magnitude_parts.Length == 2)
+                            quantity_unit.AssumedValue = double.Parse(magnitude_parts[1].Trim(), CultureInfo.InvariantCulture.NumberFormat);
                     }
 
                     if (o.HasAttribute("precision"))
@@ -1856,7 +1856,7 @@ namespace EhrReaders
             char sep;
             bool is_enclosed = false;
             string terminologyMnemonic = "";
-            string dummyStr = "";
+            string token = "";
             int curly_bracket_count = 0;
             int peekInt;
             EhrClasses.pelteTo.Data_types.CODE_PHRASE newPhrase;
@@ -1883,14 +1883,14 @@ namespace EhrReaders
                             switch (terminologyMnemonic)
                             {
                                 case "IANA_media-types":
-                                    if (dummyStr != "")
+                                    if (token != "")
                                     {
                                         try
                                         {
                                             // A code that fails to parse or to resolve is skipped
                                             // at ']'. The same failure after ',' still throws,
                                             // because nothing catches it there.
-                                            newPhrase = new CODE_PHRASE(EhrReader.TermServer.RubricForCode(int.Parse(dummyStr, CultureInfo.InvariantCulture.NumberFormat), "en"), terminologyMnemonic);
+                                            newPhrase = new CODE_PHRASE(EhrReader.TermServer.RubricForCode(int.Parse(token, CultureInfo.InvariantCulture.NumberFormat), "en"), terminologyMnemonic);
                                         }
                                         catch (Exception )
                                         {
@@ -1924,8 +1924,8 @@ namespace EhrReaders
                         {
                             if (is_enclosed)
                                 goto default;
-                            if (dummyStr == "matches")
-                                dummyStr = "";
+                            if (token == "matches")
+                                token = "";
                             curly_bracket_count++;
                             break;
                             
@@ -1943,13 +1943,13 @@ namespace EhrReaders
                             if (((char)peekInt).ToString() == ":")
                             {
                                 peekInt = _reader.Read();
-                                if (dummyStr.ToLower(CultureInfo.InvariantCulture) == "pelteto")
+                                if (token.ToLower(CultureInfo.InvariantCulture) == "pelteto")
                                 {
                                     terminologyMnemonic = "IANA_media-types";
                                 }
                                 else
-                                    terminologyMnemonic = dummyStr;
-                                dummyStr = "";
+                                    terminologyMnemonic = token;
+                                token = "";
                             }
                             break;
                         }
@@ -1958,13 +1958,13 @@ namespace EhrReaders
                         {
                             if (is_enclosed)
                                 goto default;
-                            an_multimedia_constraint.AddAllowable_MIME_Type(new CODE_PHRASE(EhrReader.TermServer.RubricForCode(Int32.Parse(dummyStr, CultureInfo.InvariantCulture.NumberFormat), "en"), terminologyMnemonic));
-                            dummyStr = "";
+                            an_multimedia_constraint.AddAllowable_MIME_Type(new CODE_PHRASE(EhrReader.TermServer.RubricForCode(Int32.Parse(token, CultureInfo.InvariantCulture.NumberFormat), "en"), terminologyMnemonic));
+                            token = "";
                             break;
                         }
                     default:
                         {
-                            dummyStr += sep;
+                            token += sep;
                             break;
                         }
                 }

@@ -189,21 +189,21 @@ namespace EhrClasses.pelteTo.Data_structures
                             if (anEvent.Status != EHR_OBJECT.ObjectStatus.Prototype)
                             {
                                 // this is an active event, so see if this event is earlier than the existing origin
-                                DV_DATE_TIME temp = anEvent.Time;
+                                DV_DATE_TIME startTime = anEvent.Time;
                                 INTERVAL_EVENT ie = anEvent as INTERVAL_EVENT;
 
                                 if (ie != null)
                                 {
-                                    temp = ie.IntervalStartTime;
+                                    startTime = ie.IntervalStartTime;
                                 }
                                 // For interval events the start time is compared, not the end
                                 // time, so the origin is the earliest start.
-                                if (this._origin == null || this._origin.isNull() || this._origin.SystemDateTime() > temp.SystemDateTime())
+                                if (this._origin == null || this._origin.isNull() || this._origin.SystemDateTime() > startTime.SystemDateTime())
                                 {
-                                    this._origin = (temp.Clone() as DV_DATE_TIME);
+                                    this._origin = (startTime.Clone() as DV_DATE_TIME);
                                     // need to replicate the DATE TIME to put it in the right
                                     // format..
-                                    _origin.SetFromString(temp.Value);
+                                    _origin.SetFromString(startTime.Value);
                                 }
                             }
                         }

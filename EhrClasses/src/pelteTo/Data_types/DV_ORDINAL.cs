@@ -93,14 +93,14 @@ namespace EhrClasses.pelteTo.Data_types
         public void SetOrdinal(int an_ordinal, DV_CODED_TEXT a_symbol)
         {
             // Built only to test the candidate pair against the constraint.
-            DV_ORDINAL temp = new DV_ORDINAL(an_ordinal, a_symbol);
+            DV_ORDINAL candidate = new DV_ORDINAL(an_ordinal, a_symbol);
 
             bool allowed = false;
 
             // A missing constraint, or one with no allowable values, accepts any ordinal.
             if (this.DataConstraint!= null && this.DataConstraint.AllowableValues.Count > 0)
             {
-                if (this.DataConstraint.isAllowableValue(temp))
+                if (this.DataConstraint.isAllowableValue(candidate))
                 {
                     allowed = true;
                 }

@@ -88,15 +88,15 @@ namespace EhrClasses.pelteTo.Data_types.Constraints
 
 		private bool AllowedValue(string a_value)
 		{
-			bool b = true;
+			bool allowed = true;
 			if (this.regularExp != null)
 			{
 				if (! this.regularExp.Match(a_value).Success)
 				{
-					b = false;
+					allowed = false;
 				}
 			}
-			return b;
+			return allowed;
 		}
 
 		internal bool AllowedValue(string a_value, string formalism)
