@@ -207,8 +207,7 @@ namespace EhrClasses {
 
 		public override ArrayList ContainedObjects()
 		{
-			ArrayList result = new ArrayList();
-			return result;
+			return new ArrayList();
 		}
 	}
 }

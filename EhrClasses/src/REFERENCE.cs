@@ -76,8 +76,7 @@ namespace EhrClasses
 		/// <returns>an empty list</returns>
 		public override ArrayList ContainedObjects()
 		{
-			ArrayList contained = new ArrayList();
-			return contained;
+			return new ArrayList();
 		}
 	}
 }

@@ -130,8 +130,7 @@ namespace EhrReaders {
             } else {
                 // Codes are always emitted under the "local" terminology, with the description
                 // carried alongside the text.
-                DV_CODED_TEXT dv_coded_text = new DV_CODED_TEXT(textConstraint, def.Text, a_code, "local", def.Description);
-                return dv_coded_text;
+                return new DV_CODED_TEXT(textConstraint, def.Text, a_code, "local", def.Description);
             }
         }
 
@@ -145,8 +144,7 @@ namespace EhrReaders {
             if (def.Equals(null)) {
                 return null;
             } else {
-                DV_CODED_TEXT dv_coded_text = new DV_CODED_TEXT(def.Text, a_code, "local", def.Description);
-                return dv_coded_text;
+                return new DV_CODED_TEXT(def.Text, a_code, "local", def.Description);
             }
         }
 
@@ -154,8 +152,7 @@ namespace EhrReaders {
             // No presence check here: an unknown code makes the unboxing throw
             // NullReferenceException, as in the three getters below; call HasDefinition first.
             Definition def = (Definition)_definitions[a_code];
-            DV_TEXT dv = new DV_TEXT(def.Text);
-            return dv;
+            return new DV_TEXT(def.Text);
         }
 
         public string DefinitionText(string a_code) {

@@ -82,8 +82,7 @@ namespace EhrReaders
             ArchetypeReader parser = new ArchetypeReader(ehrReader);
             string adl = (string) EhrReader.archetypeRepository.GetItem(archetypeId, new StringOutputAdapter());
             parser.ReadText(adl);
-            EHR_OBJECT obj = MakeObject(parser);
-            return obj;
+            return MakeObject(parser);
         }
 		/// <summary>
 		/// Makes an pelteTo.Data_structures EHR_OBJECT from the librayr archetype identified by id or from the local directory if not found.
@@ -107,8 +106,7 @@ namespace EhrReaders
 			if (this.EhrReader.ArchetypeAvailable())
 			{
 				parser.ReadText(this.EhrReader.ADL());
-				EHR_OBJECT obj = MakeObject(parser);
-				return obj;
+				return MakeObject(parser);
 			}
 
             // Reached only when there is no repository and the archetype is not available locally.

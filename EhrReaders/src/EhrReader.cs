@@ -56,8 +56,7 @@ namespace EhrReaders {
             get {
                 // A new CODE_PHRASE is built on every read from the two stored strings, so
                 // changing the returned object does not change the territory.
-                CODE_PHRASE ter = new CODE_PHRASE(territoryCodeString, territoryTerminologyIdValue);
-                return ter;
+                return new CODE_PHRASE(territoryCodeString, territoryTerminologyIdValue);
             }
 
             set {
@@ -330,8 +329,7 @@ namespace EhrReaders {
                 throw new Exception("Repository is not set");
             }
             EhrObjectFromTemplate b = new EhrObjectFromTemplate(this);
-            EHR_OBJECT contentObject = b.CreateCompositionFragment(a_template_name);
-            return contentObject;
+            return b.CreateCompositionFragment(a_template_name);
         }
         #endregion
         

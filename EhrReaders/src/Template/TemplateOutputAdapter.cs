@@ -22,8 +22,7 @@ namespace EhrReaders.Template
 			{
 				// Every call shares one serialiser. The reader is disposed once the result is
 				// returned, and callers receive it as an untyped object.
-				object templateObj = templateSerialiser.Deserialize(reader);
-				return templateObj;
+				return templateSerialiser.Deserialize(reader);
 			}
 		}
 	}

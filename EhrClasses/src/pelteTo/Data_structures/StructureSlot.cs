@@ -127,8 +127,7 @@ namespace EhrClasses.pelteTo.Data_structures {
 		{
 			// The clone shares the same constraint and occurrences objects, so changing the
 			// constraint through one slot shows in the other.
-			StructureSlot slot = new StructureSlot(a_parent, a_path_prefix, _slot_constraint, _occurrences);
-			return slot;
+			return new StructureSlot(a_parent, a_path_prefix, _slot_constraint, _occurrences);
 		}
 
 		public string SlotName {

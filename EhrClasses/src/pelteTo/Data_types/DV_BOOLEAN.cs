@@ -77,8 +77,7 @@ namespace EhrClasses.pelteTo.Data_types
 
 		public override DATA_VALUE Clone()
 		{
-			DV_BOOLEAN dv_boolean = new DV_BOOLEAN(this.DataConstraint);
-			return dv_boolean;
+			return new DV_BOOLEAN(this.DataConstraint);
 		}
 
 		public static bool ValidStringFormat(string s)

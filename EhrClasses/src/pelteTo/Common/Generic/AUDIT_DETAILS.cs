@@ -73,8 +73,7 @@ namespace EhrClasses.pelteTo.Common.Generic
                 }
             }
 
-            DV_CODED_TEXT dv2 = new DV_CODED_TEXT(a_change_type.ToString(), ((int)a_change_type).ToString(), "pelteto", "");
-            this._change_type.SetValue(dv2);
+            this._change_type.SetValue(new DV_CODED_TEXT(a_change_type.ToString(), ((int)a_change_type).ToString(), "pelteto", ""));
         }
 
         /// <summary>
