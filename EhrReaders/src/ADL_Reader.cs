@@ -61,17 +61,17 @@ namespace EhrReaders
 		/// </summary>
 		private int number_open_closed(string a_string, char open_separator, char close_separator)
 		{
-			string s1;
+			string rest;
 			int pos;
 			int o_count = 0, c_count = 0;
-			s1 = a_string;
-			while ((pos = s1.IndexOfAny(new char[] { open_separator, close_separator })) > -1)
+			rest = a_string;
+			while ((pos = rest.IndexOfAny(new char[] { open_separator, close_separator })) > -1)
 			{
-				if (s1.ToCharArray()[pos] == open_separator)
+				if (rest.ToCharArray()[pos] == open_separator)
 					o_count++;
 				else
 					c_count++;
-				s1 = s1.Substring(pos + 1);
+				rest = rest.Substring(pos + 1);
 			}
 			return o_count - c_count;
 		}

@@ -437,8 +437,8 @@ namespace EhrReaders
 					{
 						try
 						{
-							string ba = GetNextLine(sr);
-							_parent_archetype_id = new ARCHETYPE_ID(ba);
+							string parent_id_line = GetNextLine(sr);
+							_parent_archetype_id = new ARCHETYPE_ID(parent_id_line);
 						}
 						catch (InvalidArchetypeIDException e)
 						{
@@ -450,8 +450,8 @@ namespace EhrReaders
 					{
 						try
 						{
-							string s1 = GetNextLine(sr);
-							_concept_code = s1.Trim("[]".ToCharArray());
+							string concept_line = GetNextLine(sr);
+							_concept_code = concept_line.Trim("[]".ToCharArray());
 						}
 						catch (InvalidArchetypeIDException e)
 						{

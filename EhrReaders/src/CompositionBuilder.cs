@@ -273,17 +273,17 @@ namespace EhrReaders
 			foreach (XmlNode rule_node in rule_node_list)
 			{
 				// With no max attribute the upper occurrence limit is left as is.
-				bool max_it = false;
+				bool has_max = false;
 				int max = 0;
 				att = (XmlAttribute)rule_node.Attributes.GetNamedItem("max");
 				if (att != null)
 				{
 					max = int.Parse(att.Value, System.Globalization.CultureInfo.InvariantCulture.NumberFormat);
-					max_it = true;
+					has_max = true;
 				}
 
 				// if it's an "and maximum 0" entry it's blank in the ADL
-				if((max_it) && (max == 0))
+				if((has_max) && (max == 0))
 				{
 					try
 					{
@@ -315,9 +315,9 @@ namespace EhrReaders
 					if(att.Value == "true")
 					{	// take the node name from the last square brackets and the container path up to the last '/'
 						string path_exp = rule_node.Attributes.GetNamedItem("path").Value;
-						int lastsquarebrackets = path_exp.LastIndexOf("[");
-						int closesquarebrackets = path_exp.LastIndexOf("]");
-						string node_name = path_exp.Substring(lastsquarebrackets + 1, closesquarebrackets - lastsquarebrackets - 1);
+						int last_open_bracket = path_exp.LastIndexOf("[");
+						int last_close_bracket = path_exp.LastIndexOf("]");
+						string node_name = path_exp.Substring(last_open_bracket + 1, last_close_bracket - last_open_bracket - 1);
 						path_exp = path_exp.Substring(0, path_exp.LastIndexOf("/"));
 						iContainer<EHR_OBJECT> container = (EhrClasses.iContainer<EHR_OBJECT>)an_ehr_object.ItemAtPath(path_exp);
 						if (container != null)
@@ -357,7 +357,7 @@ namespace EhrReaders
 				}
 				if (obj != null)
 				{
-					if(max_it)
+					if(has_max)
 					{
 						try
 						{

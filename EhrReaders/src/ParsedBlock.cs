@@ -332,17 +332,17 @@ namespace EhrReaders
             set { _cardinality = value;}
         }
         
-        private int ii;
+        private int _next_block_index;
         /// <summary>
         /// This is a forward-only cursor over the children. It returns null after the last one and
         /// is never reset, so each child is handed out once.
         /// </summary>
         public ParsedBlock ReadBlock()
         {
-            if (ii < _block.Count)
+            if (_next_block_index < _block.Count)
             {
-                ii++;
-                return (ParsedBlock)_block[ii - 1];
+                _next_block_index++;
+                return (ParsedBlock)_block[_next_block_index - 1];
             }
             else
                 return null;

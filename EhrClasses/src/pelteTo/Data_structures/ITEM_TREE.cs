@@ -34,9 +34,9 @@ namespace EhrClasses.pelteTo.Data_structures
 		/// Returns a new list each time, so callers can change it without touching the tree.
 		/// </summary>
 		public override ArrayList ContainedObjects (){
-			ArrayList ao = new ArrayList();
-			ao.AddRange(_ehr_list.ToArray);
-			return ao;
+			ArrayList contained = new ArrayList();
+			contained.AddRange(_ehr_list.ToArray);
+			return contained;
 		}
 	}
 }
