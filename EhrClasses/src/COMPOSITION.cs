@@ -354,7 +354,7 @@ namespace EhrClasses
             }
 		}
 
-        #region _events_list1
+        #region _links
 
         private ArrayList _links = new ArrayList();
        

@@ -30,7 +30,7 @@ namespace EhrClasses
 
 		#region Contained
 
-        #region _events_list1
+        #region _section_list
 
 		private EhrList<CONTENT_ITEM> _section_list;
 
