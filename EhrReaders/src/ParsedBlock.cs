@@ -1165,7 +1165,7 @@ namespace EhrReaders
                                     c_proportion.AllowedTypes = GetAllowedProportionTypes();
                                     break;
                                 case "is_integral":
-                                    c_proportion.IsIntegral = GetBooleanFromCurley();
+                                    c_proportion.IsIntegral = GetBooleanFromCurly();
                                     break;
                                 default :
                                     // A word that is not a keyword is taken as a real range for
@@ -1500,7 +1500,7 @@ namespace EhrReaders
         /// Skips to the next '{' and reads up to '}'. bool.Parse then requires exactly "true" or
         /// "false" with no spaces.
         /// </summary>
-        private bool GetBooleanFromCurley()
+        private bool GetBooleanFromCurly()
         {
             char closing_char = char.Parse("}");
             char open_curly = char.Parse("{");
