@@ -336,7 +336,7 @@ namespace TemplateTool.FormDesigner
 					string[] ordinalItems = new string[values.Count];
 					for (int i = 0; i < values.Count; i++)
 					{
-						ordinalItems[i] = ((DV_ORDINAL)values[i]).ToFormatedString();
+						ordinalItems[i] = ((DV_ORDINAL)values[i]).ToFormattedString();
 					}
 					((DV_Ordinal)newControl).Items = ordinalItems;
 					return new IComponent[] { newControl, GetControlLabel(GetElementName(ehrNode), (Control)newControl, host, true, controlPos) };

@@ -10,7 +10,7 @@ namespace TemplateTool.FormDesigner
 	public class OrdinalControlBuilder : ElementControlBuilder
 	{
 		/// <summary>
-		/// An item as the toolbox writes it (DV_ORDINAL.ToFormatedString): "2|[local::at0003::Mild]".
+		/// An item as the toolbox writes it (DV_ORDINAL.ToFormattedString): "2|[local::at0003::Mild]".
 		/// </summary>
 		private static readonly Regex ordinalItem = new Regex(@"^(-?\d+)\|\[(.*?)::(.*?)::(.*)\]$");
 

@@ -229,7 +229,7 @@ namespace EhrClasses.pelteTo.Data_types
             }
         }
 
-        public string ToFormatedString()
+        public string ToFormattedString()
         {
             string format = FORMAT_STRING;
             // For ordinal 2, terminology "local", code "at0003" and text "Mild", this gives
