@@ -55,10 +55,10 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder
 		private FileSystemWatcher templatePathWatcher;
 		//true when the repo is updating due to the repositoryWatcher_Changed event
 		//this is used by the integrity checker so that it knows when to abort.
-		private bool _repositoryUpdating = false;
+		private volatile bool _repositoryUpdating = false;
 		//true when the repo is updating due to the templateRepositoryWatcher_Changed event
 		//this is used by the TUI reload tool so that it knows when to abort.
-		private bool _templateRepositoryUpdating = false;
+		private volatile bool _templateRepositoryUpdating = false;
 		//for when the archetype is loaded, ready for other controls to access it.
 		private bool _archetype_available = false;
 		#endregion
