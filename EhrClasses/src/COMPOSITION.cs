@@ -175,9 +175,10 @@ namespace EhrClasses
             }
             set
             {
-                // Any assigned value, even false, sets the persistent category (431); persistence
-                // can only be cleared by replacing Category.
-                _category = new DV_CODED_TEXT("persistent", "431", "pelteto", "");
+                // True sets the persistent category (431), false the event category (433); the
+                // new category is hooked to the change handler like the constructor's.
+                _category = value ? new DV_CODED_TEXT("persistent", "431", "pelteto", "") : new DV_CODED_TEXT("event", "433", "pelteto", "");
+                _category.ValueChanged += new ChangeValueEventHandler(this.DataValueChanged);
             }
         }
 
