@@ -48,8 +48,9 @@ namespace EhrClasses.pelteTo.ChangeControl {
                 _UID = new OBJECT_VERSION_ID(a_system_id);
                 _commit_audit.SetChangeType(ChangeType.creation);
             } else {
-                // The same object is kept as the preceding id and then incremented in place.
-                _preceding_version_uid = _UID;
+                // A copy of the id is kept as the preceding id before the id is incremented in place.
+                _preceding_version_uid = new OBJECT_VERSION_ID();
+                _preceding_version_uid.Value = _UID.Value;
                 _UID.Increment(new HIER_OBJECT_ID(a_system_id));
 
                 // Data must be a COMPOSITION here, or the cast throws; persistent data counts as a
