@@ -133,10 +133,9 @@ namespace EhrClasses.pelteTo.Common.Generic
 		public string IdentifierValue(string an_issuer, string a_type)
 		{
 			// The key is built from the concatenated issuer and type strings, so it must match
-			// what GetIssuerTypeHash produced when adding; this throws if no identifier was ever
-			// added.
+			// what GetIssuerTypeHash produced when adding; null when there is no such identifier.
 			int hash = (an_issuer + a_type).GetHashCode();
-			return (string)this._identifiers[hash];
+			return ((DV_IDENTIFIER)this._identifiers?[hash])?.Id;
 		}
 
 		protected void ClonePartyIdentified(PARTY_IDENTIFIED  a_clone)
