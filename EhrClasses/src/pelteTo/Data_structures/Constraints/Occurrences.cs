@@ -60,8 +60,10 @@ namespace EhrClasses.pelteTo.Data_structures.Constraints {
                         // The old maximum stays stored but is hidden, because MaxVal returns -1
                         // without one.
                         _has_max_val = false;
-                    } else 
+                    } else {
                         _max_val = int.Parse(parts[1]);
+                        _has_max_val = true;
+                    }
                 }
             }
         }
