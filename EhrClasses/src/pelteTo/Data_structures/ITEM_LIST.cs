@@ -11,6 +11,7 @@ namespace EhrClasses.pelteTo.Data_structures
         {
             _parent = a_parent;
             _path_prefix = a_path_prefix;
+            _ehr_list = new EhrList<ITEM>(this, "items");
         }
 
         public override StructureType HasType

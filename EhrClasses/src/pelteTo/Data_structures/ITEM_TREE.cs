@@ -14,6 +14,7 @@ namespace EhrClasses.pelteTo.Data_structures
 		public ITEM_TREE (PathedObject a_parent, string a_path_prefix):base(){
 			_parent = a_parent;
 			_path_prefix = a_path_prefix;
+			_ehr_list = new EhrList<ITEM>(this, "items");
 		}
 		/// <summary>
 		/// The type for instances of ITEM_STRUCTURE, for runtime type identification.
