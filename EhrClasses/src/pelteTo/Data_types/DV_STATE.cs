@@ -90,11 +90,11 @@ namespace EhrClasses.pelteTo.Data_types {
                 // gives seven parts, with "a", "b", "c" and "true" at 0, 2, 4 and 6.
                 string[] parts = s.Split(":".ToCharArray());
                 int count = parts.Length;
-                // Any other part count leaves the state unchanged; a match bypasses the constraint
-                // checks and does not set ValueSet.
+                // Any other part count leaves the state unchanged; a match goes through the
+                // constraint checks of Value and IsTerminal.
                 if (count == 7) {
-                    _value = new DV_CODED_TEXT(parts[4], parts[0], parts[2], "");
-                    _is_terminal = bool.Parse(parts[6]);
+                    Value = new DV_CODED_TEXT(parts[4], parts[0], parts[2], "");
+                    IsTerminal = bool.Parse(parts[6]);
                 }
             } catch {
                  throw new Exception("Parse error: " + s + " is not a valid identifier string - syntax 'issuer::id::type'");
