@@ -879,9 +879,8 @@ namespace EhrReaders
 		private void ProcessXmlDefinitions(Definitions def, Ontology an_ontology, string an_attribute_name, string a_language)
 		{
 			language_set set = null;
-			// Availability is reset on every call and set only by the term pass. The constraint
-			// pass does not change it unless its attribute name is unknown.
-			_ontology_available = false;
+			// Availability is set only by the term pass. The constraint pass does not change it
+			// unless its attribute name is unknown.
 			switch (an_attribute_name)
 			{
 				case "TermDefinitions":
