@@ -467,7 +467,6 @@ namespace EhrReaders
                             // The quote character toggles the enclosed state. While it is set,
                             // spaces, braces and brackets are kept as text instead of acting as
                             // structure.
-                            _is_enclosed = !_is_enclosed;
 							if (_is_enclosed)
 								_is_enclosed = false;
 							else
