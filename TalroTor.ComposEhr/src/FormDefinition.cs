@@ -37,7 +37,7 @@ namespace TalroTor.ComposEhr
         private Color backColor;
         private Color foreColor;
         /// <summary>
-        /// Starts null, so FontString throws while serializing unless a font has been set.
+        /// Starts null, so no Font element is written until a font has been set.
         /// </summary>
         private Font font;
         private Size size;
@@ -102,7 +102,7 @@ namespace TalroTor.ComposEhr
         [XmlElement("Font")]
         public string FontString
         {
-            get { return FormDefinition.GetStringFromFont(this.Font); }
+            get { return this.Font == null ? null : FormDefinition.GetStringFromFont(this.Font); }
             set
             {
                 try
