@@ -61,6 +61,8 @@ namespace Tests.ComposEhr
             FormDefinition loaded = Load(form.Serialize());
 
             Assert.Equal(FontStyle.Bold | FontStyle.Italic, loaded.FormControlGroups[0].Font.Style);
+            // a form whose font was never set is saved without one
+            Assert.Null(Load(new FormDefinition("bp-form").Serialize()).Font);
         }
     }
 }

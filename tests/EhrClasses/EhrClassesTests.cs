@@ -1,5 +1,6 @@
 using System;
 using EhrClasses;
+using EhrClasses.pelteTo.ChangeControl;
 using EhrClasses.pelteTo.Common.Generic;
 using EhrClasses.pelteTo.Data_structures;
 using EhrClasses.pelteTo.Data_structures.Constraints;
@@ -85,6 +86,10 @@ namespace Tests.EhrClasses
             Assert.Equal("72.5 kg", quantity.Clone().ToString());
             Assert.Equal("253", coded.DefiningCode.CodeString);
             Assert.Equal("Mild", coded.Text);
+            DV_STATE state = new DV_STATE();
+            state.SetFromString("532::pelteto::completed::true");
+            Assert.Equal("completed", state.ToString());
+            Assert.True(state.IsTerminal);
         }
 
         [Fact]
@@ -155,6 +160,53 @@ namespace Tests.EhrClasses
             Assert.Equal(3, ordered.MaxVal);
             Assert.True(ordered.Ordered);
             Assert.Equal("1..3;ordered", ordered.ToString());
+            optional.SetFromString("1..3");
+            Assert.Equal(3, optional.MaxVal);
+        }
+
+        [Fact]
+        public void ItemListChildrenTakeTheListAsParent()
+        {
+            ITEM_LIST list = new ITEM_LIST(null, "data");
+            ELEMENT comment = Element("at0001", "Comment", new DV_TEXT());
+            list.Items.AddItem(comment);
+
+            Assert.Same(list, comment.Parent);
+            Assert.Equal("/data/items[at0001]", comment.Path);
+        }
+
+        [Fact]
+        public void PartyIdentifierValueByIssuerAndType()
+        {
+            PARTY_IDENTIFIED party = new PARTY_IDENTIFIED("Dr Smith");
+            Assert.Null(party.IdentifierValue("GMC", "licence"));
+            DV_IDENTIFIER licence = new DV_IDENTIFIER();
+            licence.Issuer = "GMC";
+            licence.Type = "licence";
+            licence.Id = "7654321";
+            party.AddIdentifier(licence);
+
+            Assert.Equal("7654321", party.IdentifierValue("GMC", "licence"));
+        }
+
+        [Fact]
+        public void CompositionCommittedTwiceKeepsThePrecedingVersionId()
+        {
+            COMPOSITION composition = new COMPOSITION(new CODE_PHRASE("GB", "ISO_3166-1"), new CODE_PHRASE("en", "ISO_639-1"));
+            composition.IsPersistent = true;
+            composition.IsPersistent = false;
+            Assert.False(composition.IsPersistent);
+            composition.Name = new DV_TEXT("Encounter");
+            ORIGINAL_VERSION version = new ORIGINAL_VERSION();
+            version.Data = composition;
+            composition.Status = EHR_OBJECT.ObjectStatus.Updated;
+            Assert.True(version.Commit(new PARTY_IDENTIFIED("Dr Smith"), "sys"));
+            string first = version.UID.Value;
+            composition.Status = EHR_OBJECT.ObjectStatus.Updated;
+            Assert.True(version.Commit(new PARTY_IDENTIFIED("Dr Smith"), "sys"));
+
+            Assert.Equal(first, version.PrecedingVersionUID.Value);
+            Assert.EndsWith("::2", version.UID.Value);
         }
 
         [Fact]

@@ -64,6 +64,16 @@ namespace Tests.EhrReaders
         }
 
         [Fact]
+        public void XmlArchetypeWithTermsHasItsOntology()
+        {
+            ArchetypeReader archetype = new ArchetypeReader(Reader());
+            archetype.LoadXML("<archetype xmlns=\"pelteTo/v1/Archetype\"><archetype_id>" + Vitals + "</archetype_id><concept_code>at0000</concept_code><ontology>"
+                + "<term_defintions><language>en</language><terms><code>at0000</code><items><item><key>text</key><value>Test vitals</value></item></items></terms></term_defintions></ontology></archetype>");
+
+            Assert.True(archetype.OntologyAvailable());
+        }
+
+        [Fact]
         public void ObjectFromAdlTextGivesConcept()
         {
             EhrReader reader = Reader();
