@@ -1685,6 +1685,8 @@ namespace EhrReaders
                             curly_bracket_count--;
                             if (curly_bracket_count == 0)
                             {
+                                if (is_assumed && str != "")
+                                    an_ordinal_constraint.AssumedValue = int.Parse(str, CultureInfo.InvariantCulture.NumberFormat);
                                 return;
                             }
                             break;
@@ -1731,7 +1733,8 @@ namespace EhrReaders
                         {
                             if (is_enclosed)
                                 goto default;
-                            an_ordinal_constraint.AddAllowedValue(MakeOrdinal(str));
+                            if (str != "")
+                                an_ordinal_constraint.AddAllowedValue(MakeOrdinal(str));
                             is_assumed = true;
                             str = "";
                             break;
