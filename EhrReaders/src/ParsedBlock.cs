@@ -1160,11 +1160,13 @@ namespace EhrReaders
                                     break;
                                 case "type":
                                     // The type list is read straight from the reader up to its
-                                    // '}'. The collected word is not cleared here, so it is kept.
+                                    // '}'. The collected word is then cleared.
                                     c_proportion.AllowedTypes = GetAllowedProportionTypes();
+                                    str = "";
                                     break;
                                 case "is_integral":
                                     c_proportion.IsIntegral = GetBooleanFromCurly();
+                                    str = "";
                                     break;
                                 default :
                                     // A word that is not a keyword is taken as a real range for
