@@ -61,6 +61,18 @@ namespace Tests.EhrReaders
             Assert.Equal("Systolic", systolic.Name.ToString());
             Assert.Equal("1..1", systolic.Occurrences.ToString());
             Assert.NotNull(observation.ItemAtPath("/protocol[at0017]"));
+
+            // an ordinal list with an assumed value, and a proportion whose type list and is_integral are followed by another attribute
+            string adl = File.ReadAllText("data/" + Vitals + ".adl").Replace("1|[local::at0014]}", "1|[local::at0014];1}").Replace("DV_COUNT matches {\nmagnitude matches {|0..300|}",
+                "DV_PROPORTION matches {\ntype matches {1}\nis_integral matches {true}\nnumerator matches {|0.0..100.0|}");
+            observation = (OBSERVATION)Reader().MakeObjectFromADL(adl);
+            var severity = ((DV_ORDINAL)((ELEMENT)observation.ItemAtPath(ItemsPath + "[at0012]")).DataValue).DataConstraint;
+            Assert.Equal(2, severity.AllowableValues.Count);
+            Assert.Equal(1, severity.AssumedValue);
+            var proportion = ((DV_PROPORTION)((ELEMENT)observation.ItemAtPath(ItemsPath + "[at0009]")).DataValue).DataConstraint;
+            Assert.Equal(new[] { 1 }, proportion.AllowedTypes);
+            Assert.True(proportion.IsIntegral);
+            Assert.Equal(100.0, proportion.NumeratorConstraint.MaximumValue);
         }
 
         [Fact]
