@@ -69,8 +69,7 @@ namespace EhrClasses.pelteTo.Common.Generic
                 if (!(_party is PARTY_IDENTIFIED))
                 {
                     // Switching to PARTY_IDENTIFIED keeps any external reference. When _party is
-                    // already PARTY_IDENTIFIED, the name is not changed and only the change
-                    // notification fires.
+                    // already PARTY_IDENTIFIED, only its name is changed.
                     if (_party.HasExternalReference())
                     {
                         PARTY_REF theRef = _party.ExternalRef;
@@ -82,6 +81,10 @@ namespace EhrClasses.pelteTo.Common.Generic
                     {
                         _party = new PARTY_IDENTIFIED(value);
                     }
+                }
+                else
+                {
+                    ((PARTY_IDENTIFIED)_party).Name = value;
                 }
 
                 DataValueChanged(this, new EventArgs());
