@@ -70,7 +70,7 @@ namespace EhrClasses.pelteTo.Common.Generic
                 {
                     // Switching to PARTY_IDENTIFIED keeps any external reference. When _party is
                     // already PARTY_IDENTIFIED, only its name is changed.
-                    if (_party.HasExternalReference())
+                    if (_party != null && _party.HasExternalReference())
                     {
                         PARTY_REF theRef = _party.ExternalRef;
 
@@ -93,13 +93,13 @@ namespace EhrClasses.pelteTo.Common.Generic
 
         public PARTY_IDENTIFIED PerformerAsPartyIdentifier
         {
-            // Reading this property can replace a non-identified party and raise a status change.
-            // A null performer throws.
+            // Reading this property can replace a missing or non-identified party and raise a status
+            // change.
             get
             {
                 if (!(_party is PARTY_IDENTIFIED))
                 {
-                    if (_party.HasExternalReference())
+                    if (_party != null && _party.HasExternalReference())
                     {
                         PARTY_REF theRef = _party.ExternalRef;
 
