@@ -100,11 +100,13 @@ namespace EhrClasses.pelteTo.Data_structures.Constraints {
             }
             set {
                 Check.Require (value >= 0, "Max must be non-negative integer");
-                // After ArchetypeSet, a maximum above the archetype's throws, and the change is
-                // silently dropped unless the parent is still a Prototype.
+                // After ArchetypeSet, a maximum above the archetype's maximum or below its minimum
+                // throws, and the change is silently dropped unless the parent is still a Prototype.
                 if (_archetype_set) {
                     if (_archetype_has_max && value > _archetype_max)
                         throw new Exception("Value not allowed: " + value.ToString() + ". Occurrences maximum = " + _archetype_max);
+                    if (value < _archetype_min)
+                        throw new Exception("Value not allowed: " + value.ToString() + ". Occurrences minimum = " + _archetype_min);
                     if (_parent.Status == EHR_OBJECT.ObjectStatus.Prototype)
                         _parent.ConstraintUpdated();
                     else
