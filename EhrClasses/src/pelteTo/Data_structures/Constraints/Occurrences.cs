@@ -130,6 +130,8 @@ namespace EhrClasses.pelteTo.Data_structures.Constraints {
                 if (_archetype_set) {
                     if (value < _archetype_min)
                         throw new Exception("Value not allowed: " + value.ToString() + ". Occurrences minimum = " + _archetype_min);
+                    if (_archetype_has_max && value > _archetype_max)
+                        throw new Exception("Value not allowed: " + value.ToString() + ". Occurrences maximum = " + _archetype_max);
                     if (_parent.Status == EHR_OBJECT.ObjectStatus.Prototype)
                         _parent.ConstraintUpdated();
                     else
