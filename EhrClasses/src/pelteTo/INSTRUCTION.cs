@@ -219,8 +219,9 @@ namespace EhrClasses.pelteTo {
             result._expiry_time = _expiry_time;
             result._narrative = _narrative;
             result._wfDefinition = _wfDefinition;
-            // Clone requires a prototype activity; a null one throws NullReferenceException.
-            result._prototype_activity = (ACTIVITY) _prototype_activity.Clone(result, "activities");
+            // An instruction without a prototype activity gives a clone without one.
+            if (_prototype_activity != null)
+                result._prototype_activity = (ACTIVITY) _prototype_activity.Clone(result, "activities");
 
             return result;
         }
