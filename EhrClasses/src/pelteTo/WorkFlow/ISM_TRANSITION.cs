@@ -145,6 +145,12 @@ namespace EhrClasses.pelteTo.WorkFlow
 				// code but different text are treated as the same.
 				if (IsAllowedStep(value))
 				{
+					// With no transition list any step is allowed, and it is stored as given.
+					if (_allowed_transitions.Count == 0)
+					{
+						_careflow_step = value;
+						return;
+					}
 					foreach (ISM_TRANSITION item in _allowed_transitions)
 					{
 						if (value.DefiningCode.CodeString == item._careflow_step.DefiningCode.CodeString)
@@ -168,8 +174,7 @@ namespace EhrClasses.pelteTo.WorkFlow
 						}
 					}
 				}
-				// Reached both when the code is not allowed and when it is allowed but no template
-				// matches, which happens when the transition list is empty.
+				// Reached only when the code is not allowed.
 				throw new ApplicationException(string.Format("'{0}::{1}' is not a valid care flow step", value.DefiningCode.ToString(), value.ToString()));
 			}
 			get
