@@ -126,11 +126,11 @@ namespace EhrClasses.pelteTo.Data_types
 
         public static new bool ValidStringFormat(string s)
         {
-           // Accepts either "local::at" followed by a digit and at least one more digit or dot
-           // (e.g. "local::at0001"), or at least three "::"-separated parts not starting with
-           // "local::" (e.g. "abc::123::text"). "local::at0001::text" and the two-part "abc::123"
-           // both fail.
-           Regex rp = new Regex(@"^local::at\d[\d\.]+$|(?!^local::)^.+::.+::.+$");
+           // Accepts either "local::at" followed by a digit and at least one more digit or dot,
+           // optionally followed by "::" and text (e.g. "local::at0001" or "local::at0001::text",
+           // as ToText gives), or at least three "::"-separated parts not starting with "local::"
+           // (e.g. "abc::123::text"). The two-part "abc::123" fails.
+           Regex rp = new Regex(@"^local::at\d[\d\.]+(::.+)?$|(?!^local::)^.+::.+::.+$");
            return rp.Match(s).Success;
         }
 
