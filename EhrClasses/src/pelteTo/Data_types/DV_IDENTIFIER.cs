@@ -77,7 +77,7 @@ namespace EhrClasses.pelteTo.Data_types {
         public string Assigner {
             get { return _assigner; }
             set {
-                if (DataConstraint.IsAllowedIssuer(value)) {
+                if (DataConstraint.IsAllowedAssigner(value)) {
                     _assigner = value;
 
                     if (_id != null && _issuer != null) ValueSet = true;

@@ -38,6 +38,15 @@ namespace EhrClasses.pelteTo.Data_types.Constraints {
             return true;
         }
 
+        public bool IsAllowedAssigner(string an_assigner) {
+            if(_assigner != null) {
+                Match aMatch = _assigner.Match(an_assigner);
+                if(aMatch.Success) return true;
+                else return false;
+            }
+            return true;
+        }
+
         public string IdRegularExpression {
             set { _id = new Regex(value); }
         }
