@@ -80,7 +80,7 @@ namespace EhrClasses.pelteTo.Data_types {
                 if (DataConstraint.IsAllowedAssigner(value)) {
                     _assigner = value;
 
-                    if (_id != null && _issuer != null) ValueSet = true;
+                    if (_id != null && _issuer != null && _type != null) ValueSet = true;
                 }
             }
         }
