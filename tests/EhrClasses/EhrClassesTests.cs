@@ -1,5 +1,6 @@
 using System;
 using EhrClasses;
+using EhrClasses.pelteTo;
 using EhrClasses.pelteTo.ChangeControl;
 using EhrClasses.pelteTo.Common.Generic;
 using EhrClasses.pelteTo.Data_structures;
@@ -86,6 +87,10 @@ namespace Tests.EhrClasses
             Assert.Equal("72.5 kg", quantity.Clone().ToString());
             Assert.Equal("253", coded.DefiningCode.CodeString);
             Assert.Equal("Mild", coded.Text);
+            DV_CODED_TEXT local = new DV_CODED_TEXT("Left", "at0005", "local", "");
+            coded.SetFromString(local.ToText());
+            Assert.Equal("at0005", coded.DefiningCode.CodeString);
+            Assert.Equal("Left", coded.Text);
             DV_STATE state = new DV_STATE();
             state.SetFromString("532::pelteto::completed::true");
             Assert.Equal("completed", state.ToString());
@@ -132,6 +137,11 @@ namespace Tests.EhrClasses
             details.InstructionId = new LOCATABLE_REF("ehr://7f3a/activities[at0002]");
 
             Assert.Equal("ehr://7f3a/activities[at0002]", details.Clone().InstructionId.as_uri());
+            INSTRUCTION instruction = new INSTRUCTION(new CODE_PHRASE("en", "ISO_639-1"));
+            Assert.Null(((INSTRUCTION)instruction.Clone(null, "content")).PrototypeActivity);
+            ISM_TRANSITION transition = new ISM_TRANSITION();
+            transition.CareFlowStep = new DV_CODED_TEXT("Dose given", "at0006", "local", "");
+            Assert.Equal("at0006", transition.CareFlowStep.DefiningCode.CodeString);
         }
 
         [Fact]
@@ -162,6 +172,13 @@ namespace Tests.EhrClasses
             Assert.Equal("1..3;ordered", ordered.ToString());
             optional.SetFromString("1..3");
             Assert.Equal(3, optional.MaxVal);
+
+            ELEMENT element = Element("at0001", "Comment", new DV_TEXT());
+            element.Occurrences = new Occurrences("2..5");
+            element.Occurrences.ArchetypeSet();
+            Assert.Throws<Exception>(() => element.Occurrences.MaxVal = 1);
+            Assert.Throws<Exception>(() => element.Occurrences.MinVal = 6);
+            Assert.Equal("2..5", element.Occurrences.ToString());
         }
 
         [Fact]
@@ -187,6 +204,22 @@ namespace Tests.EhrClasses
             party.AddIdentifier(licence);
 
             Assert.Equal("7654321", party.IdentifierValue("GMC", "licence"));
+
+            CONSTRAINT_IDENTIFIER nhsIssued = new CONSTRAINT_IDENTIFIER();
+            nhsIssued.IssuerRegularExpression = "^NHS$";
+            DV_IDENTIFIER nhs = new DV_IDENTIFIER(nhsIssued);
+            nhs.Issuer = "NHS";
+            nhs.Id = "9434765919";
+            nhs.Assigner = "GP practice";
+            Assert.Equal("GP practice", nhs.Assigner);
+            Assert.Equal("", nhs.ToString());
+            nhs.Type = "NHS number";
+            Assert.Equal("NHS::GP practice::9434765919::NHS number", nhs.ToString());
+
+            PARTICIPATION participation = new PARTICIPATION(new COMPOSITION(new CODE_PHRASE("GB", "ISO_3166-1"), new CODE_PHRASE("en", "ISO_639-1")));
+            participation.PerformerName = "Dr Smith";
+            participation.PerformerName = "Dr Jones";
+            Assert.Equal("Dr Jones", participation.PerformerName);
         }
 
         [Fact]
