@@ -368,7 +368,6 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder
 				//is there a template repo we need to watch?
 				if (Directory.Exists(templatePath))
 				{
-					// Renames are not watched for templates, unlike the ADL watchers.
 					templatePathWatcher = new FileSystemWatcher(templatePath);
 					templatePathWatcher.Filter = "*.oet";
 					templatePathWatcher.IncludeSubdirectories = true;
@@ -376,6 +375,7 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder
 					templatePathWatcher.Changed += new FileSystemEventHandler(templateWatcher_Changed);
 					templatePathWatcher.Deleted += new FileSystemEventHandler(templateWatcher_Changed);
 					templatePathWatcher.Created += new FileSystemEventHandler(templateWatcher_Changed);
+					templatePathWatcher.Renamed += new RenamedEventHandler(templateWatcher_Changed);
 				}
 			}
 			catch { }
@@ -402,9 +402,10 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder
 		private void templateWatcher_Changed(object sender, FileSystemEventArgs e)
 		{
 			_templateRepositoryUpdating = true;
-			// A deletion cannot be handled per file, since the cache is keyed by template Guid and
-			// the deleted file cannot be read, so the whole cache is rebuilt.
-			if (e.ChangeType == WatcherChangeTypes.Deleted)
+			// A deletion or a rename cannot be handled per file, since the cache is keyed by template
+			// Guid and the deleted file cannot be read, while a renamed file keeps its Guid and so
+			// its old entry, so the whole cache is rebuilt.
+			if (e.ChangeType == WatcherChangeTypes.Deleted || e.ChangeType == WatcherChangeTypes.Renamed)
 			{
 				PopulateRepositoryTemplateCache();
 			}
