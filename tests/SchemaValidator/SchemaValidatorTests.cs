@@ -14,14 +14,16 @@ namespace Tests.SchemaValidator
             return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "SchemaValidator", file);
         }
 
-        // ValidateOpt writes failures to the console and never throws.
+        // ValidateOpt writes failures to the console and returns false for them; it never throws.
         static string ValidateOpt(string file)
         {
             TextWriter console = Console.Out;
             StringWriter output = new StringWriter();
             Console.SetOut(output);
-            try { OptValidator.ValidateOpt(Data(file)); }
+            bool valid;
+            try { valid = OptValidator.ValidateOpt(Data(file)); }
             finally { Console.SetOut(console); }
+            Assert.Equal(output.ToString() == "", valid);
             return output.ToString();
         }
 
@@ -35,6 +37,7 @@ namespace Tests.SchemaValidator
         public void BrokenOperationalTemplateReportsError()
         {
             Assert.Contains("Error validating Operational Template", ValidateOpt("broken.opt"));
+            Assert.Contains("Error validating Operational Template", ValidateOpt("missing.opt"));
         }
 
         [Fact]

@@ -9,10 +9,9 @@ namespace Lanrafen.KnowledgeRepository.SchemaValidator
     public class OptValidator
     {
         /// <summary>
-        /// Failures are written to the console and never thrown, so callers cannot tell whether
-        /// validation succeeded.
+        /// Failures are written to the console and never thrown; false is returned for them.
         /// </summary>
-        public static void ValidateOpt(string optFilePath)
+        public static bool ValidateOpt(string optFilePath)
         {
             try
             {
@@ -39,7 +38,9 @@ namespace Lanrafen.KnowledgeRepository.SchemaValidator
             catch (Exception e)
             {
                 Console.Write(String.Format("Error validating Operational Template '{0}'\n", optFilePath) + e.ToString());
+                return false;
             }
+            return true;
         }
 
         private static XmlReaderSettings GetReaderSettings()
