@@ -340,8 +340,8 @@ namespace TemplateTool.Documentation
                     // come out as an empty quoted field.
                     string[] outputItems = new string[25];
 
-                    // Instruction timing nodes get a fixed description and no name cell, but they
-                    // still fall through to the children loop.
+                    // Instruction timing nodes get a fixed description and no name cell; their row is
+                    // written below like any other item's.
                     if (aNode.EhrNodeType == TreeEhrNode.EhrType.InstructionTiming)
                     {
                         outputItems[2] = "Yes: Timing";
@@ -366,6 +366,7 @@ namespace TemplateTool.Documentation
                         {
                             outputItems[1] = aNode.EhrObject.DescriptionInArchetype;
                         }
+                    }
 
                         string ehrType = aNode.EhrTypeAsString();
                         
@@ -560,7 +561,6 @@ namespace TemplateTool.Documentation
 
                             resultElement.AppendLine();
                         }
-                    }
                 }
 
             }
