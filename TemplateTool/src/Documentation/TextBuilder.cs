@@ -14,7 +14,7 @@ namespace TemplateTool.Documentation
     /// <summary>
     /// Builds two CSV texts from a template tree: one row per template, archetype or section in
     /// CSV_Section, and one row per data item in CSV_Items. Every field is wrapped in double
-    /// quotes, but embedded quotes, commas and line breaks in the values are written unchanged.
+    /// quotes and embedded quotes are doubled; commas and line breaks are written unchanged.
     /// </summary>
     public class TextBuilder
     {
@@ -285,7 +285,7 @@ namespace TemplateTool.Documentation
 
                     for (int j = 0; j < output.Length;j++)
                     {
-                        resultTemplate.AppendFormat("\"{0}\",", output[j]);
+                        resultTemplate.AppendFormat("\"{0}\",", output[j]?.Replace("\"", "\"\""));
                     }
 
                     // AppendLine adds the unquoted section number as the final column, closing the
@@ -328,7 +328,7 @@ namespace TemplateTool.Documentation
 
                     for (int j = 0; j < output.Length; j++)
                     {
-                        resultTemplate.AppendFormat("\"{0}\",", output[j]);
+                        resultTemplate.AppendFormat("\"{0}\",", output[j]?.Replace("\"", "\"\""));
                     }
 
                     resultTemplate.AppendLine(sectionCounter.ToString());
@@ -555,7 +555,7 @@ namespace TemplateTool.Documentation
 
                             for (int j = 0; j < outputItems.Length; j++)
                             {
-                                resultElement.AppendFormat("\"{0}\",", outputItems[j]);
+                                resultElement.AppendFormat("\"{0}\",", outputItems[j]?.Replace("\"", "\"\""));
                             }
 
 
