@@ -97,8 +97,8 @@ namespace TemplateTool
 				if (this.co.TemplateMinOccurs == "0")
 				{
 					// Setting SelectedIndex raises cbOption_SelectedIndexChanged.
-					// BuildConstraintString returns an empty string until cbRepeating also has a
-					// selection.
+					// BuildConstraintString returns the constraint unchanged until cbRepeating also
+					// has a selection.
 					this.cbOption.SelectedIndex = this.cbOption.Items.IndexOf(this.optionality[0]);
 				}
 				else
@@ -194,11 +194,11 @@ namespace TemplateTool
 		/// </summary>
 		private string BuildConstraintString()
 		{
-			// Returns an empty string while either list has no selection, as happens part-way
-			// through the Constraint setter.
+			// Returns the constraint unchanged while either list has no selection, as happens
+			// part-way through the Constraint setter.
 			if ((this.cbRepeating.SelectedItem == null) || (this.cbOption.SelectedItem == null))
 			{
-				return "";
+				return this.constraint;
 			}
 			// For example, min 1, limited and max 3 gives "<ArchetypedConstraint>,[1..3]".
 			// Unlimited gives "<ArchetypedConstraint>,[1..*]".
