@@ -52,6 +52,7 @@ namespace TemplateTool
 			{
 				constraint = value;
 				this.co.ConstraintString = this.constraint;
+				this.MinOccurs.Maximum = Math.Min(this.MinOccurs.Maximum, this.co.ArchetypedMax);
 
 				// An archetype minimum of 0 lets the template pick optional or mandatory, and also
 				// allows prohibited. Otherwise only mandatory is offered, and MinOccurs cannot go
