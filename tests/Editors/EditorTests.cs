@@ -135,6 +135,18 @@ namespace Tests.Editors
             Find<NumericUpDown>(occurrences, "MaxOccurs").Value = 3;
 
             Assert.Equal("[0..*],[1..3]", occurrences.Constraint);
+
+            // the minimum stops at the archetype maximum
+            occurrences = new PropertyConstraint();
+            occurrences.Constraint = "[0..3],[1..2]";
+            for (int i = 0; i < 3; i++)
+                Find<NumericUpDown>(occurrences, "MinOccurs").UpButton();
+            Assert.Equal("[0..3],[3..3]", occurrences.Constraint);
+
+            // a renamed node, which may not repeat, keeps its repeating occurrences when opened
+            occurrences = new PropertyConstraint(false);
+            occurrences.Constraint = "[0..*],[0..*]";
+            Assert.Equal("[0..*],[0..*]", occurrences.Constraint);
         }
 
         [Fact]

@@ -223,6 +223,14 @@ namespace Tests.Export
 				new pelteToTerminologySupport.pelteToTerminologyService());
 			text.BuildCsv(true);
 			Assert.Contains("Test device", text.CSV_Section + text.CSV_Items);
+			// a quote in a field is doubled; an activity's instruction timing node gets its row
+			((TreeEhrNode)display.tvTemplate.Nodes[1]).Annotation = "see \"notes\"";
+			display.tvTemplate.Nodes[1].Nodes.Add(new TreeEhrNode("timing", TreeEhrNode.EhrType.InstructionTiming));
+			text = new TextBuilder(display.tvTemplate, display.Template, new Dictionary<string, global::EhrReaders.Bindings>(),
+				new pelteToTerminologySupport.pelteToTerminologyService());
+			text.BuildCsv(false);
+			Assert.Contains("\"see \"\"notes\"\"\",", text.CSV_Section);
+			Assert.Contains("\"Yes: Timing\",\"\",\"Single\",\"GTS or iCal\",\"[1]\",\"\",\"Instruction timing\"", text.CSV_Items);
 		}
 	}
 }
