@@ -275,8 +275,8 @@ namespace EhrReaders
         }
 
         /// <summary>
-        /// The invariant section is skipped line by line up to a line that is exactly "}", and
-        /// nothing from it is kept.
+        /// The invariant section is skipped line by line up to a line that is exactly "}" or the end
+        /// of the input, and nothing from it is kept.
         /// </summary>
         private void BuildInvariant()
         {
@@ -285,7 +285,7 @@ namespace EhrReaders
             {
                 line = _reader.ReadLine();
             }
-            while (line != "}");
+            while (line != null && line != "}");
         }
         /// <summary>
         /// The id is the quoted text between the braces on the rest of the line. It becomes one
@@ -713,16 +713,16 @@ namespace EhrReaders
                                             case "yyyy-mm-dd":
                                                 SetConstraint(BuildDateTime(str, false, CONSTRAINT_DATE_TIME.DATE_TIME_Type.Date));
                                                 break;
-                                            case "hh-??-??":
-                                            case "hh-??-xx":
-                                            case "hh-xx-xx":
-                                            case "hh-mm-??":
-                                            case "hh-mm-ss":
-                                            case "thh-??-??":
-                                            case "thh-??-xx":
-                                            case "thh-xx-xx":
-                                            case "thh-mm-??":
-                                            case "thh-mm-ss":
+                                            case "hh:??:??":
+                                            case "hh:??:xx":
+                                            case "hh:xx:xx":
+                                            case "hh:mm:??":
+                                            case "hh:mm:ss":
+                                            case "thh:??:??":
+                                            case "thh:??:xx":
+                                            case "thh:xx:xx":
+                                            case "thh:mm:??":
+                                            case "thh:mm:ss":
                                                 SetConstraint(BuildDateTime(str, false, CONSTRAINT_DATE_TIME.DATE_TIME_Type.Time));
                                                 break;
                                             case "true":
@@ -1205,7 +1205,7 @@ namespace EhrReaders
         }
         /// <summary>
         /// This reads a date/time body such as "{yyyy-mm-dd}", or "{*}" which means any date. A
-        /// value after ';' is parsed as a boolean assumed value.
+        /// value after ';' is kept as the assumed value text.
         /// </summary>
         private CONSTRAINT_DATE_TIME BuildDateTime(CONSTRAINT_DATE_TIME.DATE_TIME_Type dateTimeType)
         {
@@ -1229,10 +1229,7 @@ namespace EhrReaders
                             {
                                 if (is_assumed_value)
                                 {
-                                    // The assumed value is parsed with bool.Parse, so only "true"
-                                    // or "false" ignoring case are accepted. Anything else throws
-                                    // FormatException.
-                                    c_temporal.AssumedValue = bool.Parse(str);
+                                    c_temporal.AssumedValue = str.Trim();
                                 }
                                 else
                                     c_temporal = BuildDateTime(str, false, dateTimeType);
@@ -1333,7 +1330,7 @@ namespace EhrReaders
         }
         /// <summary>
         /// This reads a duration body. The pattern or range comes before any ';', and a value after
-        /// it is an assumed boolean.
+        /// it is the assumed value text.
         /// </summary>
         private void BuildDuration()
         {
@@ -1356,7 +1353,7 @@ namespace EhrReaders
                             {
                                 if (is_assumed_value)
                                 {
-                                    c_duration.AssumedValue = bool.Parse(str);
+                                    c_duration.AssumedValue = str.Trim();
                                 }
                                 else
                                     c_duration = BuildDuration(str.Trim("|".ToCharArray()));
@@ -1397,7 +1394,7 @@ namespace EhrReaders
                         }
                     case ";":
                         {
-                            c_duration = BuildDuration(str);
+                            c_duration = BuildDuration(str.Trim("|".ToCharArray()));
                             str = "";
                             is_assumed_value = true;
                             break;

@@ -7,6 +7,7 @@ using EhrClasses.pelteTo;
 using EhrClasses.pelteTo.Common.Generic;
 using EhrClasses.pelteTo.Data_structures;
 using EhrClasses.pelteTo.Data_types;
+using EhrClasses.pelteTo.Data_types.Constraints;
 using EhrReaders;
 using EhrReaders.Exceptions;
 using EhrReaders.Services;
@@ -73,6 +74,16 @@ namespace Tests.EhrReaders
             Assert.Equal(new[] { 1 }, proportion.AllowedTypes);
             Assert.True(proportion.IsIntegral);
             Assert.Equal(100.0, proportion.NumeratorConstraint.MaximumValue);
+
+            // assumed values of a time and a duration range, and an archetype that ends inside an invariant (an error, not a hang)
+            adl = adl.Replace("DV_DATE_TIME matches {\nvalue matches {yyyy-mm-ddThh:mm:ss}", "DV_TIME matches {\nvalue matches {hh:mm:ss; 10:00:00}").Replace("{PDTHM}", "{|PT1H|; PT1H}");
+            string cut = adl.Substring(0, adl.IndexOf("ELEMENT[at0005]")) + "invariant matches {\nx: y";
+            Assert.ThrowsAny<Exception>(() => Reader().MakeObjectFromADL(cut));
+            observation = (OBSERVATION)Reader().MakeObjectFromADL(adl);
+            Func<string, CONSTRAINT_WITH_VALUE> constraintOf = code => (CONSTRAINT_WITH_VALUE)((ELEMENT)observation.ItemAtPath(ItemsPath + "[" + code + "]")).DataValue.DataConstraint;
+            Assert.Equal("10:00:00", constraintOf("at0010").AssumedValue);
+            Assert.Equal("PT1H", constraintOf("at0011").AssumedValue);
+            Assert.Equal("PT1H", ((CONSTRAINT_DURATION)constraintOf("at0011")).Minimum);
         }
 
         [Fact]
