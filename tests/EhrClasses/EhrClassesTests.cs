@@ -50,6 +50,8 @@ namespace Tests.EhrClasses
             Assert.Equal("Comment", ((ELEMENT)device.ItemAtPath("/items[at0001 and name/value='Comment']")).Name.Text);
             Assert.True(device.PathExists("/items[at0002]/items[at0003]"));
             Assert.False(device.PathExists("/items[at0002]/items[at0009]"));
+            // an observation whose history was never created has no node with the id
+            Assert.Equal(0, new OBSERVATION(new CODE_PHRASE("en", "ISO_639-1")).NumberOfNodesWithId("at0001"));
         }
 
         [Fact]
@@ -111,6 +113,13 @@ namespace Tests.EhrClasses
             Assert.True(normal.IsInRange(weight));
             weight.SetFromString("72.95 kg");
             Assert.False(normal.IsInRange(weight));
+
+            // a copy keeps the bounds and the flags
+            normal.Upper = null;
+            normal.LowerIncluded = false;
+            DV_INTERVAL<DV_QUANTITY> copy = (DV_INTERVAL<DV_QUANTITY>)normal.Clone();
+            Assert.True(copy.IsInRange(weight));
+            Assert.False(copy.IsInRange(light));
         }
 
         [Fact]

@@ -154,9 +154,8 @@ namespace EhrClasses.pelteTo
 
         public override int NumberOfNodesWithId(string aNodeId)
         {
-            // This reads the field directly, so it needs the history to exist already, for example
-            // after Data has been read once.
-            if (_data.NodeID == aNodeId) return 1;
+            // This reads the fields directly, so a history not yet created is not counted.
+            if (_data != null && _data.NodeID == aNodeId) return 1;
             if (_state_history != null && _state_history.NodeID == aNodeId) return 1;
             if (_protocol != null && _protocol.NodeID == aNodeId) return 1;
             return 0;

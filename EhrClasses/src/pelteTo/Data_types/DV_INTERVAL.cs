@@ -238,9 +238,17 @@ namespace EhrClasses.pelteTo.Data_types
         #region Overrides
         public override DATA_VALUE Clone()
         {
-            // Only the constraint is copied: the copy gets fresh empty bounds, with both ends
-            // included and the unbounded flags cleared.
-            return new DV_INTERVAL<T>(DataConstraint); 
+            // The constraint, copies of the bounds and the inclusion and unbounded flags are
+            // carried over.
+            DV_INTERVAL<T> copy = new DV_INTERVAL<T>(DataConstraint);
+            if (_upper != null) copy._upper = (T)_upper.Clone();
+            if (_lower != null) copy._lower = (T)_lower.Clone();
+            copy._upper_unbounded = _upper_unbounded;
+            copy._lower_unbounded = _lower_unbounded;
+            copy._upper_included = _upper_included;
+            copy._lower_included = _lower_included;
+            copy.ValueSet = ValueSet;
+            return copy;
         }
 
         /// <summary>
