@@ -216,6 +216,8 @@ namespace Tests.ArchetypeBuilder
 				TemplateRepository noWorkingNoTemplates = new TemplateRepository(folders.Folder("standard"), folders.Folder("missing"), folders.Folder("missing"), true);
 				Assert.Equal(2, noWorkingNoTemplates.GetArchetypeListRegEx(new List<Regex> { new Regex(".*") }).Count);
 				Assert.Empty(noWorkingNoTemplates.GetTemplateList());
+				noWorkingNoTemplates.EnableTemplateFileWatch = false;
+				Assert.False(noWorkingNoTemplates.EnableTemplateFileWatch);
 			}
 		}
 	}

@@ -105,8 +105,8 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder
 		}
 		public bool EnableTemplateFileWatch
 		{
-			get { return templatePathWatcher.EnableRaisingEvents; }
-			set { templatePathWatcher.EnableRaisingEvents = value; }
+			get { return templatePathWatcher != null && templatePathWatcher.EnableRaisingEvents; }
+			set { if (templatePathWatcher != null) templatePathWatcher.EnableRaisingEvents = value; }
 		}
 		/// <summary>
 		/// Are we compatible with the pelteTo editor.
@@ -343,6 +343,7 @@ namespace Lanrafen.KnowledgeTools.ArchetypeBuilder
 				{
 					templatePathWatcher.EnableRaisingEvents = false;
 					templatePathWatcher.Dispose();
+					templatePathWatcher = null;
 				}
 				//watch for changes
 				repositoryWatcher = new FileSystemWatcher(archetypePath);
